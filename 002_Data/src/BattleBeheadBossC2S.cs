@@ -1,0 +1,29 @@
+namespace Data {
+    using System;
+    using ProtoBuf;
+    
+    
+    [global::ProtoBuf.ProtoContractAttribute(Name="BattleBeheadBossC2S")]
+    [System.Serializable()]
+    public partial class BattleBeheadBossC2S : global::ProtoBuf.IExtensible {
+        
+        /// <summary>
+        /// Same shape as BattleCommonC2S; only the contract name sets the two messages apart.
+        /// </summary>
+        private int _levelId;
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=true, Name="levelId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+        public int levelId {
+            get {
+                return this._levelId;
+            }
+            set {
+                this._levelId = value;
+            }
+        }
+        
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

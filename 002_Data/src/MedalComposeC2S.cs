@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+namespace Data
+{
+	/// <summary>
+	/// Client request to combine medals, given by one required uuid that is always written.
+	/// </summary>
+	[Serializable, ProtoContract(Name="MedalComposeC2S")]
+	public class MedalComposeC2S : IExtensible
+	{
+		private string _uuid;
+		
+		[ProtoMember(1, IsRequired = true, DataFormat = DataFormat.Default, Name="uuid")]
+		public string uuid
+		{
+            get { return this._uuid; }
+            set { this._uuid = value; }
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+
+}

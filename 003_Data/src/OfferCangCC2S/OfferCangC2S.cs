@@ -1,0 +1,20 @@
+#pragma warning disable CS1591
+namespace OfferCangCC2S {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class OfferCangC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		/// <summary>
+		/// Field 1, always written, zero included. Zero is therefore explicit on the wire and not
+		/// an omission.
+		/// </summary>
+		private int type_;
+		public int type { get { return type_; } set { type_ = value; } }
+	}
+}
+#pragma warning restore CS1591
