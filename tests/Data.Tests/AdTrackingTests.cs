@@ -1,0 +1,22 @@
+using Xunit;
+
+namespace Data.Tests
+{
+    // Job 7: every ad-tracking call accepts any argument and does nothing.
+    public class AdTrackingTests
+    {
+        [Theory]
+        [InlineData(null)]
+        [InlineData("")]
+        [InlineData("player-1")]
+        public void EveryCallReturnsWithoutEffect(string argument)
+        {
+            new TDAdtrancingInterface();
+            TDAdtrancingInterface.TDInit(argument, argument);
+            TDAdtrancingInterface.onActive();
+            TDAdtrancingInterface.onRegister(argument);
+            TDAdtrancingInterface.onLogin(argument);
+            TDAdtrancingInterface.onCreateRole(argument);
+        }
+    }
+}
