@@ -1,3 +1,5 @@
+namespace Data
+{
 public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -48,13 +50,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 // Field numbers and wire types must match the peer's schema. Changing either makes
                 // builds on the two sides misread each other's messages.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
                 global::ProtoBuf.ProtoWriter.WriteInt32(bNowSkillPoint, c);
             }
         }
         // Unlike field 1, trainTimes is written even when it is 0, costing two bytes: header 0x10
         // and value 0x00.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.trainTimes, c);
         var bSkillResult = b.skillResult;
         if (bSkillResult != null)
@@ -121,7 +123,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(TrainTacticsC2S b, global::ProtoBuf.ProtoWriter c)
     {
         if (b.GetType() != typeof(TrainTacticsC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TrainTacticsC2S), b.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.type, c);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
     }
@@ -150,9 +152,9 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (b.GetType() != typeof(TranslateTacticsC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(TranslateTacticsC2S), b.GetType());
         // Both source and target are always written, field 1 before field 2.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.sourceType, c);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.targetType, c);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
     }
@@ -233,7 +235,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // location is written whether or not uuid was present, so the message can carry field 2
         // alone.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.location, c);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
     }
@@ -274,7 +276,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                 // 03 08 07.
                 foreach (var elem in bSkillIds)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
                     global::ProtoBuf.ProtoWriter.WriteInt32(elem, c);
                 }
             }
@@ -306,7 +308,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                             bSkillIds.Add(c.ReadInt32());
                         } while (c.TryReadFieldHeader(oldf));
                     }
-                    else { var tok = global::ProtoBuf.ProtoReader.StartSubItem(c); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, c)) { bSkillIds.Add(c.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, c); }
+                    else { var tok = global::ProtoBuf.ProtoReader.StartSubItem(c); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, c)) { bSkillIds.Add(c.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, c); }
                     continue;
                 default:
                     if (b == null) { b = new UnlockSkillC2S(); global::ProtoBuf.ProtoReader.NoteObject(b, c); }
@@ -327,7 +329,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             {
                 foreach (var elem in bSkillIds)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
                     global::ProtoBuf.ProtoWriter.WriteInt32(elem, c);
                 }
             }
@@ -355,7 +357,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
                             bSkillIds.Add(c.ReadInt32());
                         } while (c.TryReadFieldHeader(oldf));
                     }
-                    else { var tok = global::ProtoBuf.ProtoReader.StartSubItem(c); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, c)) { bSkillIds.Add(c.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, c); }
+                    else { var tok = global::ProtoBuf.ProtoReader.StartSubItem(c); while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, c)) { bSkillIds.Add(c.ReadInt32()); } global::ProtoBuf.ProtoReader.EndSubItem(tok, c); }
                     continue;
                 default:
                     if (b == null) { b = new UnlockSkillS2C(); global::ProtoBuf.ProtoReader.NoteObject(b, c); }
@@ -370,7 +372,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(UnlockVehicleC2S b, global::ProtoBuf.ProtoWriter c)
     {
         if (b.GetType() != typeof(UnlockVehicleC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnlockVehicleC2S), b.GetType());
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.vehicleId, c);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
     }
@@ -435,7 +437,7 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         if (b.GetType() != typeof(UpdateBattleDropConfigS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UpdateBattleDropConfigS2C), b.GetType());
         // The boolean is always written as a varint 0 or 1, so false still takes a header and one
         // byte.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteBoolean(b.result, c);
         {
             string bConfig = b.config;
@@ -557,13 +559,13 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
             }
         }
         // The four numeric fields are always written, in field order 2 to 5, even when zero.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.privity, c);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.maxPrivity, c);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, c);
         global::ProtoBuf.ProtoWriter.WriteInt32(b.privityLevel, c);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, c);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, c);
         // mercenaryUpdateTime is a 64-bit varint. The reader must stay on ReadInt64 to match this
         // writer.
         global::ProtoBuf.ProtoWriter.WriteInt64(b.mercenaryUpdateTime, c);
@@ -627,4 +629,5 @@ public sealed partial class MessageSerializer : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
     }
 
+}
 }

@@ -383,14 +383,14 @@ namespace Data
       EquipmentType type = b.type;
       ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, c);
       EquipmentType equipmentType = type;
-      // Values leave as fixed wire numbers: pistol 1, rifle 2, weapon 3. Any other EquipmentType
-      // value throws, even though the field 6 header is already written. Example: rifle becomes
+      // Values leave as fixed wire numbers: ITEM 1, EQUIPMENT 2, MODIFICATION 3. Any other EquipmentType
+      // value throws, even though the field 6 header is already written. Example: EQUIPMENT becomes
       // bytes 0x30 0x02, since the tag is (6 << 3) | 0 = 48.
-      if (equipmentType != EquipmentType.pistol)
+      if (equipmentType != EquipmentType.ITEM)
       {
-        if (equipmentType != EquipmentType.rifle)
+        if (equipmentType != EquipmentType.EQUIPMENT)
         {
-          if (equipmentType != EquipmentType.weapon)
+          if (equipmentType != EquipmentType.MODIFICATION)
             ProtoBuf.ProtoWriter.ThrowEnumException(c, (object) equipmentType);
           else
             ProtoBuf.ProtoWriter.WriteInt32(3, c);
@@ -542,13 +542,13 @@ namespace Data
             switch (num5)
             {
               case 1:
-                equipmentType = EquipmentType.pistol;
+                equipmentType = EquipmentType.ITEM;
                 break;
               case 2:
-                equipmentType = EquipmentType.rifle;
+                equipmentType = EquipmentType.EQUIPMENT;
                 break;
               case 3:
-                equipmentType = EquipmentType.weapon;
+                equipmentType = EquipmentType.MODIFICATION;
                 break;
               default:
                 c.ThrowEnumException(typeof (EquipmentType), num5);

@@ -544,14 +544,14 @@ namespace Data {
         /// </summary>
         private static void Write(EquipmentType obj, ProtoWriter writer) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // Wire numbers are fixed here, independent of the enum's underlying values: weapon is
-            // 1, weapon_synthesis is 2 and hole is 3. Renumbering breaks data already encoded with
+            // Wire numbers are fixed here, independent of the enum's underlying values: ITEM is
+            // 1, EQUIPMENT is 2 and MODIFICATION is 3. Renumbering breaks data already encoded with
             // this mapping. Any other value throws instead of being written.
-            if (obj == EquipmentType.weapon)
+            if (obj == EquipmentType.ITEM)
                 ProtoWriter.WriteInt32(1, writer);
-            else if (obj == EquipmentType.weapon_synthesis)
+            else if (obj == EquipmentType.EQUIPMENT)
                 ProtoWriter.WriteInt32(2, writer);
-            else if (obj == EquipmentType.hole)
+            else if (obj == EquipmentType.MODIFICATION)
                 ProtoWriter.WriteInt32(3, writer);
             else ProtoWriter.ThrowEnumException(writer, obj);
         }
@@ -561,11 +561,11 @@ namespace Data {
             // therefore fails the read rather than falling back to the default.
             int enaval = reader.ReadInt32();
             if (enaval == 1)
-                tmpLocal = EquipmentType.weapon;
+                tmpLocal = EquipmentType.ITEM;
             else if (enaval == 2)
-                tmpLocal = EquipmentType.weapon_synthesis;
+                tmpLocal = EquipmentType.EQUIPMENT;
             else if (enaval == 3)
-                tmpLocal = EquipmentType.hole;
+                tmpLocal = EquipmentType.MODIFICATION;
             else reader.ThrowEnumException(typeof(EquipmentType), enaval);
             return tmpLocal;
         }

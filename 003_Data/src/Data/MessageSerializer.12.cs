@@ -77,13 +77,13 @@ namespace Data {
       // the contract with the peer; changing either breaks reading on the other side. Int32 values
       // go out as varints: 300 takes two bytes (0xAC 0x02), and any negative value takes ten
       // because it is sign-extended to 64 bits.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeWeaponModelId, dest);
       global::System.Int32 __typeQuality = instance.quality;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeQuality, dest);
       global::System.Int32 __typeCount = instance.count;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeCount, dest);
       // Extension data goes after the known fields. Field order does not matter to protobuf
       // readers, so this still parses.
@@ -151,10 +151,10 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ExtractWeaponC2S), instance.GetType());
       }
       global::System.Int32 __typeExtractType = instance.extractType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeExtractType, dest);
       global::System.Boolean __typeFree = instance.free;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // A bool is a varint of 0 or 1.
       global::ProtoBuf.ProtoWriter.WriteBoolean(__typeFree, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -213,10 +213,10 @@ namespace Data {
       }
       // Int64 values are varints as well; a negative one takes ten bytes.
       global::System.Int64 __typeCextractTime = instance.c_extract_time;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(__typeCextractTime, dest);
       global::System.Int64 __typeLextractTime = instance.l_extract_time;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt64(__typeLextractTime, dest);
       // A null list writes nothing, so null and empty look the same on the wire.
       if(instance.beans != null) {
@@ -383,7 +383,7 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.FunctionUnlockProto.FunctionUnlockTemplate), instance.GetType());
       }
       global::System.Int32 __typeId = instance.id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeId, dest);
       // A null string is skipped entirely, while an empty string is still written as a zero-length
       // field. A peer reading this message therefore sees null as absent and empty as present.
@@ -393,10 +393,10 @@ namespace Data {
         global::ProtoBuf.ProtoWriter.WriteString(__typeFunctionName, dest);
       }
       global::System.Int32 __typeOpenMilitaryRank = instance.openMilitaryRank;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeOpenMilitaryRank, dest);
       global::System.Int32 __typeOpenLevel = instance.openLevel;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeOpenLevel, dest);
       if(instance.popup != null) {
         global::System.String __typePopup = instance.popup;
@@ -516,7 +516,7 @@ namespace Data {
       // A null list writes nothing, the same as an empty one; the reader cannot tell them apart.
       if(instance.type != null) {
         foreach(global::Data.FunctionUnlockS2C.UnlockType __item in instance.type) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           // Each entry gets its own field-1 header, so the list is written unpacked. A value
           // outside 1 to 5, including default(UnlockType) when it is 0, throws and aborts the
           // whole message.
@@ -610,7 +610,7 @@ namespace Data {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Keeps reading varints until the packed block's declared length is used up. A
               // zero-length block adds no entries and still consumes its header.
-              while(global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while(global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 List<global::Data.FunctionUnlockS2C.UnlockType> __item_item = __item_type;
                 // Same mapping as the unpacked branch; the two switches must stay identical.
                 switch (tmp = source.ReadInt32()) {
@@ -669,7 +669,7 @@ namespace Data {
     /// writer, so undefined values throw here too.
     /// </summary>
     private static void Write(Data.FunctionUnlockS2C.UnlockType instance, ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch (instance) {
         case (global::Data.FunctionUnlockS2C.UnlockType)1: {
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -741,7 +741,7 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GameVersionUpdateS2C), instance.GetType());
       }
       global::System.Int32 __typeVersion = instance.version;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeVersion, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -787,7 +787,7 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GetActiveRewardC2S), instance.GetType());
       }
       global::System.Int32 __typeReward = instance.reward;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeReward, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -834,10 +834,10 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GetActivityPrizeC2S), instance.GetType());
       }
       global::System.Int32 __typeActivityPrizeId = instance.activityPrizeId;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeActivityPrizeId, dest);
       global::System.Int32 __typeIndex = instance.index;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(__typeIndex, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -711,23 +711,23 @@ namespace Data
 
         private static void Write(LoginTipType value, ProtoBuf.ProtoWriter writer)
         {
-            // The wire numbers come only from this switch, not from the enum's own values: ExpFull
-            // is 0, PackageFull 1, UpDatePackSize 2 and AtkRotationEmpty 3. Reordering or
+            // The wire numbers come only from this switch, not from the enum's own values: SERVER_DEBUG
+            // is 0, ACCOUNT_LOCK 1, ACCOUNT_NOT_EXIST 2 and PASSWORD_ERROR 3. Reordering or
             // renumbering the enum does not change the wire, but editing a case here breaks peers
             // that still use the old numbers.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
-                case LoginTipType.ExpFull:
+                case LoginTipType.SERVER_DEBUG:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case LoginTipType.PackageFull:
+                case LoginTipType.ACCOUNT_LOCK:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case LoginTipType.UpDatePackSize:
+                case LoginTipType.ACCOUNT_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case LoginTipType.AtkRotationEmpty:
+                case LoginTipType.PASSWORD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -746,16 +746,16 @@ namespace Data
             switch (number)
             {
                 case 0:
-                    result = LoginTipType.ExpFull;
+                    result = LoginTipType.SERVER_DEBUG;
                     break;
                 case 1:
-                    result = LoginTipType.PackageFull;
+                    result = LoginTipType.ACCOUNT_LOCK;
                     break;
                 case 2:
-                    result = LoginTipType.UpDatePackSize;
+                    result = LoginTipType.ACCOUNT_NOT_EXIST;
                     break;
                 case 3:
-                    result = LoginTipType.AtkRotationEmpty;
+                    result = LoginTipType.PASSWORD_ERROR;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(LoginTipType), number);

@@ -414,10 +414,10 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(MercenaryStartMissionC2S), A_0.GetType());
             }
             int missionId = A_0.missionId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(missionId, A_1);
             int type = A_0.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(type, A_1);
             // A null list writes nothing, and so does an empty one. Ids are written unpacked, with
             // one tag per id. For example, ids [5, 300] become 18 05 18 AC 02 in hex.
@@ -434,7 +434,7 @@ namespace Data
                             break;
                         }
                         int num2 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, A_1);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, A_1);
                         ProtoWriter.WriteInt32(num2, A_1);
                     }
                 }
@@ -527,7 +527,7 @@ namespace Data
                         {
                             // HasSubValue turns false once the block's bytes are used up. A packed
                             // block with length 0 adds no ids.
-                            if (!ProtoReader.HasSubValue(WireType.Varint, A_1))
+                            if (!ProtoReader.HasSubValue(WireType.Variant, A_1))
                             {
                                 ProtoReader.EndSubItem(token, A_1);
                                 break;
@@ -559,7 +559,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(MilitaryRankChangeS2C), A_0.GetType());
             }
             int militaryRankId = A_0.militaryRankId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(militaryRankId, A_1);
             // A zero value_1, value_2 or value_3 is not on the wire. The reader then leaves that
             // field at whatever the target already holds, which is 0 for a new instance.
@@ -568,28 +568,28 @@ namespace Data
             {
                 // Negative int32 values are written as 10-byte varints, because WriteInt32
                 // sign-extends them to 64 bits.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, A_1);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, A_1);
                 ProtoWriter.WriteInt32(value_, A_1);
             }
             int num2 = A_0.value_2;
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, A_1);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, A_1);
                 ProtoWriter.WriteInt32(num2, A_1);
             }
             int num3 = A_0.value_3;
             if (num3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, A_1);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, A_1);
                 ProtoWriter.WriteInt32(num3, A_1);
             }
             // status and gift_m_rank_id are written even when 0, so the receiver can tell an
             // explicit 0 from an older sender that lacks the field.
             int status = A_0.status;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(status, A_1);
             int num5 = A_0.gift_m_rank_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(num5, A_1);
             ProtoWriter.AppendExtensionData(A_0, A_1);
         }
@@ -824,7 +824,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(MilitaryRankProto.MilitaryRankBean), A_0.GetType());
             }
             int id = A_0.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, A_1);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, A_1);
             ProtoWriter.WriteInt32(id, A_1);
             string name = A_0.name;
             // A null or empty name is not written. On reading, the bean keeps its default value

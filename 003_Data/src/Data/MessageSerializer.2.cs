@@ -12,11 +12,11 @@ namespace Data {
         private static void Write(BattleTipType item, ProtoWriter writer){
             // The writer emits its own field-1 varint header, whose first byte is 0x08, because (1
             // << 3) | 0 = 8.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(item){
-                case BattleTipType.OTHER: ProtoWriter.WriteInt32((int) BattleTipType.OTHER, writer);  break;
-                case BattleTipType.Detail: ProtoWriter.WriteInt32((int) BattleTipType.Detail, writer);  break;
-                case BattleTipType.Skill: ProtoWriter.WriteInt32((int) BattleTipType.Skill, writer);  break;
+                case BattleTipType.SUCCESS: ProtoWriter.WriteInt32((int) BattleTipType.SUCCESS, writer);  break;
+                case BattleTipType.TIMES_LIMIT: ProtoWriter.WriteInt32((int) BattleTipType.TIMES_LIMIT, writer);  break;
+                case BattleTipType.ENEMY_NOT_EXIST: ProtoWriter.WriteInt32((int) BattleTipType.ENEMY_NOT_EXIST, writer);  break;
                 // A value outside the three named members throws here and is never written as a
                 // raw number.
                 default: ProtoWriter.ThrowEnumException(writer, item); break;
@@ -32,9 +32,9 @@ namespace Data {
             int value = reader.ReadInt32();
             		switch (value)
             		{
-            			case (int)BattleTipType.OTHER: result = BattleTipType.OTHER; break;
-            			case (int)BattleTipType.Detail: result = BattleTipType.Detail; break;
-            			case (int)BattleTipType.Skill: result = BattleTipType.Skill; break;
+            			case (int)BattleTipType.SUCCESS: result = BattleTipType.SUCCESS; break;
+            			case (int)BattleTipType.TIMES_LIMIT: result = BattleTipType.TIMES_LIMIT; break;
+            			case (int)BattleTipType.ENEMY_NOT_EXIST: result = BattleTipType.ENEMY_NOT_EXIST; break;
             			default: 
             				// An unknown number on the wire throws here too, so no undefined enum
             				// value is ever handed back.
@@ -53,19 +53,19 @@ namespace Data {
             // Every int field here is always written, even when it is 0. Example: floor = 300
             // encodes as 08 AC 02, which is the header, then 300 as a varint in two bytes. A
             // negative int32 is sign-extended and takes 10 value bytes.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xfloor, writer);    
             
             int xlevelId = item.levelId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xlevelId, writer);    
             
             int xtimes = item.times;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xtimes, writer);    
             
             int xisPass = item.isPass;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xisPass, writer);    
             // Unknown fields kept from an earlier read are written back after the known ones, so a
             // message passed through unchanged keeps fields this code does not know.
@@ -107,7 +107,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BeheadListS2C))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BeheadListS2C),item.GetType()); }
             int xresetTimes = item.resetTimes;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xresetTimes, writer);    
             
               {
@@ -158,7 +158,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BooleanResult))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BooleanResult),item.GetType()); }
             bool xresult = item.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The boolean goes out as a varint 1 or 0 and is written even when it is false.
             ProtoWriter.WriteBoolean(xresult, writer);
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
@@ -183,19 +183,19 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BreakBlockS2C))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BreakBlockS2C),item.GetType()); }
             int xfloor = item.floor;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xfloor, writer);    
             
             int xcurrChallengeTimes = item.currChallengeTimes;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xcurrChallengeTimes, writer);    
             
             int xallChallengeTimes = item.allChallengeTimes;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xallChallengeTimes, writer);    
             
             int xbuyChallengeTimes = item.buyChallengeTimes;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xbuyChallengeTimes, writer);    
             string xskills = item.skills;
             // A null string is left out completely. An empty string is still written, as the
@@ -229,7 +229,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BreakMercenarytMissionC2S))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BreakMercenarytMissionC2S),item.GetType()); }
             int xmissionId = item.missionId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xmissionId, writer);    
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
             
@@ -297,7 +297,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BuffProto.BuffBean))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BuffProto.BuffBean),item.GetType()); }
             int xid = item.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xid, writer);    
             string xname = item.name;
             // Here an empty name is left out as well as a null one. On read, either case leaves
@@ -310,22 +310,22 @@ namespace Data {
             // These optional ints are written only when nonzero, so a zero costs no bytes. The
             // reader then sees the field as absent and keeps the instance's initial value.
             if(xbuffJudge != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xbuffJudge, writer);
             }
             
             int xbuffType = item.buffType;
             // Unlike the fields around it, buffType is written even when it is 0.
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xbuffType, writer);    
             int xeffect_type = item.effect_type;
             if(xeffect_type != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xeffect_type, writer);
             }
             int xloop_effect_type = item.loop_effect_type;
             if(xloop_effect_type != 0) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xloop_effect_type, writer);
             }
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
@@ -352,7 +352,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BuyGoldC2S))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BuyGoldC2S),item.GetType()); }
             int xtype = item.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xtype, writer);    
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
             
@@ -398,14 +398,14 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BuyPVPTimeS2C))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BuyPVPTimeS2C),item.GetType()); }
             bool xresult = item.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(xresult, writer);
             int xlimitTimes = item.limitTimes;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xlimitTimes, writer);    
             
             int xbuyTimes = item.buyTimes;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xbuyTimes, writer);    
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
             
@@ -453,7 +453,7 @@ namespace Data {
             
             if (object.ReferenceEquals(item.GetType(), typeof(BuyVipGiftC2S))) {} else {  TypeModel.ThrowUnexpectedSubtype(typeof(BuyVipGiftC2S),item.GetType()); }
             int xvipLevelGift = item.vipLevelGift;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xvipLevelGift, writer);    
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
             
@@ -483,19 +483,19 @@ namespace Data {
             ProtoWriter.WriteString(xuuid, writer);
             }
             int xcamouflageId = item.camouflageId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xcamouflageId, writer);    
             
             int xpropertyKey = item.propertyKey;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xpropertyKey, writer);    
             
             int xstatus = item.status;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xstatus, writer);    
             
             int xcurrency = item.currency;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(xcurrency, writer);    
             ProtoWriter.AppendExtensionData((IExtensible)item, writer);
             

@@ -11,15 +11,15 @@ namespace Data
         /// strings need to be non-empty, and ints need to be non-zero. Example: id 5 with every
         /// other value empty or zero encodes as 0x08 0x05, two bytes in total.
         /// </summary>
-        static void Write(global::ModificationAppearanceProto.ModificationAppearanceBean b, ProtoWriter c)
+        static void Write(global::Data.ModificationAppearanceProto.ModificationAppearanceBean b, ProtoWriter c)
         {
             // Only the exact declared type is accepted. Anything else throws before a byte is
             // written.
-            if(b.GetType()!=typeof(global::ModificationAppearanceProto.ModificationAppearanceBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ModificationAppearanceProto.ModificationAppearanceBean),b.GetType());
+            if(b.GetType()!=typeof(global::Data.ModificationAppearanceProto.ModificationAppearanceBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationAppearanceProto.ModificationAppearanceBean),b.GetType());
             int d=b.m_appearance_id;
             // There is no zero check here, unlike fields 8 to 14. A negative id is sign-extended
             // and takes ten varint bytes.
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(d,c);
             string e=b.modification_type;
             // Both null and "" write nothing. A reader creating a new bean leaves the property
@@ -102,7 +102,7 @@ namespace Data
             // overwrite the old value, so a stale non-zero value can remain.
             if(k!=0)
             {
-                ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(k,c);
             }
             else
@@ -111,7 +111,7 @@ namespace Data
             int l=b.hitRate;
             if(l!=0)
             {
-                ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(l,c);
             }
             else
@@ -120,7 +120,7 @@ namespace Data
             int m=b.criticalHitRate;
             if(m!=0)
             {
-                ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(m,c);
             }
             else
@@ -129,7 +129,7 @@ namespace Data
             int n=b.criticalHitDamage;
             if(n!=0)
             {
-                ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(n,c);
             }
             else
@@ -138,7 +138,7 @@ namespace Data
             int o=b.headShot;
             if(o!=0)
             {
-                ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(o,c);
             }
             else
@@ -147,7 +147,7 @@ namespace Data
             int p=b.quality;
             if(p!=0)
             {
-                ProtoWriter.WriteFieldHeader(13,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(13,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(p,c);
             }
             else
@@ -156,7 +156,7 @@ namespace Data
             int q=b.modifiKeyNum;
             if(q!=0)
             {
-                ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(q,c);
             }
             else
@@ -171,7 +171,7 @@ namespace Data
         /// reader through NoteObject before any property is assigned. If b is passed in, fields
         /// merge into it.
         /// </summary>
-        static global::ModificationAppearanceProto.ModificationAppearanceBean Read(global::ModificationAppearanceProto.ModificationAppearanceBean b, ProtoReader c)
+        static global::Data.ModificationAppearanceProto.ModificationAppearanceBean Read(global::Data.ModificationAppearanceProto.ModificationAppearanceBean b, ProtoReader c)
         {
             int d;
             // ReadFieldHeader returns 0 at the end of the message or sub-item. Fields may arrive
@@ -183,7 +183,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean g=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean g=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(g,c);
                         b=g;
                     }
@@ -196,7 +196,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean h=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean h=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(h,c);
                         b=h;
                     }
@@ -212,7 +212,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean i=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean i=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(i,c);
                         b=i;
                     }
@@ -227,7 +227,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean j=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean j=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(j,c);
                         b=j;
                     }
@@ -242,7 +242,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean k=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean k=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(k,c);
                         b=k;
                     }
@@ -257,7 +257,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean l=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean l=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(l,c);
                         b=l;
                     }
@@ -272,7 +272,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean m=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean m=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(m,c);
                         b=m;
                     }
@@ -287,7 +287,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean n=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean n=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(n,c);
                         b=n;
                     }
@@ -299,7 +299,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean o=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean o=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(o,c);
                         b=o;
                     }
@@ -311,7 +311,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean p=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean p=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(p,c);
                         b=p;
                     }
@@ -323,7 +323,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean q=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean q=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(q,c);
                         b=q;
                     }
@@ -335,7 +335,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean r=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean r=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(r,c);
                         b=r;
                     }
@@ -347,7 +347,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean s=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean s=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(s,c);
                         b=s;
                     }
@@ -359,7 +359,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationAppearanceProto.ModificationAppearanceBean t=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean t=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                         ProtoReader.NoteObject(t,c);
                         b=t;
                     }
@@ -371,7 +371,7 @@ namespace Data
                 // being discarded.
                 if(b==null)
                 {
-                    global::ModificationAppearanceProto.ModificationAppearanceBean u=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                    global::Data.ModificationAppearanceProto.ModificationAppearanceBean u=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                     ProtoReader.NoteObject(u,c);
                     b=u;
                 }
@@ -380,7 +380,7 @@ namespace Data
             // Empty input still yields a new instance, so this method never returns null.
             if(b==null)
             {
-                global::ModificationAppearanceProto.ModificationAppearanceBean w=new global::ModificationAppearanceProto.ModificationAppearanceBean();
+                global::Data.ModificationAppearanceProto.ModificationAppearanceBean w=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
                 ProtoReader.NoteObject(w,c);
                 b=w;
             }
@@ -390,9 +390,9 @@ namespace Data
         /// Unlike the appearance bean, strings are written whenever they are non-null, even if
         /// empty. Fields 2 to 5 are always written.
         /// </summary>
-        static void Write(global::ModificationProto.ModificationBean b, ProtoWriter c)
+        static void Write(global::Data.ModificationBean b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::ModificationProto.ModificationBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ModificationProto.ModificationBean),b.GetType());
+            if(b.GetType()!=typeof(global::Data.ModificationBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationBean),b.GetType());
             string d=b.uuid;
             if(d==null)
             {
@@ -403,18 +403,18 @@ namespace Data
                 ProtoWriter.WriteString(d,c);
             }
             int e=b.m_appearanceId;
-            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(e,c);
             int f=b.count;
-            ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(f,c);
             int g=b.level;
-            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(g,c);
             // Field 5 uses an unsigned varint (header 0x28), so values above long.MaxValue are not
             // sign-extended.
             ulong h=b.createdTime;
-            ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteUInt64(h,c);
             string i=b.inEquipmentId;
             if(i==null)
@@ -427,7 +427,7 @@ namespace Data
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
-        static global::ModificationProto.ModificationBean Read(global::ModificationProto.ModificationBean b, ProtoReader c)
+        static global::Data.ModificationBean Read(global::Data.ModificationBean b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -438,7 +438,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean h=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean h=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(h,c);
                         b=h;
                     }
@@ -454,7 +454,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean i=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean i=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(i,c);
                         b=i;
                     }
@@ -466,7 +466,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean j=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean j=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(j,c);
                         b=j;
                     }
@@ -478,7 +478,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean k=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean k=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(k,c);
                         b=k;
                     }
@@ -490,7 +490,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean l=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean l=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(l,c);
                         b=l;
                     }
@@ -504,7 +504,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationBean m=new global::ModificationProto.ModificationBean();
+                        global::Data.ModificationBean m=new global::Data.ModificationBean();
                         ProtoReader.NoteObject(m,c);
                         b=m;
                     }
@@ -517,7 +517,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::ModificationProto.ModificationBean n=new global::ModificationProto.ModificationBean();
+                    global::Data.ModificationBean n=new global::Data.ModificationBean();
                     ProtoReader.NoteObject(n,c);
                     b=n;
                 }
@@ -526,7 +526,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::ModificationProto.ModificationBean p=new global::ModificationProto.ModificationBean();
+                global::Data.ModificationBean p=new global::Data.ModificationBean();
                 ProtoReader.NoteObject(p,c);
                 b=p;
             }
@@ -536,17 +536,17 @@ namespace Data
         /// Each element is its own length-delimited field 1 with its own header, not a packed
         /// block. A null or empty list writes nothing, so the reader sees no field 1 at all.
         /// </summary>
-        static void Write(global::ModificationProto.ModificationChangedListS2C b, ProtoWriter c)
+        static void Write(global::Data.ModificationChangedListS2C b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::ModificationProto.ModificationChangedListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ModificationProto.ModificationChangedListS2C),b.GetType());
-            List<global::ModificationProto.ModificationBean> g=b.modifications;
+            if(b.GetType()!=typeof(global::Data.ModificationChangedListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationChangedListS2C),b.GetType());
+            List<global::Data.ModificationBean> g=b.modifications;
             if(g==null)
             {
             }
             else
             {
-                List<global::ModificationProto.ModificationBean> d=g;
-                foreach(global::ModificationProto.ModificationBean h in d)
+                List<global::Data.ModificationBean> d=g;
+                foreach(global::Data.ModificationBean h in d)
                 {
                     ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,c);
                     // StartSubItem reserves the length prefix and EndSubItem fills it in. The two
@@ -558,7 +558,7 @@ namespace Data
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
-        static global::ModificationProto.ModificationChangedListS2C Read(global::ModificationProto.ModificationChangedListS2C b, ProtoReader c)
+        static global::Data.ModificationChangedListS2C Read(global::Data.ModificationChangedListS2C b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -567,16 +567,16 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationChangedListS2C h=new global::ModificationProto.ModificationChangedListS2C();
+                        global::Data.ModificationChangedListS2C h=new global::Data.ModificationChangedListS2C();
                         ProtoReader.NoteObject(h,c);
                         b=h;
                     }
                     // Elements are added to the bean's current list when it is non-null, keeping
                     // any entries already there.
-                    List<global::ModificationProto.ModificationBean> e=b.modifications;
+                    List<global::Data.ModificationBean> e=b.modifications;
                     if(e==null)
                     {
-                        e=new List<global::ModificationProto.ModificationBean>();
+                        e=new List<global::Data.ModificationBean>();
                     }
                     // Remembers the field number so that TryReadFieldHeader consumes the next
                     // header only if it repeats this field. Any other header is left for the outer
@@ -584,11 +584,11 @@ namespace Data
                     int f=c.FieldNumber;
                     do
                     {
-                        List<global::ModificationProto.ModificationBean> i=e;
+                        List<global::Data.ModificationBean> i=e;
                         SubItemToken g=ProtoReader.StartSubItem(c);
                         // Passing null makes every element a new bean, so elements never share
                         // state or inherit old values.
-                        global::ModificationProto.ModificationBean j=Read((global::ModificationProto.ModificationBean)null,c);
+                        global::Data.ModificationBean j=Read((global::Data.ModificationBean)null,c);
                         ProtoReader.EndSubItem(g,c);
                         // Element order on the wire is preserved in the list.
                         i.Add(j);
@@ -598,7 +598,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::ModificationProto.ModificationChangedListS2C k=new global::ModificationProto.ModificationChangedListS2C();
+                    global::Data.ModificationChangedListS2C k=new global::Data.ModificationChangedListS2C();
                     ProtoReader.NoteObject(k,c);
                     b=k;
                 }
@@ -606,7 +606,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::ModificationProto.ModificationChangedListS2C m=new global::ModificationProto.ModificationChangedListS2C();
+                global::Data.ModificationChangedListS2C m=new global::Data.ModificationChangedListS2C();
                 ProtoReader.NoteObject(m,c);
                 b=m;
             }
@@ -616,17 +616,17 @@ namespace Data
         /// Byte-for-byte the same layout as ModificationChangedListS2C. The receiver must pick the
         /// message type from context.
         /// </summary>
-        static void Write(global::ModificationProto.ModificationListS2C b, ProtoWriter c)
+        static void Write(global::Data.ModificationListS2C b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::ModificationProto.ModificationListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ModificationProto.ModificationListS2C),b.GetType());
-            List<global::ModificationProto.ModificationBean> g=b.modifications;
+            if(b.GetType()!=typeof(global::Data.ModificationListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationListS2C),b.GetType());
+            List<global::Data.ModificationBean> g=b.modifications;
             if(g==null)
             {
             }
             else
             {
-                List<global::ModificationProto.ModificationBean> d=g;
-                foreach(global::ModificationProto.ModificationBean h in d)
+                List<global::Data.ModificationBean> d=g;
+                foreach(global::Data.ModificationBean h in d)
                 {
                     // One header per element. Three beans give three separate 0x0A-tagged
                     // sub-items.
@@ -638,7 +638,7 @@ namespace Data
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
-        static global::ModificationProto.ModificationListS2C Read(global::ModificationProto.ModificationListS2C b, ProtoReader c)
+        static global::Data.ModificationListS2C Read(global::Data.ModificationListS2C b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -647,25 +647,25 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::ModificationProto.ModificationListS2C h=new global::ModificationProto.ModificationListS2C();
+                        global::Data.ModificationListS2C h=new global::Data.ModificationListS2C();
                         ProtoReader.NoteObject(h,c);
                         b=h;
                     }
                     // As with the changed list, reading into an instance appends to its current
                     // non-null list.
-                    List<global::ModificationProto.ModificationBean> e=b.modifications;
+                    List<global::Data.ModificationBean> e=b.modifications;
                     if(e==null)
                     {
-                        e=new List<global::ModificationProto.ModificationBean>();
+                        e=new List<global::Data.ModificationBean>();
                     }
                     int f=c.FieldNumber;
                     do
                     {
-                        List<global::ModificationProto.ModificationBean> i=e;
+                        List<global::Data.ModificationBean> i=e;
                         // Limits the nested Read to this element's length prefix. EndSubItem then
                         // checks that the element ended exactly at that boundary.
                         SubItemToken g=ProtoReader.StartSubItem(c);
-                        global::ModificationProto.ModificationBean j=Read((global::ModificationProto.ModificationBean)null,c);
+                        global::Data.ModificationBean j=Read((global::Data.ModificationBean)null,c);
                         ProtoReader.EndSubItem(g,c);
                         i.Add(j);
                     }
@@ -674,7 +674,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::ModificationProto.ModificationListS2C k=new global::ModificationProto.ModificationListS2C();
+                    global::Data.ModificationListS2C k=new global::Data.ModificationListS2C();
                     ProtoReader.NoteObject(k,c);
                     b=k;
                 }
@@ -682,7 +682,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::ModificationProto.ModificationListS2C m=new global::ModificationProto.ModificationListS2C();
+                global::Data.ModificationListS2C m=new global::Data.ModificationListS2C();
                 ProtoReader.NoteObject(m,c);
                 b=m;
             }
@@ -692,9 +692,9 @@ namespace Data
         /// Both strings are written when non-null, with "" included. This differs from the
         /// appearance bean, which drops empty strings.
         /// </summary>
-        static void Write(global::NoticeProto.NoticeBean b, ProtoWriter c)
+        static void Write(global::Data.NoticeBean b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::NoticeProto.NoticeBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NoticeProto.NoticeBean),b.GetType());
+            if(b.GetType()!=typeof(global::Data.NoticeBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.NoticeBean),b.GetType());
             string d=b.title;
             if(d==null)
             {
@@ -718,7 +718,7 @@ namespace Data
         /// <summary>
         /// A null string read does not clear title or contnet on an existing bean.
         /// </summary>
-        static global::NoticeProto.NoticeBean Read(global::NoticeProto.NoticeBean b, ProtoReader c)
+        static global::Data.NoticeBean Read(global::Data.NoticeBean b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -728,7 +728,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::NoticeProto.NoticeBean f=new global::NoticeProto.NoticeBean();
+                        global::Data.NoticeBean f=new global::Data.NoticeBean();
                         ProtoReader.NoteObject(f,c);
                         b=f;
                     }
@@ -743,7 +743,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::NoticeProto.NoticeBean g=new global::NoticeProto.NoticeBean();
+                        global::Data.NoticeBean g=new global::Data.NoticeBean();
                         ProtoReader.NoteObject(g,c);
                         b=g;
                     }
@@ -756,7 +756,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::NoticeProto.NoticeBean h=new global::NoticeProto.NoticeBean();
+                    global::Data.NoticeBean h=new global::Data.NoticeBean();
                     ProtoReader.NoteObject(h,c);
                     b=h;
                 }
@@ -764,7 +764,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::NoticeProto.NoticeBean j=new global::NoticeProto.NoticeBean();
+                global::Data.NoticeBean j=new global::Data.NoticeBean();
                 ProtoReader.NoteObject(j,c);
                 b=j;
             }
@@ -773,11 +773,11 @@ namespace Data
         /// <summary>
         /// notifyType has no zero check, so every message carries field 1. Zero costs two bytes.
         /// </summary>
-        static void Write(global::NoticeProto.NotifyClientS2C b, ProtoWriter c)
+        static void Write(global::Data.NotifyClientS2C b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::NoticeProto.NotifyClientS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::NoticeProto.NotifyClientS2C),b.GetType());
+            if(b.GetType()!=typeof(global::Data.NotifyClientS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.NotifyClientS2C),b.GetType());
             int d=b.notifyType;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(d,c);
             ProtoWriter.AppendExtensionData(b,c);
         }
@@ -785,7 +785,7 @@ namespace Data
         /// Unknown field numbers are kept as extension data. A later field 1 overwrites an earlier
         /// one.
         /// </summary>
-        static global::NoticeProto.NotifyClientS2C Read(global::NoticeProto.NotifyClientS2C b, ProtoReader c)
+        static global::Data.NotifyClientS2C Read(global::Data.NotifyClientS2C b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -794,7 +794,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::NoticeProto.NotifyClientS2C f=new global::NoticeProto.NotifyClientS2C();
+                        global::Data.NotifyClientS2C f=new global::Data.NotifyClientS2C();
                         ProtoReader.NoteObject(f,c);
                         b=f;
                     }
@@ -804,7 +804,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::NoticeProto.NotifyClientS2C g=new global::NoticeProto.NotifyClientS2C();
+                    global::Data.NotifyClientS2C g=new global::Data.NotifyClientS2C();
                     ProtoReader.NoteObject(g,c);
                     b=g;
                 }
@@ -812,7 +812,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::NoticeProto.NotifyClientS2C i=new global::NoticeProto.NotifyClientS2C();
+                global::Data.NotifyClientS2C i=new global::Data.NotifyClientS2C();
                 ProtoReader.NoteObject(i,c);
                 b=i;
             }
@@ -821,18 +821,18 @@ namespace Data
         /// <summary>
         /// type is always written, so a request with type 0 still carries field 1 as 0x08 0x00.
         /// </summary>
-        static void Write(global::OfferCangCC2S.OfferCangC2S b, ProtoWriter c)
+        static void Write(global::Data.OfferCangC2S b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::OfferCangCC2S.OfferCangC2S)) TypeModel.ThrowUnexpectedSubtype(typeof(global::OfferCangCC2S.OfferCangC2S),b.GetType());
+            if(b.GetType()!=typeof(global::Data.OfferCangC2S)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OfferCangC2S),b.GetType());
             int d=b.type;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(d,c);
             ProtoWriter.AppendExtensionData(b,c);
         }
         /// <summary>
         /// With no fields on the wire, a new instance is returned with type left at 0.
         /// </summary>
-        static global::OfferCangCC2S.OfferCangC2S Read(global::OfferCangCC2S.OfferCangC2S b, ProtoReader c)
+        static global::Data.OfferCangC2S Read(global::Data.OfferCangC2S b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -841,7 +841,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::OfferCangCC2S.OfferCangC2S f=new global::OfferCangCC2S.OfferCangC2S();
+                        global::Data.OfferCangC2S f=new global::Data.OfferCangC2S();
                         ProtoReader.NoteObject(f,c);
                         b=f;
                     }
@@ -851,7 +851,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::OfferCangCC2S.OfferCangC2S g=new global::OfferCangCC2S.OfferCangC2S();
+                    global::Data.OfferCangC2S g=new global::Data.OfferCangC2S();
                     ProtoReader.NoteObject(g,c);
                     b=g;
                 }
@@ -859,7 +859,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::OfferCangCC2S.OfferCangC2S i=new global::OfferCangCC2S.OfferCangC2S();
+                global::Data.OfferCangC2S i=new global::Data.OfferCangC2S();
                 ProtoReader.NoteObject(i,c);
                 b=i;
             }
@@ -869,24 +869,24 @@ namespace Data
         /// Field 1 is unconditional, field 2 is written only when non-zero, and field 3 only when
         /// reward is non-null. The order is fixed at 1, 2, 3, then extension data.
         /// </summary>
-        static void Write(global::OfferCangS2C.OfferCangS2C b, ProtoWriter c)
+        static void Write(global::Data.OfferCangS2C b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::OfferCangS2C.OfferCangS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::OfferCangS2C.OfferCangS2C),b.GetType());
+            if(b.GetType()!=typeof(global::Data.OfferCangS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OfferCangS2C),b.GetType());
             int e=b.result;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteInt32(e,c);
             int f=b.nowCangOffer;
             if(f!=0)
             {
                 // Omitted at zero. When reading into an existing instance, an omitted zero leaves
                 // the previous nowCangOffer unchanged.
-                ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,c);
+                ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,c);
                 ProtoWriter.WriteInt32(f,c);
             }
             else
             {
             }
-            global::RewardMessageProto.RewardMessage g=b.reward;
+            global::Data.RewardMessage g=b.reward;
             if(g==null)
             {
             }
@@ -901,7 +901,7 @@ namespace Data
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
-        static global::OfferCangS2C.OfferCangS2C Read(global::OfferCangS2C.OfferCangS2C b, ProtoReader c)
+        static global::Data.OfferCangS2C Read(global::Data.OfferCangS2C b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
@@ -911,7 +911,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::OfferCangS2C.OfferCangS2C h=new global::OfferCangS2C.OfferCangS2C();
+                        global::Data.OfferCangS2C h=new global::Data.OfferCangS2C();
                         ProtoReader.NoteObject(h,c);
                         b=h;
                     }
@@ -923,7 +923,7 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::OfferCangS2C.OfferCangS2C i=new global::OfferCangS2C.OfferCangS2C();
+                        global::Data.OfferCangS2C i=new global::Data.OfferCangS2C();
                         ProtoReader.NoteObject(i,c);
                         b=i;
                     }
@@ -935,17 +935,17 @@ namespace Data
                 {
                     if(b==null)
                     {
-                        global::OfferCangS2C.OfferCangS2C j=new global::OfferCangS2C.OfferCangS2C();
+                        global::Data.OfferCangS2C j=new global::Data.OfferCangS2C();
                         ProtoReader.NoteObject(j,c);
                         b=j;
                     }
                     // Passes the current reward in, so a repeated field 3 merges into the same
                     // object instead of replacing it.
-                    global::RewardMessageProto.RewardMessage k=b.reward;
+                    global::Data.RewardMessage k=b.reward;
                     SubItemToken f=ProtoReader.StartSubItem(c);
-                    global::RewardMessageProto.RewardMessage l=Read(k,c);
+                    global::Data.RewardMessage l=Read(k,c);
                     ProtoReader.EndSubItem(f,c);
-                    global::RewardMessageProto.RewardMessage g=l;
+                    global::Data.RewardMessage g=l;
                     // Keeps the old reward if the nested read yields null.
                     if(g!=null)
                     {
@@ -955,7 +955,7 @@ namespace Data
                 }
                 if(b==null)
                 {
-                    global::OfferCangS2C.OfferCangS2C m=new global::OfferCangS2C.OfferCangS2C();
+                    global::Data.OfferCangS2C m=new global::Data.OfferCangS2C();
                     ProtoReader.NoteObject(m,c);
                     b=m;
                 }
@@ -963,7 +963,7 @@ namespace Data
             }
             if(b==null)
             {
-                global::OfferCangS2C.OfferCangS2C o=new global::OfferCangS2C.OfferCangS2C();
+                global::Data.OfferCangS2C o=new global::Data.OfferCangS2C();
                 ProtoReader.NoteObject(o,c);
                 b=o;
             }
@@ -973,23 +973,23 @@ namespace Data
         /// No declared fields. Only extension data is written, so a new instance encodes to zero
         /// bytes.
         /// </summary>
-        static void Write(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S b, ProtoWriter c)
+        static void Write(global::Data.OneKeyGetKillBossResultC2S b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S)) TypeModel.ThrowUnexpectedSubtype(typeof(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S),b.GetType());
+            if(b.GetType()!=typeof(global::Data.OneKeyGetKillBossResultC2S)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OneKeyGetKillBossResultC2S),b.GetType());
             ProtoWriter.AppendExtensionData(b,c);
         }
         /// <summary>
         /// Every field number is unknown to this type and lands in the extension store. Empty input
         /// returns a new instance.
         /// </summary>
-        static global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S Read(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S b, ProtoReader c)
+        static global::Data.OneKeyGetKillBossResultC2S Read(global::Data.OneKeyGetKillBossResultC2S b, ProtoReader c)
         {
             int d;
             while((d=c.ReadFieldHeader())>0)
             {
                 if(b==null)
                 {
-                    global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S e=new global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S();
+                    global::Data.OneKeyGetKillBossResultC2S e=new global::Data.OneKeyGetKillBossResultC2S();
                     ProtoReader.NoteObject(e,c);
                     b=e;
                 }
@@ -997,21 +997,21 @@ namespace Data
             }
             if(b==null)
             {
-                global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S g=new global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultC2S();
+                global::Data.OneKeyGetKillBossResultC2S g=new global::Data.OneKeyGetKillBossResultC2S();
                 ProtoReader.NoteObject(g,c);
                 b=g;
             }
             return b;
         }
-        static void Write(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultS2C b, ProtoWriter c)
+        static void Write(global::Data.OneKeyGetKillBossResultS2C b, ProtoWriter c)
         {
-            if(b.GetType()!=typeof(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::OneKeyGetKillBossS2C.OneKeyGetKillBossResultS2C),b.GetType());
+            if(b.GetType()!=typeof(global::Data.OneKeyGetKillBossResultS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OneKeyGetKillBossResultS2C),b.GetType());
             // Always written as a varint 0 or 1. False is therefore sent as 0x08 0x00 and not
             // omitted.
             bool e=b.result;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,c);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
             ProtoWriter.WriteBoolean(e,c);
-            global::RewardMessageProto.RewardMessage f=b.reward;
+            global::Data.RewardMessage f=b.reward;
             if(f==null)
             {
             }

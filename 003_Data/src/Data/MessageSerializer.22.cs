@@ -15,20 +15,20 @@ namespace Data {
 			int num1 = obj.id;
 			// Int32 varints cost 1 byte for 0 to 127 and 2 bytes for 128 to 16383. A negative
 			// value always takes 10 bytes.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.type;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			int num3 = obj.price;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 			int num4 = obj.diamond;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 			int num5 = obj.diamond_gift;
 			if (num5 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num5, writer);
 			}
 			string str = obj.description;
@@ -134,13 +134,13 @@ namespace Data {
 				ProtoWriter.WriteString(str, writer);
 			}
 			int num1 = obj.roleId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			int num2 = obj.serverId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 			int num3 = obj.sessionId;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num3, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -204,7 +204,7 @@ namespace Data {
 				ThrowUnexpectedSubtype(typeof(PlayerFastLoginS2C), obj.GetType());
 			bool flag = obj.result;
 			// result is always written, even when false, so field 1 is present on every reply.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -499,24 +499,24 @@ namespace Data {
 				ThrowUnexpectedSubtype(typeof(PlayerLoginS2C), obj.GetType());
 			int num1 = obj.result;
 			// result is always written, including 0. Later fields are skipped at their defaults.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num1, writer);
 			LoginTipType loginTipType = obj.tipeType;
-			// NoTip is wire value 0, the default, so it is left off the wire. A reader that sees
+			// SERVER_DEBUG is wire value 0, the default, so it is left off the wire. A reader that sees
 			// no field 2 keeps the member at its default.
-			if (loginTipType != LoginTipType.NoTip) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			if (loginTipType != LoginTipType.SERVER_DEBUG) {
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				switch (loginTipType) {
-					case LoginTipType.NoTip:
+					case LoginTipType.SERVER_DEBUG:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
-					case LoginTipType.LoginBanned:
+					case LoginTipType.ACCOUNT_LOCK:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case LoginTipType.RoleLocked:
+					case LoginTipType.ACCOUNT_NOT_EXIST:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case LoginTipType.LoginForbidden:
+					case LoginTipType.PASSWORD_ERROR:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
 					default:
@@ -537,13 +537,13 @@ namespace Data {
 			// Zero server and role ids are omitted, so 0 and "never logged in" look the same to
 			// the reader.
 			if (num2 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num2, writer);
 			}
 
 			int num3 = obj.lastLoginRoleId;
 			if (num3 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num3, writer);
 			}
 
@@ -557,7 +557,7 @@ namespace Data {
 			// This count is written on its own and is not derived from serverDatas, so the two can
 			// differ on the wire.
 			if (num4 != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(num4, writer);
 			}
 
@@ -584,7 +584,7 @@ namespace Data {
 			// isNewAccount goes on the wire only when true. A missing field 10 reads back as
 			// false.
 			if (flag) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(flag, writer);
 			}
 
@@ -614,22 +614,22 @@ namespace Data {
 						// outside 0 to 3 throws instead of producing an undefined enum value.
 						switch (num2) {
 							case 0:
-								loginTipType = LoginTipType.NoTip;
+								loginTipType = LoginTipType.SERVER_DEBUG;
 								break;
 							case 1:
-								loginTipType = LoginTipType.LoginBanned;
+								loginTipType = LoginTipType.ACCOUNT_LOCK;
 								break;
 							case 2:
-								loginTipType = LoginTipType.RoleLocked;
+								loginTipType = LoginTipType.ACCOUNT_NOT_EXIST;
 								break;
 							case 3:
-								loginTipType = LoginTipType.LoginForbidden;
+								loginTipType = LoginTipType.PASSWORD_ERROR;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(LoginTipType), num2);
 								// This assignment only satisfies C# definite assignment, because
 								// the call above throws.
-								loginTipType = LoginTipType.NoTip;
+								loginTipType = LoginTipType.SERVER_DEBUG;
 								break;
 						}
 
@@ -741,7 +741,7 @@ namespace Data {
 				ThrowUnexpectedSubtype(typeof(PlayerRepeatLoginS2C), obj.GetType());
 			int num = obj.result;
 			// result is always written, including 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}
@@ -780,7 +780,7 @@ namespace Data {
 				ThrowUnexpectedSubtype(typeof(PresidentTRoleC2S), obj.GetType());
 			int num = obj.roleId;
 			// roleId is always written, including 0.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 			ProtoWriter.AppendExtensionData(obj, writer);
 		}

@@ -24,30 +24,30 @@ namespace Data
             int firstGift = ser.firstGift;
             // A field header packs the field number and wire type into one varint. For field 1
             // with Varint that is the single byte 08 (1 << 3 | 0).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // WriteInt32 sign-extends negative values to 64 bits, so -1 takes ten bytes while 300
             // takes two (AC 02).
             ProtoWriter.WriteInt32(firstGift, dest);
             int firstRecharge = ser.firstRecharge;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(firstRecharge, dest);
             int buyFund = ser.buyFund;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(buyFund, dest);
             int fundId = ser.fundId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fundId, dest);
             int monthCard = ser.monthCard;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(monthCard, dest);
             int monthCardGfit = ser.monthCardGfit;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(monthCardGfit, dest);
             // monthEndTime is the only 64-bit field here. It is written with WriteInt64 and read
             // with ReadInt64 in case 7, and both sides must keep the same width or large values
             // decode wrongly.
             long monthEndTime = ser.monthEndTime;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(monthEndTime, dest);
             // Unknown fields held on the object are appended after the known ones. This lets
             // fields from a newer peer survive a read-then-write round trip.
@@ -194,7 +194,7 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshKillBossC2S), ser.GetType());
             }
             int floor = ser.floor;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(floor, dest);
             ProtoWriter.AppendExtensionData(ser, dest);
         }
@@ -256,7 +256,7 @@ namespace Data
             }
             bool b = ser.result;
             // A bool goes out as a varint of 0 or 1.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(b, dest);
             KillBossMessage message = ser.bossinfo;
             if (message != null)
@@ -366,7 +366,7 @@ namespace Data
                     int current = enumerator.Current;
                     // The writer always uses the unpacked form: ids 1, 2, 3 become 08 01 08 02 08
                     // 03.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -419,7 +419,7 @@ namespace Data
                         // Inside a packed block, HasSubValue turns false at the end of the length
                         // prefix, so an empty block adds nothing.
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             int value = source.ReadInt32();
                             list.Add(value);
@@ -458,7 +458,7 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshMercenarySkillC2S), ser.GetType());
             }
             int mercenaryId = ser.mercenaryId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(mercenaryId, dest);
             List<int> lockLocations = ser.lockLocations;
             if (lockLocations != null)
@@ -467,7 +467,7 @@ namespace Data
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -528,7 +528,7 @@ namespace Data
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             int value = source.ReadInt32();
                             lockLocations.Add(value);
@@ -603,16 +603,16 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshPVPListS2C), ser.GetType());
             }
             int myRank = ser.myRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myRank, dest);
             int myScore = ser.myScore;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(myScore, dest);
             int limitTimes = ser.limitTimes;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(limitTimes, dest);
             int buyTimes = ser.buyTimes;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(buyTimes, dest);
             List<PVPBeanMessage> list = ser.list;
             if (list != null)
@@ -773,7 +773,7 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshShopC2S), ser.GetType());
             }
             int shopType = ser.shopType;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(shopType, dest);
             ProtoWriter.AppendExtensionData(ser, dest);
         }
@@ -834,7 +834,7 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshShopS2C), ser.GetType());
             }
             int result = ser.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(result, dest);
             List<RoleShopItemBean> shops = ser.shops;
             if (shops != null)
@@ -947,7 +947,7 @@ namespace Data
                 ProtoWriter.WriteString(mercenaryId, dest);
             }
             int type = ser.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
             List<int> lockedskillIds = ser.lockedskillIds;
             if (lockedskillIds != null)
@@ -956,7 +956,7 @@ namespace Data
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -1038,7 +1038,7 @@ namespace Data
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
                         {
                             int value = source.ReadInt32();
                             lockedskillIds.Add(value);
@@ -1077,7 +1077,7 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RefreshSkillS2C), ser.GetType());
             }
             int result = ser.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(result, dest);
             List<int> skillIds = ser.skillIds;
             if (skillIds != null)
@@ -1086,7 +1086,7 @@ namespace Data
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -1094,7 +1094,7 @@ namespace Data
             // accept fields in any order, but keeping the order makes the output byte-for-byte
             // stable.
             long mercenaryUpdateTime = ser.mercenaryUpdateTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(mercenaryUpdateTime, dest);
             // Extension data is written last here too, so fields this type does not know still go
             // back out with the message.

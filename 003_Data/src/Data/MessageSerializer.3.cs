@@ -127,7 +127,7 @@ namespace Data
             bool first = obj.first;
             // Field 1 as a varint has header byte (1 << 3) | 0 = 0x08. A true flag then adds one
             // byte 0x01, so the whole message is 08 01.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(first, writer);
             // Unknown fields captured when this message was read are written back after the known
             // ones. A relayed message therefore keeps fields this build does not recognise.
@@ -188,7 +188,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CamouflageListS2C), obj.GetType());
             }
             int refreshTimes = obj.refreshTimes;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int32 varints take 7 bits per byte, so 300 is sent as AC 02. A negative count is
             // sign-extended to ten bytes.
             ProtoWriter.WriteInt32(refreshTimes, writer);
@@ -388,7 +388,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CamouflageProto.CamouflageBean), obj.GetType());
             }
             int id = obj.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // id goes out even when zero, so the reader always assigns it.
             ProtoWriter.WriteInt32(id, writer);
             string icon = obj.icon;
@@ -409,10 +409,10 @@ namespace Data
                 ProtoWriter.WriteString(description, writer);
             }
             int suit_type = obj.suit_type;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(suit_type, writer);
             int suit_nature = obj.suit_nature;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(suit_nature, writer);
             // Carried-over unknown fields follow field 5.
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -525,7 +525,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CangBaseInfo), obj.GetType());
             }
             int cangId = obj.cangId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cangId, writer);
             string cangName = obj.cangName;
             // Only null is skipped here. An empty name is still sent as header 0x12 ((2 << 3) | 2)
@@ -536,10 +536,10 @@ namespace Data
                 ProtoWriter.WriteString(cangName, writer);
             }
             int level = obj.level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             int rolesnum = obj.rolesnum;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rolesnum, writer);
             // Carried-over unknown fields follow field 4.
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -636,16 +636,16 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CangRolesInfo), obj.GetType());
             }
             int headId = obj.headId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(headId, writer);
             int roleId = obj.roleId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(roleId, writer);
             int offer = obj.offer;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(offer, writer);
             int level = obj.level;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
             string roleName = obj.roleName;
             // Only null is skipped, so an empty role name is sent as a zero-length field 5.
@@ -655,16 +655,16 @@ namespace Data
                 ProtoWriter.WriteString(roleName, writer);
             }
             int job = obj.job;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(job, writer);
             // fightPower is the only 64-bit field in these messages. It is written with WriteInt64
             // and must be read with ReadInt64 at field 7, because a value above int.MaxValue would
             // not fit an Int32 read.
             long fightPower = obj.fightPower;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(fightPower, writer);
             int exitTime = obj.exitTime;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(exitTime, writer);
             // Extension data goes last, after field 8, so recognised fields always precede
             // carried-over unknown ones.
@@ -813,7 +813,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeBean), obj.GetType());
             }
             int targetRoleId = obj.targetRoleId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetRoleId, writer);
             string targetName = obj.targetName;
             if (targetName != null)
@@ -822,16 +822,16 @@ namespace Data
                 ProtoWriter.WriteString(targetName, writer);
             }
             int targetLevel = obj.targetLevel;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetLevel, writer);
             int targetJob = obj.targetJob;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetJob, writer);
             int targetRank = obj.targetRank;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetRank, writer);
             int targetFight = obj.targetFight;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetFight, writer);
             int num = obj.targetHeadId;
             // A zero head id is left off the wire entirely, so the reader never sees field 7 and
@@ -840,7 +840,7 @@ namespace Data
             // field 7 being absent.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
             int num2 = obj.targetMilitaryRank;
@@ -848,7 +848,7 @@ namespace Data
             // and the reader keeps the default it constructed.
             if (num2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num2, writer);
             }
             // Unknown fields preserved from an earlier read are appended here, after the optional
@@ -996,13 +996,13 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeListS2C), obj.GetType());
             }
             int myRank = obj.myRank;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(myRank, writer);
             int surplusTimes = obj.surplusTimes;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(surplusTimes, writer);
             int cdTime = obj.cdTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(cdTime, writer);
             // A null or empty beans list produces no field 4 at all, so the receiver sees both the
             // same way.

@@ -21,12 +21,12 @@ namespace Data
       // Id, refreshCellNumber, refreshPrice and refreshType are written even when zero, so every
       // Shop message carries them.
       int num1 = instance.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Int32 values go out as varints. 300 takes 2 bytes after its one-byte header, while any
       // negative value, such as -1, takes 10.
       ProtoWriter.WriteInt32(num1, dest);
       int num2 = instance.refreshCellNumber;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       // Null and empty both leave field 3 out, so a reader cannot tell them apart. After a read,
       // refreshTime keeps whatever value it already had.
@@ -37,10 +37,10 @@ namespace Data
         ProtoWriter.WriteString(str, dest);
       }
       int num3 = instance.refreshPrice;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num3, dest);
       int num4 = instance.refreshType;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num4, dest);
       // Unknown fields kept by an earlier Read are appended after the known ones. A message from a
       // newer schema can therefore be read and written again without losing them.
@@ -148,7 +148,7 @@ namespace Data
       if ((object) instance.GetType() != typeof (SignCangS2C))
         ThrowUnexpectedSubtype(typeof (SignCangS2C), instance.GetType());
       int num1 = instance.result;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       int num2 = instance.nowVitality;
       // NowVitality is left out when 0, so a receiver sees 0 and absence the same way. Result is
@@ -156,7 +156,7 @@ namespace Data
       if (num2 != 0)
       {
         int num3 = num2;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -217,10 +217,10 @@ namespace Data
       if ((object) instance.GetType() != typeof (SkillBeanInfo))
         ThrowUnexpectedSubtype(typeof (SkillBeanInfo), instance.GetType());
       int num1 = instance.skillId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       int num2 = instance.exp;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -369,10 +369,10 @@ namespace Data
       if ((object) instance.GetType() != typeof (SkillEffectProto.SkillEffect))
         ThrowUnexpectedSubtype(typeof (SkillEffectProto.SkillEffect), instance.GetType());
       int num1 = instance.entry;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       int num2 = instance.effectType;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
       if (instance.effectName != null && !(instance.effectName == ""))
       {
@@ -381,10 +381,10 @@ namespace Data
         ProtoWriter.WriteString(str, dest);
       }
       int num3 = instance.mountType;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num3, dest);
       int num4 = instance.mountPoint;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num4, dest);
       if (instance.pos != null && !(instance.pos == ""))
       {
@@ -410,41 +410,41 @@ namespace Data
       if (num5 != 0)
       {
         int num6 = num5;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num6, dest);
       }
       int num7 = instance.battEffectType;
       if (num7 != 0)
       {
         int num8 = num7;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num8, dest);
       }
       int num9 = instance.targetFollow;
       if (num9 != 0)
       {
         int num10 = num9;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num10, dest);
       }
       int num11 = instance.turns;
       if (num11 != 0)
       {
         int num12 = num11;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num12, dest);
       }
       int num13 = instance.playSequence;
       if (num13 != 0)
       {
         int num14 = num13;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num14, dest);
       }
       int num15 = instance.playGroup;
       // PlayGroup, cameraShake and reverse are always written, even as 0, unlike the nonzero-only
       // int fields around them.
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num15, dest);
       // Field numbers 16 to 20 need a two-byte header, because (16 << 3) | 0 = 128 does not fit in
       // one varint byte. Field 15 gives 120, which does.
@@ -452,21 +452,21 @@ namespace Data
       if (num16 != 0)
       {
         int num17 = num16;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num17, dest);
       }
       int num18 = instance.duration;
       if (num18 != 0)
       {
         int num19 = num18;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num19, dest);
       }
       int num20 = instance.speed;
       if (num20 != 0)
       {
         int num21 = num20;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num21, dest);
       }
       if (instance.sfx != null && !(instance.sfx == ""))
@@ -476,10 +476,10 @@ namespace Data
         ProtoWriter.WriteString(str, dest);
       }
       int num22 = instance.cameraShake;
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num22, dest);
       int num23 = instance.reverse;
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num23, dest);
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
@@ -820,7 +820,7 @@ namespace Data
       if ((object) instance.GetType() != typeof (SkillExchangeProto.SkillExchangeBean))
         ThrowUnexpectedSubtype(typeof (SkillExchangeProto.SkillExchangeBean), instance.GetType());
       int num1 = instance.id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
       // Name and description are skipped only when null, so an empty string is still sent as a
       // zero-length field 2 or 3. Icon, like the other strings in this file, is skipped when empty
@@ -848,21 +848,21 @@ namespace Data
       if (num2 != 0)
       {
         int num3 = num2;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
       }
       int num4 = instance.number;
       if (num4 != 0)
       {
         int num5 = num4;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
       }
       int num6 = instance.price;
       if (num6 != 0)
       {
         int num7 = num6;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num7, dest);
       }
       ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 namespace Data {
     public sealed partial class MessageSerializer : ProtoBuf.Meta.TypeModel {
-        private static global::SkillExchangeProto.SkillExchangeBean Read(global::SkillExchangeProto.SkillExchangeBean obj, ProtoReader reader) {
+        private static global::Data.SkillExchangeProto.SkillExchangeBean Read(global::Data.SkillExchangeProto.SkillExchangeBean obj, ProtoReader reader) {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop.
@@ -14,37 +14,37 @@ namespace Data {
                         // loop, so a caller-supplied obj is filled in place. NoteObject registers
                         // a newly created instance with the reader. Every case repeats the check
                         // because any field may come first on the wire.
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         int valueFrom_id = reader.ReadInt32();
                         obj.id = valueFrom_id;
                         break;
                     case 2:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         string valueFrom_name = reader.ReadString();
                         if(valueFrom_name!=null) obj.name = valueFrom_name;
                         break;
                     case 3:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         string valueFrom_description = reader.ReadString();
                         if(valueFrom_description!=null) obj.description = valueFrom_description;
                         break;
                     case 4:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         string valueFrom_icon = reader.ReadString();
                         if(valueFrom_icon!=null) obj.icon = valueFrom_icon;
                         break;
                     case 5:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         int valueFrom_type = reader.ReadInt32();
                         obj.type = valueFrom_type;
                         break;
                     case 6:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         int valueFrom_number = reader.ReadInt32();
                         obj.number = valueFrom_number;
                         break;
                     case 7:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         int valueFrom_price = reader.ReadInt32();
                         obj.price = valueFrom_price;
                         break;
@@ -53,32 +53,32 @@ namespace Data {
                         // object's extension data. Fields this code does not know about therefore
                         // survive a read followed by a write. The cast needs the type to implement
                         // IExtensible and throws InvalidCastException otherwise.
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
             // An empty payload with no fields at all still yields a fresh instance, so this method
             // never returns null.
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SkillExchangeProto.SkillExchangeBean(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillExchangeProto.SkillExchangeBean(), reader);
             return obj;
         }
         /// <summary>
         /// Carries only the repeated skill list under field 1, plus any kept unknown fields.
         /// </summary>
-        private static void Write(global::SkillProto obj, ProtoWriter writer)
+        private static void Write(global::Data.SkillProto obj, ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass could carry members this method never
             // writes, so it throws instead of silently dropping them.
-            if(((object)obj).GetType() != typeof(global::SkillProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillProto), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SkillProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto), ((object)obj).GetType());
             // A null list writes nothing, and so does an empty one. A reader sees no field 1 in
             // either case and cannot tell the two apart.
             if(obj.skills != null)
             {
-                List<global::SkillProto.Skill> list = obj.skills;
+                List<global::Data.SkillProto.Skill> list = obj.skills;
                 for(int i = 0 ; i < list.Count ; i++)
                 {
-                    global::SkillProto.Skill item = (global::SkillProto.Skill)list[i];
+                    global::Data.SkillProto.Skill item = (global::Data.SkillProto.Skill)list[i];
                     // WireType.String here means length-delimited. The nested Skill is written
                     // between StartSubItem and EndSubItem, which supply its length prefix, so the
                     // two calls must stay paired through the token. Each element gets its own
@@ -94,14 +94,14 @@ namespace Data {
             // position.
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SkillProto Read(global::SkillProto obj, ProtoReader reader) {
+        private static global::Data.SkillProto Read(global::Data.SkillProto obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto(), reader);
-                        List<global::SkillProto.Skill> skills = obj.skills;
-                        if(skills == null) skills = new List<global::SkillProto.Skill>();
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto(), reader);
+                        List<global::Data.SkillProto.Skill> skills = obj.skills;
+                        if(skills == null) skills = new List<global::Data.SkillProto.Skill>();
                         int skills_fieldNumber = reader.FieldNumber;
                         // Reads one element, then keeps going while the very next header repeats
                         // this field number. TryReadFieldHeader leaves any other header unread, so
@@ -111,18 +111,18 @@ namespace Data {
                             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                             // Passing null makes Read build a new Skill for every element, so list
                             // items never merge into one another or into an existing object.
-                            var item = MessageSerializer.Read((global::SkillProto.Skill)null, reader);
+                            var item = MessageSerializer.Read((global::Data.SkillProto.Skill)null, reader);
                             ProtoReader.EndSubItem(subItemToken, reader);
                             skills.Add(item);
                         }while(reader.TryReadFieldHeader(skills_fieldNumber));
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto(), reader);
             return obj;
         }
         /// <summary>
@@ -131,9 +131,9 @@ namespace Data {
         /// empty. The reader leaves an absent field untouched, so a skipped value reads back as
         /// whatever a fresh Skill holds, not necessarily 0 or "".
         /// </summary>
-        private static void Write(global::SkillProto.Skill obj, ProtoWriter writer)
+        private static void Write(global::Data.SkillProto.Skill obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SkillProto.Skill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillProto.Skill), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SkillProto.Skill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto.Skill), ((object)obj).GetType());
             int valueFrom_id = obj.id;
             // A header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08, and an id of 150 follows as 0x96 0x01. Negative values are sign-extended and
@@ -215,91 +215,91 @@ namespace Data {
         /// Fields may arrive in any order. A repeated scalar field overwrites the earlier value, so
         /// the last occurrence wins.
         /// </summary>
-        private static global::SkillProto.Skill Read(global::SkillProto.Skill obj, ProtoReader reader) {
+        private static global::Data.SkillProto.Skill Read(global::Data.SkillProto.Skill obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_id = reader.ReadInt32();
                         obj.id = valueFrom_id;
                         break;
                     case 2:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_name = reader.ReadString();
                         // A null string never overwrites the current value.
                         if(valueFrom_name!=null) obj.name = valueFrom_name;
                         break;
                     case 3:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_icon = reader.ReadString();
                         if(valueFrom_icon!=null) obj.icon = valueFrom_icon;
                         break;
                     case 4:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_splash = reader.ReadString();
                         if(valueFrom_splash!=null) obj.splash = valueFrom_splash;
                         break;
                     case 5:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_skillType = reader.ReadInt32();
                         obj.skillType = valueFrom_skillType;
                         break;
                     case 6:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_skillTarget = reader.ReadInt32();
                         obj.skillTarget = valueFrom_skillTarget;
                         break;
                     case 7:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_skillTargetNum = reader.ReadInt32();
                         obj.skillTargetNum = valueFrom_skillTargetNum;
                         break;
                     case 8:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_skillValue = reader.ReadString();
                         if(valueFrom_skillValue!=null) obj.skillValue = valueFrom_skillValue;
                         break;
                     case 9:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_buffValue = reader.ReadString();
                         if(valueFrom_buffValue!=null) obj.buffValue = valueFrom_buffValue;
                         break;
                     case 10:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_ap = reader.ReadInt32();
                         obj.ap = valueFrom_ap;
                         break;
                     case 11:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_effectType = reader.ReadInt32();
                         obj.effectType = valueFrom_effectType;
                         break;
                     case 12:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         int valueFrom_unlockLevel = reader.ReadInt32();
                         obj.unlockLevel = valueFrom_unlockLevel;
                         break;
                     case 13:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         string valueFrom_description = reader.ReadString();
                         if(valueFrom_description!=null) obj.description = valueFrom_description;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SkillProto.Skill(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillProto.Skill(), reader);
             return obj;
         }
         /// <summary>
         /// Result of a skill upgrade: two fields always present and one optional.
         /// </summary>
-        private static void Write(global::SkillResult obj, ProtoWriter writer)
+        private static void Write(global::Data.SkillResult obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SkillResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SkillResult), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SkillResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillResult), ((object)obj).GetType());
             // skillId and nowExp are always written, zero included.
             int valueFrom_skillId = obj.skillId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -317,40 +317,40 @@ namespace Data {
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SkillResult Read(global::SkillResult obj, ProtoReader reader) {
+        private static global::Data.SkillResult Read(global::Data.SkillResult obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillResult(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillResult(), reader);
                         int valueFrom_skillId = reader.ReadInt32();
                         obj.skillId = valueFrom_skillId;
                         break;
                     case 2:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillResult(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillResult(), reader);
                         int valueFrom_nowExp = reader.ReadInt32();
                         obj.nowExp = valueFrom_nowExp;
                         break;
                     case 3:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillResult(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillResult(), reader);
                         int valueFrom_newSkillId = reader.ReadInt32();
                         obj.newSkillId = valueFrom_newSkillId;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SkillResult(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillResult(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SkillResult(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SkillResult(), reader);
             return obj;
         }
         /// <summary>
         /// Smelt request listing equipment ids as a repeated string field 1.
         /// </summary>
-        private static void Write(global::SmeltEquipmentC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.SmeltEquipmentC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SmeltEquipmentC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SmeltEquipmentC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SmeltEquipmentC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentC2S), ((object)obj).GetType());
             if(obj.equipmentIds != null)
             {
                 List<string> list = obj.equipmentIds;
@@ -365,12 +365,12 @@ namespace Data {
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SmeltEquipmentC2S Read(global::SmeltEquipmentC2S obj, ProtoReader reader) {
+        private static global::Data.SmeltEquipmentC2S Read(global::Data.SmeltEquipmentC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentC2S(), reader);
                         List<string> equipmentIds = obj.equipmentIds;
                         if(equipmentIds == null) equipmentIds = new List<string>();
                         // The field number is captured so the loop below consumes only consecutive
@@ -384,23 +384,23 @@ namespace Data {
                         }while(reader.TryReadFieldHeader(equipmentIds_fieldNumber));
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentC2S(), reader);
             return obj;
         }
-        private static void Write(global::SmeltEquipmentS2C obj, ProtoWriter writer)
+        private static void Write(global::Data.SmeltEquipmentS2C obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SmeltEquipmentS2C)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SmeltEquipmentS2C), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SmeltEquipmentS2C)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentS2C), ((object)obj).GetType());
             int valueFrom_result = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_result, writer);
             // result is always written, even 0, while reward is optional and a null reward writes
             // no field 2.
-            global::RewardMessage valueFrom_reward = obj.reward;
+            global::Data.RewardMessage valueFrom_reward = obj.reward;
             if(valueFrom_reward!=null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -412,39 +412,39 @@ namespace Data {
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SmeltEquipmentS2C Read(global::SmeltEquipmentS2C obj, ProtoReader reader) {
+        private static global::Data.SmeltEquipmentS2C Read(global::Data.SmeltEquipmentS2C obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentS2C(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentS2C(), reader);
                         int valueFrom_result = reader.ReadInt32();
                         obj.result = valueFrom_result;
                         break;
                     case 2:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentS2C(), reader);
-                        global::RewardMessage reward = obj.reward;
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentS2C(), reader);
+                        global::Data.RewardMessage reward = obj.reward;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                         // Unlike list elements, the current reward is handed in as the target. A
                         // second field 2 in the same payload therefore goes into the object
                         // already held rather than starting from null.
-                        var valueFrom_reward = MessageSerializer.Read((global::RewardMessage)reward, reader);
+                        var valueFrom_reward = MessageSerializer.Read((global::Data.RewardMessage)reward, reader);
                         ProtoReader.EndSubItem(subItemToken, reader);
                         // A null result leaves the previously held reward in place.
                         if(valueFrom_reward!=null) obj.reward = valueFrom_reward;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentS2C(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentS2C(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltEquipmentS2C(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltEquipmentS2C(), reader);
             return obj;
         }
-        private static void Write(global::SmeltModificationC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.SmeltModificationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SmeltModificationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SmeltModificationC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SmeltModificationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltModificationC2S), ((object)obj).GetType());
             if(obj.uuids != null)
             {
                 List<string> list = obj.uuids;
@@ -457,12 +457,12 @@ namespace Data {
             }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SmeltModificationC2S Read(global::SmeltModificationC2S obj, ProtoReader reader) {
+        private static global::Data.SmeltModificationC2S Read(global::Data.SmeltModificationC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltModificationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltModificationC2S(), reader);
                         List<string> uuids = obj.uuids;
                         if(uuids == null) uuids = new List<string>();
                         int uuids_fieldNumber = reader.FieldNumber;
@@ -474,17 +474,17 @@ namespace Data {
                         }while(reader.TryReadFieldHeader(uuids_fieldNumber));
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltModificationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltModificationC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SmeltModificationC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SmeltModificationC2S(), reader);
             return obj;
         }
-        private static void Write(global::StrengthLocationC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.StrengthLocationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::StrengthLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StrengthLocationC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.StrengthLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthLocationC2S), ((object)obj).GetType());
             // location is always written, zero included. For example, location 3 encodes as 0x08
             // 0x03.
             int valueFrom_location = obj.location;
@@ -492,27 +492,27 @@ namespace Data {
             ProtoWriter.WriteInt32(valueFrom_location, writer);
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::StrengthLocationC2S Read(global::StrengthLocationC2S obj, ProtoReader reader) {
+        private static global::Data.StrengthLocationC2S Read(global::Data.StrengthLocationC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthLocationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthLocationC2S(), reader);
                         int valueFrom_location = reader.ReadInt32();
                         obj.location = valueFrom_location;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthLocationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthLocationC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthLocationC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthLocationC2S(), reader);
             return obj;
         }
-        private static void Write(global::StrengthMercenaryLocationC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.StrengthMercenaryLocationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::StrengthMercenaryLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::StrengthMercenaryLocationC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.StrengthMercenaryLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthMercenaryLocationC2S), ((object)obj).GetType());
             // Both fields are always written in field order, mercenaryId as field 1 and location
             // as field 2. Swapping the numbers here would swap the values on the other side
             // without any error.
@@ -524,27 +524,27 @@ namespace Data {
             ProtoWriter.WriteInt32(valueFrom_location, writer);
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::StrengthMercenaryLocationC2S Read(global::StrengthMercenaryLocationC2S obj, ProtoReader reader) {
+        private static global::Data.StrengthMercenaryLocationC2S Read(global::Data.StrengthMercenaryLocationC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthMercenaryLocationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthMercenaryLocationC2S(), reader);
                         int valueFrom_mercenaryId = reader.ReadInt32();
                         obj.mercenaryId = valueFrom_mercenaryId;
                         break;
                     case 2:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthMercenaryLocationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthMercenaryLocationC2S(), reader);
                         int valueFrom_location = reader.ReadInt32();
                         obj.location = valueFrom_location;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthMercenaryLocationC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthMercenaryLocationC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::StrengthMercenaryLocationC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.StrengthMercenaryLocationC2S(), reader);
             return obj;
         }
         /// <summary>
@@ -552,60 +552,60 @@ namespace Data {
         /// byte-identical for equal levelId. Reading one as the other succeeds without error, so
         /// the message type has to be known from outside the payload.
         /// </summary>
-        private static void Write(global::SweepBeheadBossC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.SweepBeheadBossC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SweepBeheadBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SweepBeheadBossC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SweepBeheadBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepBeheadBossC2S), ((object)obj).GetType());
             int valueFrom_levelId = obj.levelId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_levelId, writer);
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SweepBeheadBossC2S Read(global::SweepBeheadBossC2S obj, ProtoReader reader) {
+        private static global::Data.SweepBeheadBossC2S Read(global::Data.SweepBeheadBossC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SweepBeheadBossC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepBeheadBossC2S(), reader);
                         int valueFrom_levelId = reader.ReadInt32();
                         obj.levelId = valueFrom_levelId;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SweepBeheadBossC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepBeheadBossC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SweepBeheadBossC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepBeheadBossC2S(), reader);
             return obj;
         }
         /// <summary>
         /// levelId is always written, zero included. A levelId of 0 still produces the two bytes
         /// 0x08 0x00.
         /// </summary>
-        private static void Write(global::SweepCommonBossC2S obj, ProtoWriter writer)
+        private static void Write(global::Data.SweepCommonBossC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::SweepCommonBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SweepCommonBossC2S), ((object)obj).GetType());
+            if(((object)obj).GetType() != typeof(global::Data.SweepCommonBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepCommonBossC2S), ((object)obj).GetType());
             int valueFrom_levelId = obj.levelId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_levelId, writer);
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
-        private static global::SweepCommonBossC2S Read(global::SweepCommonBossC2S obj, ProtoReader reader) {
+        private static global::Data.SweepCommonBossC2S Read(global::Data.SweepCommonBossC2S obj, ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SweepCommonBossC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepCommonBossC2S(), reader);
                         int valueFrom_levelId = reader.ReadInt32();
                         obj.levelId = valueFrom_levelId;
                         break;
                     default:
-                        if(obj == null) ProtoReader.NoteObject(obj = new global::SweepCommonBossC2S(), reader);
+                        if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepCommonBossC2S(), reader);
                         reader.AppendExtensionData((IExtensible)obj);
                         break;
                 }
             }
-            if(obj == null) ProtoReader.NoteObject(obj = new global::SweepCommonBossC2S(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::Data.SweepCommonBossC2S(), reader);
             return obj;
         }
     }

@@ -239,7 +239,7 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
                             // Each element is a length-delimited sub-message read into a fresh
                             // instance by passing null, so no two list entries share an object
                             // even if their bytes are identical.
-                            Data.TextProto.Text _x44 = Read(null, source);
+                            Data.TextProto.Text _x44 = Read((Data.TextProto.Text)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
                             _x10.Add(_x44);
                         } while (source.TryReadFieldHeader(num10));
@@ -397,19 +397,19 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
             // C# members. Reordering the enum members therefore does not change what is sent, but
             // renaming a member needs this mapping updated.
             switch (obj) {
-                case Data.TipType.NO_SHOW:
+                case Data.TipType.NAME_TOO_LONG:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Data.TipType.LOGIN:
+                case Data.TipType.NAME_TOO_SHORT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Data.TipType.BATTLE:
+                case Data.TipType.NAME_BAD_WORDS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Data.TipType.UI:
+                case Data.TipType.PASSWORD_ILLEGAL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Data.TipType.LOADING:
+                case Data.TipType.NAME_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
@@ -426,19 +426,19 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
             int value = source.ReadInt32();
             switch (value) {
                 case 0:
-                    result = Data.TipType.NO_SHOW;
+                    result = Data.TipType.NAME_TOO_LONG;
                     break;
                 case 1:
-                    result = Data.TipType.LOGIN;
+                    result = Data.TipType.NAME_TOO_SHORT;
                     break;
                 case 2:
-                    result = Data.TipType.BATTLE;
+                    result = Data.TipType.NAME_BAD_WORDS;
                     break;
                 case 3:
-                    result = Data.TipType.UI;
+                    result = Data.TipType.PASSWORD_ILLEGAL;
                     break;
                 case 4:
-                    result = Data.TipType.LOADING;
+                    result = Data.TipType.NAME_EXIST;
                     break;
                 default:
                     source.ThrowEnumException(typeof(Data.TipType), value);
@@ -486,7 +486,7 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
                             // Same consecutive-run pattern as the texts list. Each TitleBean is
                             // read into a new instance and appended in wire order, so duplicates
                             // are kept as separate entries.
-                            Data.TitleProto.TitleBean _x220 = Read(null, source);
+                            Data.TitleProto.TitleBean _x220 = Read((Data.TitleProto.TitleBean)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token10, source);
                             _x10.Add(_x220);
                         } while (source.TryReadFieldHeader(num10));

@@ -565,7 +565,7 @@ namespace Data
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes the element reader build a fresh VehicleBean for each
 					// record.
-					VehicleBean item = Read(null, source);
+					VehicleBean item = Read((VehicleBean)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
@@ -635,7 +635,7 @@ namespace Data
 					System.Collections.Generic.List<VehicleProto.VehicleBean> list = val;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each record yields a new VehicleProto.VehicleBean.
-					VehicleProto.VehicleBean item = Read(null, source);
+					VehicleProto.VehicleBean item = Read((VehicleProto.VehicleBean)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
@@ -963,7 +963,7 @@ namespace Data
 					System.Collections.Generic.List<VipProto.VipBean> list = val;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Each record yields a new VipProto.VipBean.
-					VipProto.VipBean item = Read(null, source);
+					VipProto.VipBean item = Read((VipProto.VipBean)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}

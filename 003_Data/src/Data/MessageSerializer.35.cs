@@ -4,7 +4,7 @@ namespace Data
     using ProtoBuf.Meta;
     using System;
     using System.Collections.Generic;
-    using VipProto;
+    using static VipProto;
 
     public sealed partial class MessageSerializer : TypeModel
     {

@@ -11,7 +11,7 @@ namespace Data
         /// non-null value of any other type makes the cast throw InvalidCastException, so the key
         /// and the value passed in must always agree.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Keys run from 0 to 358 with no gaps, one case per type. Any key outside that range,
             // negative ones included, falls through to the null at the end.

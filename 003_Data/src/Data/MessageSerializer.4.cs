@@ -220,7 +220,7 @@ namespace Data
                                 SubItemToken val = ProtoReader.StartSubItem(source);
                                 // Passing null makes the nested Read build a new element for every
                                 // record instead of merging records into one.
-                                PVPBeanMessage item = Read(null, source);
+                                PVPBeanMessage item = Read((PVPBeanMessage)null, source);
                                 ProtoReader.EndSubItem(val, source);
                                 obj2.Add(item);
                             }
@@ -859,16 +859,16 @@ namespace Data
                 case ChangeRoleNameTipType.SUCCESS:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case ChangeRoleNameTipType.HAS_NAME:
+                case ChangeRoleNameTipType.NAME_TO_LONG:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case ChangeRoleNameTipType.FORBIDDED_NAME:
+                case ChangeRoleNameTipType.NAME_TO_SHORT:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case ChangeRoleNameTipType.MONEY_NOT_ENOUGH:
+                case ChangeRoleNameTipType.NAME_EXIST:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case ChangeRoleNameTipType.LENGTH_OVER:
+                case ChangeRoleNameTipType.NAME_BAD_WORDS:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
                 // A value outside the five named members throws rather than being written as a raw

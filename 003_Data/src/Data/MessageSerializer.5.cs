@@ -21,11 +21,11 @@ namespace Data {
                         int rawTipType = reader.ReadInt32();
                         switch (rawTipType)
                         {
-                            case 0: newxtipType = global::Data.ChangeRoleNameTipType.CRN_Show; break;
-                            case 1: newxtipType = global::Data.ChangeRoleNameTipType.CRN_HaoZhi; break;
-                            case 2: newxtipType = global::Data.ChangeRoleNameTipType.CRN_60DAY; break;
-                            case 3: newxtipType = global::Data.ChangeRoleNameTipType.CRN_WAIT; break;
-                            case 4: newxtipType = global::Data.ChangeRoleNameTipType.CRN_LOG; break;
+                            case 0: newxtipType = global::Data.ChangeRoleNameTipType.SUCCESS; break;
+                            case 1: newxtipType = global::Data.ChangeRoleNameTipType.NAME_TO_LONG; break;
+                            case 2: newxtipType = global::Data.ChangeRoleNameTipType.NAME_TO_SHORT; break;
+                            case 3: newxtipType = global::Data.ChangeRoleNameTipType.NAME_EXIST; break;
+                            case 4: newxtipType = global::Data.ChangeRoleNameTipType.NAME_BAD_WORDS; break;
                             // A value outside 0..4 throws instead of being kept as a raw number,
                             // so a reader without a newly added tip type rejects the whole message
                             // rather than skipping the field.
@@ -57,11 +57,11 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Data.ChangeRoleNameTipType.CRN_Show: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::Data.ChangeRoleNameTipType.CRN_HaoZhi: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeRoleNameTipType.CRN_60DAY: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeRoleNameTipType.CRN_WAIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeRoleNameTipType.CRN_LOG: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeRoleNameTipType.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_TO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_TO_SHORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_BAD_WORDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -74,11 +74,11 @@ namespace Data {
             int raw = reader.ReadInt32();
             switch (raw)
             {
-                case 0: nvalue = global::Data.ChangeRoleNameTipType.CRN_Show; break;
-                case 1: nvalue = global::Data.ChangeRoleNameTipType.CRN_HaoZhi; break;
-                case 2: nvalue = global::Data.ChangeRoleNameTipType.CRN_60DAY; break;
-                case 3: nvalue = global::Data.ChangeRoleNameTipType.CRN_WAIT; break;
-                case 4: nvalue = global::Data.ChangeRoleNameTipType.CRN_LOG; break;
+                case 0: nvalue = global::Data.ChangeRoleNameTipType.SUCCESS; break;
+                case 1: nvalue = global::Data.ChangeRoleNameTipType.NAME_TO_LONG; break;
+                case 2: nvalue = global::Data.ChangeRoleNameTipType.NAME_TO_SHORT; break;
+                case 3: nvalue = global::Data.ChangeRoleNameTipType.NAME_EXIST; break;
+                case 4: nvalue = global::Data.ChangeRoleNameTipType.NAME_BAD_WORDS; break;
                 default: reader.ThrowEnumException(typeof(global::Data.ChangeRoleNameTipType), raw); break;
             }
             return nvalue;
@@ -155,10 +155,10 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(val)
             {
-                case global::Data.ChangeType.CT_PRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeType.CT_MAIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeType.CT_ZHOU: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeType.CT_TIAN: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
             }
             // skills is a single string field. Any splitting or joining of several skills happens
@@ -188,10 +188,10 @@ namespace Data {
                         {
                             // ChangeType is numbered from 1 on the wire, and nothing maps 0. An
                             // explicit 0 in field 1 is rejected like any other unknown value.
-                            case 1: nxtype = global::Data.ChangeType.CT_PRE; break;
-                            case 2: nxtype = global::Data.ChangeType.CT_MAIN; break;
-                            case 3: nxtype = global::Data.ChangeType.CT_ZHOU; break;
-                            case 4: nxtype = global::Data.ChangeType.CT_TIAN; break;
+                            case 1: nxtype = global::Data.ChangeType.FIGHT; break;
+                            case 2: nxtype = global::Data.ChangeType.PVP; break;
+                            case 3: nxtype = global::Data.ChangeType.TEAM; break;
+                            case 4: nxtype = global::Data.ChangeType.BOSS; break;
                             default: reader.ThrowEnumException(typeof(global::Data.ChangeType), rawType); break;
                         }
                         obj.type = nxtype;
@@ -217,10 +217,10 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Data.ChangeType.CT_PRE: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeType.CT_MAIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeType.CT_ZHOU: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeType.CT_TIAN: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -229,10 +229,10 @@ namespace Data {
             int raw = reader.ReadInt32();
             switch (raw)
             {
-                case 1: nvalue = global::Data.ChangeType.CT_PRE; break;
-                case 2: nvalue = global::Data.ChangeType.CT_MAIN; break;
-                case 3: nvalue = global::Data.ChangeType.CT_ZHOU; break;
-                case 4: nvalue = global::Data.ChangeType.CT_TIAN; break;
+                case 1: nvalue = global::Data.ChangeType.FIGHT; break;
+                case 2: nvalue = global::Data.ChangeType.PVP; break;
+                case 3: nvalue = global::Data.ChangeType.TEAM; break;
+                case 4: nvalue = global::Data.ChangeType.BOSS; break;
                 default: reader.ThrowEnumException(typeof(global::Data.ChangeType), raw); break;
             }
             return nvalue;

@@ -663,22 +663,22 @@ namespace Data {
 			// needs a case here, in the standalone enum Write, and in both Read switches, or it
 			// throws.
 			switch(local_tipType) {
-			case Data.ChooseServerTipType.first_enter:
+			case Data.ChooseServerTipType.SUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 			break;
-			case Data.ChooseServerTipType.normal_login:
+			case Data.ChooseServerTipType.SERVER_DEBUG:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 			break;
-			case Data.ChooseServerTipType.not_registe:
+			case Data.ChooseServerTipType.SERVER_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 			break;
-			case Data.ChooseServerTipType.frozen:
+			case Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 			break;
-			case Data.ChooseServerTipType.shutup:
+			case Data.ChooseServerTipType.ACCOUNT_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 			break;
-			case Data.ChooseServerTipType.server_full:
+			case Data.ChooseServerTipType.PASSWORD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 			break;
 			default:
@@ -725,22 +725,22 @@ namespace Data {
                         switch (tipValue)
                         {
                             case 0:
-                                value = Data.ChooseServerTipType.first_enter;
+                                value = Data.ChooseServerTipType.SUCCESS;
                                 break;
                             case 1:
-                                value = Data.ChooseServerTipType.normal_login;
+                                value = Data.ChooseServerTipType.SERVER_DEBUG;
                                 break;
                             case 2:
-                                value = Data.ChooseServerTipType.not_registe;
+                                value = Data.ChooseServerTipType.SERVER_NOT_EXIST;
                                 break;
                             case 3:
-                                value = Data.ChooseServerTipType.frozen;
+                                value = Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY;
                                 break;
                             case 4:
-                                value = Data.ChooseServerTipType.shutup;
+                                value = Data.ChooseServerTipType.ACCOUNT_NOT_EXIST;
                                 break;
                             case 5:
-                                value = Data.ChooseServerTipType.server_full;
+                                value = Data.ChooseServerTipType.PASSWORD_ERROR;
                                 break;
                             default:
                                 // An unknown tip number throws instead of leaving tipType at its
@@ -798,22 +798,22 @@ namespace Data {
 		private static void Write(Data.ChooseServerTipType instance, ProtoBuf.ProtoWriter writer) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch(instance) {
-			case Data.ChooseServerTipType.first_enter:
+			case Data.ChooseServerTipType.SUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 			break;
-			case Data.ChooseServerTipType.normal_login:
+			case Data.ChooseServerTipType.SERVER_DEBUG:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 			break;
-			case Data.ChooseServerTipType.not_registe:
+			case Data.ChooseServerTipType.SERVER_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 			break;
-			case Data.ChooseServerTipType.frozen:
+			case Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 			break;
-			case Data.ChooseServerTipType.shutup:
+			case Data.ChooseServerTipType.ACCOUNT_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
 			break;
-			case Data.ChooseServerTipType.server_full:
+			case Data.ChooseServerTipType.PASSWORD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
 			break;
 			default:
@@ -825,29 +825,29 @@ namespace Data {
 		/// <summary>
 		/// Reads one bare Int32 and no field header, so the caller must already have consumed the
 		/// header. The value argument is never used; the result depends only on the wire. A number
-		/// outside 0 to 5 throws rather than falling back to first_enter.
+		/// outside 0 to 5 throws rather than falling back to SUCCESS.
 		/// </summary>
 		private static Data.ChooseServerTipType Read(Data.ChooseServerTipType value, ProtoBuf.ProtoReader reader) {
 			Data.ChooseServerTipType result = default(Data.ChooseServerTipType);
 			int rawValue = reader.ReadInt32();
 			switch(rawValue) {
 			case 0:
-				result = Data.ChooseServerTipType.first_enter;
+				result = Data.ChooseServerTipType.SUCCESS;
 			break;
 			case 1:
-				result = Data.ChooseServerTipType.normal_login;
+				result = Data.ChooseServerTipType.SERVER_DEBUG;
 			break;
 			case 2:
-				result = Data.ChooseServerTipType.not_registe;
+				result = Data.ChooseServerTipType.SERVER_NOT_EXIST;
 			break;
 			case 3:
-				result = Data.ChooseServerTipType.frozen;
+				result = Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY;
 			break;
 			case 4:
-				result = Data.ChooseServerTipType.shutup;
+				result = Data.ChooseServerTipType.ACCOUNT_NOT_EXIST;
 			break;
 			case 5:
-				result = Data.ChooseServerTipType.server_full;
+				result = Data.ChooseServerTipType.PASSWORD_ERROR;
 			break;
 			default:
 				reader.ThrowEnumException(typeof(Data.ChooseServerTipType), rawValue);

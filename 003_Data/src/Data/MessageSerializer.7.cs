@@ -66,7 +66,7 @@ namespace Data
                                 // Start, Read, End must not change. Read(null, c) gives every
                                 // entry a fresh bean.
                                 SubItemToken token = ProtoReader.StartSubItem(c);
-                                CombatSoulProto.CombatSoulBean item = Read(null, c);
+                                CombatSoulProto.CombatSoulBean item = Read((CombatSoulProto.CombatSoulBean)null, c);
                                 ProtoReader.EndSubItem(token, c);
                                 // Entries are added in wire order, so the list keeps the sender's
                                 // order.
@@ -104,13 +104,13 @@ namespace Data
             // Field 1 with wire type Varint gives header (1 << 3) | 0 = 0x08. An id of 300 then
             // takes two bytes, 0xAC 0x02, while a negative value is sign-extended to 64 bits and
             // takes ten.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
             ProtoWriter.WriteInt32(id, c);
             int type = b.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
             ProtoWriter.WriteInt32(type, c);
             int level = b.level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, c);
             ProtoWriter.WriteInt32(level, c);
             string name = b.name;
             if (name != null)
@@ -121,16 +121,16 @@ namespace Data
                 ProtoWriter.WriteString(name, c);
             }
             int attributeType = b.attributeType;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, c);
             ProtoWriter.WriteInt32(attributeType, c);
             int attribute = b.attribute;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, c);
             ProtoWriter.WriteInt32(attribute, c);
             int price = b.price;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, c);
             ProtoWriter.WriteInt32(price, c);
             int soulPrice = b.soulPrice;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, c);
             ProtoWriter.WriteInt32(soulPrice, c);
             // Extension data captured by Read is written after field 8 with its original field
             // numbers.
@@ -259,18 +259,18 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CommonResultS2C), ((object)b).GetType());
             }
             bool result = b.result;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
             ProtoWriter.WriteBoolean(result, c);
             int tipsCode = b.tipsCode;
             if (tipsCode != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, c);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
                 ProtoWriter.WriteInt32(tipsCode, c);
             }
             int errMsgCode = b.errMsgCode;
             if (errMsgCode != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, c);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, c);
                 ProtoWriter.WriteInt32(errMsgCode, c);
             }
             ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
@@ -351,7 +351,7 @@ namespace Data
                 ProtoWriter.WriteString(mercenaryId, c);
             }
             int type = b.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
             ProtoWriter.WriteInt32(type, c);
             ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
         }
@@ -474,7 +474,7 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CreateCangS2C), ((object)b).GetType());
             }
             int cangId = b.cangId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
             ProtoWriter.WriteInt32(cangId, c);
             ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
         }
@@ -539,13 +539,13 @@ namespace Data
                 ProtoWriter.WriteString(roleName, c);
             }
             int headId = b.headId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, c);
             ProtoWriter.WriteInt32(headId, c);
             int job = b.job;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, c);
             ProtoWriter.WriteInt32(job, c);
             int serverId = b.serverId;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, c);
             ProtoWriter.WriteInt32(serverId, c);
             string gameVersion = b.gameVersion;
             if (gameVersion != null)
@@ -844,49 +844,49 @@ namespace Data
                 TypeModel.ThrowUnexpectedSubtype(typeof(CreateRoleS2C), ((object)b).GetType());
             }
             CreateRoleTipType result = b.result;
-            // The enum goes out through an explicit table, not its numeric value: SUCCESS_CREATED
-            // is 0 and ERROR is 9 on the wire, whatever numbers the C# enum members carry.
+            // The enum goes out through an explicit table, not its numeric value: SUCCESS
+            // is 0 and JOB_ERROR is 9 on the wire, whatever numbers the C# enum members carry.
             // Reordering the enum members leaves the wire format alone. Adding a member without a
             // branch here makes the write throw, and because the header is written first, the
             // writer already holds a dangling field 1 header when it does.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, c);
-            if (result == CreateRoleTipType.SUCCESS_CREATED)
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
+            if (result == CreateRoleTipType.SUCCESS)
             {
                 ProtoWriter.WriteInt32(0, c);
             }
-            else if (result == CreateRoleTipType.SELECT_ROLE)
+            else if (result == CreateRoleTipType.NAME_TO_LONG)
             {
                 ProtoWriter.WriteInt32(1, c);
             }
-            else if (result == CreateRoleTipType.EDIT_ROLE)
+            else if (result == CreateRoleTipType.NAME_TO_SHORT)
             {
                 ProtoWriter.WriteInt32(2, c);
             }
-            else if (result == CreateRoleTipType.EDIT_HEAD)
+            else if (result == CreateRoleTipType.NAME_EXIST)
             {
                 ProtoWriter.WriteInt32(3, c);
             }
-            else if (result == CreateRoleTipType.EDIT_DEATH)
+            else if (result == CreateRoleTipType.NAME_BAD_WORDS)
             {
                 ProtoWriter.WriteInt32(4, c);
             }
-            else if (result == CreateRoleTipType.NAME_WRONG_LENGTH)
+            else if (result == CreateRoleTipType.ROLE_FULL)
             {
                 ProtoWriter.WriteInt32(5, c);
             }
-            else if (result == CreateRoleTipType.NAME_HAS_SPACE)
+            else if (result == CreateRoleTipType.ACCOUNT_NOT_EXIST)
             {
                 ProtoWriter.WriteInt32(6, c);
             }
-            else if (result == CreateRoleTipType.NAME_WORD_NOT_LEGAL)
+            else if (result == CreateRoleTipType.SERVER_DEBUG)
             {
                 ProtoWriter.WriteInt32(7, c);
             }
-            else if (result == CreateRoleTipType.NAME_USED)
+            else if (result == CreateRoleTipType.SERVER_NOT_EXSIT)
             {
                 ProtoWriter.WriteInt32(8, c);
             }
-            else if (result == CreateRoleTipType.ERROR)
+            else if (result == CreateRoleTipType.JOB_ERROR)
             {
                 ProtoWriter.WriteInt32(9, c);
             }
@@ -897,7 +897,7 @@ namespace Data
                 ProtoWriter.ThrowEnumException(c, (object)result);
             }
             int roleId = b.roleId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, c);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
             ProtoWriter.WriteInt32(roleId, c);
             ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
         }
@@ -941,39 +941,39 @@ namespace Data
                             {
                                 if (num3 == 1)
                                 {
-                                    result = CreateRoleTipType.SELECT_ROLE;
+                                    result = CreateRoleTipType.NAME_TO_LONG;
                                 }
                                 else if (num3 == 2)
                                 {
-                                    result = CreateRoleTipType.EDIT_ROLE;
+                                    result = CreateRoleTipType.NAME_TO_SHORT;
                                 }
                                 else if (num3 == 3)
                                 {
-                                    result = CreateRoleTipType.EDIT_HEAD;
+                                    result = CreateRoleTipType.NAME_EXIST;
                                 }
                                 else if (num3 == 4)
                                 {
-                                    result = CreateRoleTipType.EDIT_DEATH;
+                                    result = CreateRoleTipType.NAME_BAD_WORDS;
                                 }
                                 else if (num3 == 5)
                                 {
-                                    result = CreateRoleTipType.NAME_WRONG_LENGTH;
+                                    result = CreateRoleTipType.ROLE_FULL;
                                 }
                                 else if (num3 == 6)
                                 {
-                                    result = CreateRoleTipType.NAME_HAS_SPACE;
+                                    result = CreateRoleTipType.ACCOUNT_NOT_EXIST;
                                 }
                                 else if (num3 == 7)
                                 {
-                                    result = CreateRoleTipType.NAME_WORD_NOT_LEGAL;
+                                    result = CreateRoleTipType.SERVER_DEBUG;
                                 }
                                 else if (num3 == 8)
                                 {
-                                    result = CreateRoleTipType.NAME_USED;
+                                    result = CreateRoleTipType.SERVER_NOT_EXSIT;
                                 }
                                 else if (num3 == 9)
                                 {
-                                    result = CreateRoleTipType.ERROR;
+                                    result = CreateRoleTipType.JOB_ERROR;
                                 }
                                 else
                                 {
@@ -987,8 +987,8 @@ namespace Data
                             }
                             else
                             {
-                                // Wire 0 maps to SUCCESS_CREATED.
-                                result = CreateRoleTipType.SUCCESS_CREATED;
+                                // Wire 0 maps to SUCCESS.
+                                result = CreateRoleTipType.SUCCESS;
                             }
                             // This assignment runs only after a successful mapping, so an unknown
                             // code that throws above leaves b.result untouched.
@@ -1022,53 +1022,53 @@ namespace Data
         /// </summary>
         private static void Write(CreateRoleTipType b, ProtoWriter c)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, c);
-            if (b == CreateRoleTipType.SUCCESS_CREATED)
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
+            if (b == CreateRoleTipType.SUCCESS)
             {
                 ProtoWriter.WriteInt32(0, c);
                 return;
             }
-            if (b == CreateRoleTipType.SELECT_ROLE)
+            if (b == CreateRoleTipType.NAME_TO_LONG)
             {
                 ProtoWriter.WriteInt32(1, c);
                 return;
             }
-            if (b == CreateRoleTipType.EDIT_ROLE)
+            if (b == CreateRoleTipType.NAME_TO_SHORT)
             {
                 ProtoWriter.WriteInt32(2, c);
                 return;
             }
-            if (b == CreateRoleTipType.EDIT_HEAD)
+            if (b == CreateRoleTipType.NAME_EXIST)
             {
                 ProtoWriter.WriteInt32(3, c);
                 return;
             }
-            if (b == CreateRoleTipType.EDIT_DEATH)
+            if (b == CreateRoleTipType.NAME_BAD_WORDS)
             {
                 ProtoWriter.WriteInt32(4, c);
                 return;
             }
-            if (b == CreateRoleTipType.NAME_WRONG_LENGTH)
+            if (b == CreateRoleTipType.ROLE_FULL)
             {
                 ProtoWriter.WriteInt32(5, c);
                 return;
             }
-            if (b == CreateRoleTipType.NAME_HAS_SPACE)
+            if (b == CreateRoleTipType.ACCOUNT_NOT_EXIST)
             {
                 ProtoWriter.WriteInt32(6, c);
                 return;
             }
-            if (b == CreateRoleTipType.NAME_WORD_NOT_LEGAL)
+            if (b == CreateRoleTipType.SERVER_DEBUG)
             {
                 ProtoWriter.WriteInt32(7, c);
                 return;
             }
-            if (b == CreateRoleTipType.NAME_USED)
+            if (b == CreateRoleTipType.SERVER_NOT_EXSIT)
             {
                 ProtoWriter.WriteInt32(8, c);
                 return;
             }
-            if (b == CreateRoleTipType.ERROR)
+            if (b == CreateRoleTipType.JOB_ERROR)
             {
                 ProtoWriter.WriteInt32(9, c);
                 return;

@@ -19,16 +19,16 @@ namespace Data
 			int num = (int)source.ReadInt32();
 			switch (num)
 			{
-				case 0: result = global::Data.CreateRoleTipType.CRTT_NAME_TOO_LONG; break;
-				case 1: result = global::Data.CreateRoleTipType.CRTT_NAME_TOO_SHORT; break;
-				case 2: result = global::Data.CreateRoleTipType.CRTT_NAME_ILLEGEL; break;
-				case 3: result = global::Data.CreateRoleTipType.CRTT_NAME_REPEATED; break;
-				case 4: result = global::Data.CreateRoleTipType.CRTT_WAIT_FOR_QUEUE; break;
-				case 5: result = global::Data.CreateRoleTipType.CRTT_OVER_DEV_LIMIT; break;
-				case 6: result = global::Data.CreateRoleTipType.CRTT_HAS_CREATED; break;
-				case 7: result = global::Data.CreateRoleTipType.CRTT_INVALID_GROUP; break;
-				case 8: result = global::Data.CreateRoleTipType.CRTT_NAME_FILTERED; break;
-				case 9: result = global::Data.CreateRoleTipType.CRTT_CLIENT_OPERATOR; break;
+				case 0: result = global::Data.CreateRoleTipType.SUCCESS; break;
+				case 1: result = global::Data.CreateRoleTipType.NAME_TO_LONG; break;
+				case 2: result = global::Data.CreateRoleTipType.NAME_TO_SHORT; break;
+				case 3: result = global::Data.CreateRoleTipType.NAME_EXIST; break;
+				case 4: result = global::Data.CreateRoleTipType.NAME_BAD_WORDS; break;
+				case 5: result = global::Data.CreateRoleTipType.ROLE_FULL; break;
+				case 6: result = global::Data.CreateRoleTipType.ACCOUNT_NOT_EXIST; break;
+				case 7: result = global::Data.CreateRoleTipType.SERVER_DEBUG; break;
+				case 8: result = global::Data.CreateRoleTipType.SERVER_NOT_EXSIT; break;
+				case 9: result = global::Data.CreateRoleTipType.JOB_ERROR; break;
 				default: source.ThrowEnumException(typeof(global::Data.CreateRoleTipType), num); break;
 			}
 			return result;

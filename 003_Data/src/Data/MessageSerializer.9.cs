@@ -855,16 +855,16 @@ namespace Data
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (val28)
             {
-             case global::Data.EnterGameTipType.EnterGameTipType_Success:
+             case global::Data.EnterGameTipType.SUCCESS:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_KickedOff:
+            case global::Data.EnterGameTipType.ROLE_NOT_EXIST:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_Banned:
+            case global::Data.EnterGameTipType.ACCOUNT_NOT_EXIST:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_OutOfCapacity:
+            case global::Data.EnterGameTipType.ACCOUNT_LOCK:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -911,16 +911,16 @@ namespace Data
                             switch (val98)
                             {
                              case 0:
-                                val31 = global::Data.EnterGameTipType.EnterGameTipType_Success;
+                                val31 = global::Data.EnterGameTipType.SUCCESS;
                                 break;
                             case 1:
-                                val31 = global::Data.EnterGameTipType.EnterGameTipType_KickedOff;
+                                val31 = global::Data.EnterGameTipType.ROLE_NOT_EXIST;
                                 break;
                             case 2:
-                                val31 = global::Data.EnterGameTipType.EnterGameTipType_Banned;
+                                val31 = global::Data.EnterGameTipType.ACCOUNT_NOT_EXIST;
                                 break;
                             case 3:
-                                val31 = global::Data.EnterGameTipType.EnterGameTipType_OutOfCapacity;
+                                val31 = global::Data.EnterGameTipType.ACCOUNT_LOCK;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Data.EnterGameTipType), val98);
@@ -980,16 +980,16 @@ namespace Data
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
-             case global::Data.EnterGameTipType.EnterGameTipType_Success:
+             case global::Data.EnterGameTipType.SUCCESS:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_KickedOff:
+            case global::Data.EnterGameTipType.ROLE_NOT_EXIST:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_Banned:
+            case global::Data.EnterGameTipType.ACCOUNT_NOT_EXIST:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::Data.EnterGameTipType.EnterGameTipType_OutOfCapacity:
+            case global::Data.EnterGameTipType.ACCOUNT_LOCK:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             default:
@@ -1009,16 +1009,16 @@ namespace Data
             switch (value)
             {
              case 0:
-                result = global::Data.EnterGameTipType.EnterGameTipType_Success;
+                result = global::Data.EnterGameTipType.SUCCESS;
                 break;
             case 1:
-                result = global::Data.EnterGameTipType.EnterGameTipType_KickedOff;
+                result = global::Data.EnterGameTipType.ROLE_NOT_EXIST;
                 break;
             case 2:
-                result = global::Data.EnterGameTipType.EnterGameTipType_Banned;
+                result = global::Data.EnterGameTipType.ACCOUNT_NOT_EXIST;
                 break;
             case 3:
-                result = global::Data.EnterGameTipType.EnterGameTipType_OutOfCapacity;
+                result = global::Data.EnterGameTipType.ACCOUNT_LOCK;
                 break;
             default:
                 // Unknown values throw, the same as in Read(EnterGameS2C).

@@ -81,19 +81,19 @@ namespace Data
             var id = instance.id;
             {
                 // Tag byte is (1 << 3) | 0 = 8. For example, id 300 encodes as 08 AC 02.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 sign-extends negative values, so any negative number costs 10 bytes
                 // as a varint.
                 global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             var levelCondition = instance.levelCondition;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(levelCondition, writer);
             }
             var diamond = instance.diamond;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(diamond, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -148,7 +148,7 @@ namespace Data
             {
                 foreach (var prizeId in activityPrizeIds)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(prizeId, writer);
                 }
             }
@@ -186,7 +186,7 @@ namespace Data
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // HasSubValue keeps returning true until the packed block's
                                 // declared length is used up, so a zero-length block adds no ids.
-                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 {
                                     var prizeId = reader.ReadInt32();
                                     activityPrizeIds.Add(prizeId);
@@ -255,7 +255,7 @@ namespace Data
             if (object.ReferenceEquals(instance.GetType(), typeof(global::Data.ActivityPrizeProto.ActivityPrizeBean)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ActivityPrizeProto.ActivityPrizeBean), instance.GetType());
             var id = instance.id;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             var activityId = instance.activityId;
@@ -263,13 +263,13 @@ namespace Data
             // cannot be distinguished from an absent field.
             if (activityId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(activityId, writer);
             }
             var activityCondition = instance.activityCondition;
             if (activityCondition != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(activityCondition, writer);
             }
             var activityParm = instance.activityParm;
@@ -425,25 +425,25 @@ namespace Data
             if (object.ReferenceEquals(instance.GetType(), typeof(global::Data.ActivityProto.ActivityBean)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ActivityProto.ActivityBean), instance.GetType());
             var id = instance.id;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             var serverId = instance.serverId;
             if (serverId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
             }
             var actType = instance.actType;
             if (actType != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(actType, writer);
             }
             var resident = instance.resident;
             if (resident != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(resident, writer);
             }
             var startDate = instance.start_date;
@@ -519,7 +519,7 @@ namespace Data
             {
                 // Field 16 is the first number whose tag no longer fits in one byte: (16 << 3) | 0
                 // = 128, which encodes as 80 01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(priority, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -662,7 +662,7 @@ namespace Data
             if (object.ReferenceEquals(instance.GetType(), typeof(global::Data.AddMercenaryC2S)) == false) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.AddMercenaryC2S), instance.GetType());
             var mercenaryId = instance.mercenaryId;
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(mercenaryId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

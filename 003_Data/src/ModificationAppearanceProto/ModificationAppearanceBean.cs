@@ -1,6 +1,8 @@
 #pragma warning disable CS1591
-namespace ModificationAppearanceProto {
+namespace Data {
 	using scg = global::System.Collections.Generic;
+	public sealed partial class ModificationAppearanceProto
+	{
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class ModificationAppearanceBean : global::ProtoBuf.IExtensible
 	{
@@ -55,6 +57,7 @@ namespace ModificationAppearanceProto {
 		public int quality { get { return quality_; } set { quality_ = value; } }
 		private int modifiKeyNum_;
 		public int modifiKeyNum { get { return modifiKeyNum_; } set { modifiKeyNum_ = value; } }
+	}
 	}
 }
 #pragma warning restore CS1591

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace ModificationProto {
+namespace Data {
 	using scg = global::System.Collections.Generic;
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class ModificationBean : global::ProtoBuf.IExtensible
@@ -52,8 +52,8 @@ namespace ModificationProto {
 		/// Starts as an empty list. Reading into an existing instance appends to this list and does
 		/// not clear it first.
 		/// </summary>
-		private scg::List<global::ModificationProto.ModificationBean> modifications_ = new scg::List<global::ModificationProto.ModificationBean>();
-		public scg::List<global::ModificationProto.ModificationBean> modifications { get { return modifications_; } set { modifications_ = value; } }
+		private scg::List<global::Data.ModificationBean> modifications_ = new scg::List<global::Data.ModificationBean>();
+		public scg::List<global::Data.ModificationBean> modifications { get { return modifications_; } set { modifications_ = value; } }
 	}
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class ModificationListS2C : global::ProtoBuf.IExtensible
@@ -67,8 +67,8 @@ namespace ModificationProto {
 		/// Wire layout is identical to ModificationChangedListS2C, so the bytes alone do not say
 		/// which of the two was sent.
 		/// </summary>
-		private scg::List<global::ModificationProto.ModificationBean> modifications_ = new scg::List<global::ModificationProto.ModificationBean>();
-		public scg::List<global::ModificationProto.ModificationBean> modifications { get { return modifications_; } set { modifications_ = value; } }
+		private scg::List<global::Data.ModificationBean> modifications_ = new scg::List<global::Data.ModificationBean>();
+		public scg::List<global::Data.ModificationBean> modifications { get { return modifications_; } set { modifications_ = value; } }
 	}
 }
 #pragma warning restore CS1591

@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace NoticeProto {
+namespace Data {
 	using scg = global::System.Collections.Generic;
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class NoticeBean : global::ProtoBuf.IExtensible

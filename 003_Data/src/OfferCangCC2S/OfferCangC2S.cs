@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace OfferCangCC2S {
+namespace Data {
 	using scg = global::System.Collections.Generic;
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class OfferCangC2S : global::ProtoBuf.IExtensible

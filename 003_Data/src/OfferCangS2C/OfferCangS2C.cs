@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace OfferCangS2C {
+namespace Data {
 	using scg = global::System.Collections.Generic;
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class OfferCangS2C : global::ProtoBuf.IExtensible
@@ -21,8 +21,8 @@ namespace OfferCangS2C {
 		/// Field 3, written only when non-null. Reading merges into an existing reward instead of
 		/// replacing it.
 		/// </summary>
-		private global::RewardMessageProto.RewardMessage reward_;
-		public global::RewardMessageProto.RewardMessage reward { get { return reward_; } set { reward_ = value; } }
+		private global::Data.RewardMessage reward_;
+		public global::Data.RewardMessage reward { get { return reward_; } set { reward_ = value; } }
 	}
 }
 #pragma warning restore CS1591

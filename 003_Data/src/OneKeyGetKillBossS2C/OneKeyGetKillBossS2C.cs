@@ -1,5 +1,5 @@
 #pragma warning disable CS1591
-namespace OneKeyGetKillBossS2C {
+namespace Data {
 	using scg = global::System.Collections.Generic;
 	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
 	public sealed partial class OneKeyGetKillBossResultC2S : global::ProtoBuf.IExtensible
@@ -30,8 +30,8 @@ namespace OneKeyGetKillBossS2C {
 		/// <summary>
 		/// Field 2, written only when non-null. A null reward leaves field 2 off the wire entirely.
 		/// </summary>
-		private global::RewardMessageProto.RewardMessage reward_;
-		public global::RewardMessageProto.RewardMessage reward { get { return reward_; } set { reward_ = value; } }
+		private global::Data.RewardMessage reward_;
+		public global::Data.RewardMessage reward { get { return reward_; } set { reward_ = value; } }
 	}
 }
 #pragma warning restore CS1591

@@ -1,0 +1,22 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class CheckPVEBattleS2C : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private bool result_;
+		public bool result { get { return result_; } set { result_ = value; } }
+		private int autoFightLevel_;
+		public int autoFightLevel { get { return autoFightLevel_; } set { autoFightLevel_ = value; } }
+		private int maxFightLevel_;
+		public int maxFightLevel { get { return maxFightLevel_; } set { maxFightLevel_ = value; } }
+		private RewardMessage reward_;
+		public RewardMessage reward { get { return reward_; } set { reward_ = value; } }
+	}
+}
+#pragma warning restore CS1591

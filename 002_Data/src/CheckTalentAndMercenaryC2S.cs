@@ -1,0 +1,20 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class CheckTalentAndMercenaryC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int roleId_;
+		public int roleId { get { return roleId_; } set { roleId_ = value; } }
+		private long talentUpdateTime_;
+		public long talentUpdateTime { get { return talentUpdateTime_; } set { talentUpdateTime_ = value; } }
+		private long mercenaryUpdataTime_;
+		public long mercenaryUpdataTime { get { return mercenaryUpdataTime_; } set { mercenaryUpdataTime_ = value; } }
+	}
+}
+#pragma warning restore CS1591

@@ -1,0 +1,20 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class CommonResultS2C : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private bool result_;
+		public bool result { get { return result_; } set { result_ = value; } }
+		private int tipsCode_;
+		public int tipsCode { get { return tipsCode_; } set { tipsCode_ = value; } }
+		private int errMsgCode_;
+		public int errMsgCode { get { return errMsgCode_; } set { errMsgCode_ = value; } }
+	}
+}
+#pragma warning restore CS1591

@@ -1,0 +1,18 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class ExchangeSkillPointC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int exchangeId_;
+		public int exchangeId { get { return exchangeId_; } set { exchangeId_ = value; } }
+		private int skillId_;
+		public int skillId { get { return skillId_; } set { skillId_ = value; } }
+	}
+}
+#pragma warning restore CS1591

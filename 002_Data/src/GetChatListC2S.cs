@@ -1,0 +1,18 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class GetChatListC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int type_;
+		public int type { get { return type_; } set { type_ = value; } }
+		private string uuid_;
+		public string uuid { get { return uuid_; } set { uuid_ = value; } }
+	}
+}
+#pragma warning restore CS1591

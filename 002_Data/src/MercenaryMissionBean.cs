@@ -1,0 +1,22 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class MercenaryMissionBean : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int missionId_;
+		public int missionId { get { return missionId_; } set { missionId_ = value; } }
+		private string mercenaryIds_;
+		public string mercenaryIds { get { return mercenaryIds_; } set { mercenaryIds_ = value; } }
+		private long startTime_;
+		public long startTime { get { return startTime_; } set { startTime_ = value; } }
+		private int type_;
+		public int type { get { return type_; } set { type_ = value; } }
+	}
+}
+#pragma warning restore CS1591

@@ -1,0 +1,20 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class MercenaryStartMissionC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int missionId_;
+		public int missionId { get { return missionId_; } set { missionId_ = value; } }
+		private int type_;
+		public int type { get { return type_; } set { type_ = value; } }
+		private readonly scg::List<int> mercenaryIds_ = new scg::List<int>();
+		public scg::List<int> mercenaryIds { get { return mercenaryIds_; } }
+	}
+}
+#pragma warning restore CS1591

@@ -1,0 +1,20 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class RefreshSkillS2C : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int result_;
+		public int result { get { return result_; } set { result_ = value; } }
+		private readonly scg::List<int> skillIds_ = new scg::List<int>();
+		public scg::List<int> skillIds { get { return skillIds_; } }
+		private long mercenaryUpdateTime_;
+		public long mercenaryUpdateTime { get { return mercenaryUpdateTime_; } set { mercenaryUpdateTime_ = value; } }
+	}
+}
+#pragma warning restore CS1591

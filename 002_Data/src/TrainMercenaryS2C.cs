@@ -1,0 +1,22 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class TrainMercenaryS2C : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private int strong_;
+		public int strong { get { return strong_; } set { strong_ = value; } }
+		private int reactivity_;
+		public int reactivity { get { return reactivity_; } set { reactivity_ = value; } }
+		private int art_;
+		public int art { get { return art_; } set { art_ = value; } }
+		private int sta_;
+		public int sta { get { return sta_; } set { sta_ = value; } }
+	}
+}
+#pragma warning restore CS1591

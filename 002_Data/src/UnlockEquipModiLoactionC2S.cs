@@ -1,0 +1,18 @@
+#pragma warning disable CS1591
+namespace Data {
+	using scg = global::System.Collections.Generic;
+	[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+	public sealed partial class UnlockEquipModiLoactionC2S : global::ProtoBuf.IExtensible
+	{
+		private global::ProtoBuf.IExtension extensionObject_;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject_, createIfMissing);
+		}
+		private string uuid_;
+		public string uuid { get { return uuid_; } set { uuid_ = value; } }
+		private int location_;
+		public int location { get { return location_; } set { location_ = value; } }
+	}
+}
+#pragma warning restore CS1591
