@@ -215,7 +215,7 @@ namespace Data
                     {
                         var created = new RefreshKillBossC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -288,7 +288,7 @@ namespace Data
                     {
                         var created = new RefreshKillBossS2C();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -304,7 +304,7 @@ namespace Data
                     {
                         var created = new RefreshKillBossS2C();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -389,7 +389,7 @@ namespace Data
                     {
                         var created = new RefreshMercenaryMissionListS2C();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -490,7 +490,7 @@ namespace Data
                     {
                         var created = new RefreshMercenarySkillC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -506,7 +506,7 @@ namespace Data
                     {
                         var created = new RefreshMercenarySkillC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -650,7 +650,7 @@ namespace Data
                         {
                             var created = new RefreshPVPListS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -667,7 +667,7 @@ namespace Data
                         {
                             var created = new RefreshPVPListS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -684,7 +684,7 @@ namespace Data
                         {
                             var created = new RefreshPVPListS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -701,7 +701,7 @@ namespace Data
                         {
                             var created = new RefreshPVPListS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -718,7 +718,7 @@ namespace Data
                         {
                             var created = new RefreshPVPListS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -794,7 +794,7 @@ namespace Data
                     {
                         var created = new RefreshShopC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -870,7 +870,7 @@ namespace Data
                         {
                             var created = new RefreshShopS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -887,7 +887,7 @@ namespace Data
                         {
                             var created = new RefreshShopS2C();
                             ProtoReader.NoteObject(created, source);
-                            target = created;
+                            target = ser = created;
                         }
                         else
                         {
@@ -979,7 +979,7 @@ namespace Data
                     {
                         var created = new RefreshSkillC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -1000,7 +1000,7 @@ namespace Data
                     {
                         var created = new RefreshSkillC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
@@ -1016,7 +1016,7 @@ namespace Data
                     {
                         var created = new RefreshSkillC2S();
                         ProtoReader.NoteObject(created, source);
-                        target = created;
+                        target = ser = created;
                     }
                     else
                     {
