@@ -91,6 +91,22 @@ namespace Data.Tests
             }
         }
 
+        // What reading incoming into existing gives: lists append, nested messages merge, scalars take incoming's value.
+        public static object Merged(object existing, object incoming)
+        {
+            if (existing == null || incoming == null || !(existing is ProtoBuf.IExtensible)) return incoming ?? existing;
+            foreach (var member in Members(existing.GetType()))
+            {
+                var before = member.GetValue(existing);
+                var after = member.GetValue(incoming);
+                if (before is IList list)
+                    foreach (var item in (IList)after) list.Add(item);
+                else if (member.CanWrite)
+                    member.SetValue(existing, Merged(before, after));
+            }
+            return existing;
+        }
+
         // Asserts that two values are equal member by member, naming the first member that differs.
         public static void AssertEqual(object expected, object actual, string path)
         {
