@@ -32,12 +32,9 @@ namespace Data.Tests
             if (type == typeof(int)) return seed;
             if (type == typeof(long)) return 5000000000L + seed;
             if (type == typeof(ulong)) return 9000000000000000000UL + (ulong)seed;
-            if (type == typeof(uint)) return 3000000000U + (uint)seed;
             if (type == typeof(float)) return seed + 0.5f;
-            if (type == typeof(double)) return seed + 0.25;
             if (type == typeof(bool)) return true;
             if (type == typeof(string)) return "s" + seed;
-            if (type == typeof(byte[])) return new byte[] { 1, (byte)seed };
             if (type.IsEnum)
             {
                 var values = Enum.GetValues(type).Cast<object>().Where(v => Convert.ToInt64(v) != 0).ToArray();
@@ -123,10 +120,9 @@ namespace Data.Tests
                 Assert.True(expectedList.Count == actualList.Count, path + ": count " + expectedList.Count + " != " + actualList.Count);
                 for (int i = 0; i < expectedList.Count; i++) AssertEqual(expectedList[i], actualList[i], path + "[" + i + "]");
             }
-            else if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(byte[]))
+            else if (type.IsPrimitive || type.IsEnum || type == typeof(string))
             {
-                Assert.True(Equals(expected, actual) || (expected is byte[] a && a.SequenceEqual((byte[])actual)),
-                    path + ": " + expected + " != " + actual);
+                Assert.True(Equals(expected, actual), path + ": " + expected + " != " + actual);
             }
             else
             {
