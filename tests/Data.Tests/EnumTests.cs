@@ -27,9 +27,7 @@ namespace Data.Tests
                 Assert.Equal(value, Messages.Decode(bytes, type));
                 foreach (var holder in Holders(type))
                 {
-                    var message = Messages.Filled(holder.DeclaringType);
-                    if (holder.PropertyType.IsEnum) holder.SetValue(message, value);
-                    else ((IList)holder.GetValue(message))[0] = value;
+                    var message = Holding(holder, value);
                     Messages.AssertEqual(message, Messages.Decode(Messages.Encode(message), holder.DeclaringType), holder.Name);
                 }
             }
@@ -43,11 +41,18 @@ namespace Data.Tests
             Assert.Throws<ProtoException>(() => Messages.Decode(new byte[] { 0x08, 99 }, type));
             foreach (var holder in Holders(type))
             {
-                var message = Messages.Filled(holder.DeclaringType);
-                if (holder.PropertyType.IsEnum) holder.SetValue(message, Enum.ToObject(type, 99));
-                else ((IList)holder.GetValue(message))[0] = Enum.ToObject(type, 99);
+                var message = Holding(holder, Enum.ToObject(type, 99));
                 Assert.Throws<ProtoException>(() => Messages.Encode(message));
             }
+        }
+
+        // A filled message of the holder's type whose holder member (or its list's first item) is value.
+        static object Holding(System.Reflection.PropertyInfo holder, object value)
+        {
+            var message = Messages.Filled(holder.DeclaringType);
+            if (holder.PropertyType.IsEnum) holder.SetValue(message, value);
+            else ((IList)holder.GetValue(message))[0] = value;
+            return message;
         }
 
         // The members of the model's messages that hold this enumeration, alone or in a list.

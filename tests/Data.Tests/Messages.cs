@@ -48,11 +48,6 @@ namespace Data.Tests
                 if (typeof(IList).IsAssignableFrom(memberType))
                 {
                     var list = (IList)member.GetValue(message);
-                    if (list == null)
-                    {
-                        list = (IList)Activator.CreateInstance(memberType);
-                        member.SetValue(message, list);
-                    }
                     var itemType = memberType.GetGenericArguments()[0];
                     list.Add(Filled(itemType, ref seed, depth + 1));
                     list.Add(Filled(itemType, ref seed, depth + 1));
