@@ -96,7 +96,7 @@ namespace Data
         get { return _offsetRandom; }
         set { _offsetRandom = value; }
       }
-      private int _aboveUI = (int)0;
+      private int _aboveUI = 0;
       /// <summary>
       /// Optional ints such as this one default to 0 and are skipped on the wire at 0. A reader
       /// cannot tell "unset" from 0.
@@ -108,7 +108,7 @@ namespace Data
         get { return _aboveUI; }
         set { _aboveUI = value; }
       }
-      private int _battEffectType = (int)0;
+      private int _battEffectType = 0;
       [ProtoMember(10, IsRequired = false, Name=@"battEffectType", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int battEffectType
@@ -116,7 +116,7 @@ namespace Data
         get { return _battEffectType; }
         set { _battEffectType = value; }
       }
-      private int _targetFollow = (int)0;
+      private int _targetFollow = 0;
       [ProtoMember(11, IsRequired = false, Name=@"targetFollow", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int targetFollow
@@ -124,7 +124,7 @@ namespace Data
         get { return _targetFollow; }
         set { _targetFollow = value; }
       }
-      private int _turns = (int)0;
+      private int _turns = 0;
       [ProtoMember(12, IsRequired = false, Name=@"turns", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int turns
@@ -132,7 +132,7 @@ namespace Data
         get { return _turns; }
         set { _turns = value; }
       }
-      private int _playSequence = (int)0;
+      private int _playSequence = 0;
       [ProtoMember(13, IsRequired = false, Name=@"playSequence", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int playSequence
@@ -151,7 +151,7 @@ namespace Data
         get { return _playGroup; }
         set { _playGroup = value; }
       }
-      private int _delay = (int)0;
+      private int _delay = 0;
       [ProtoMember(15, IsRequired = false, Name=@"delay", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int delay
@@ -159,7 +159,7 @@ namespace Data
         get { return _delay; }
         set { _delay = value; }
       }
-      private int _duration = (int)0;
+      private int _duration = 0;
       [ProtoMember(16, IsRequired = false, Name=@"duration", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int duration
@@ -167,7 +167,7 @@ namespace Data
         get { return _duration; }
         set { _duration = value; }
       }
-      private int _speed = (int)0;
+      private int _speed = 0;
       [ProtoMember(17, IsRequired = false, Name=@"speed", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int speed

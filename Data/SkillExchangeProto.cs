@@ -67,7 +67,7 @@ namespace Data
       /// <summary>
       /// type, number and price default to 0 and are omitted from the wire when 0.
       /// </summary>
-      private int _type = (int)0;
+      private int _type = 0;
       [ProtoMember(5, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int type
@@ -75,7 +75,7 @@ namespace Data
         get { return _type; }
         set { _type = value; }
       }
-      private int _number = (int)0;
+      private int _number = 0;
       [ProtoMember(6, IsRequired = false, Name=@"number", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int number
@@ -83,7 +83,7 @@ namespace Data
         get { return _number; }
         set { _number = value; }
       }
-      private int _price = (int)0;
+      private int _price = 0;
       [ProtoMember(7, IsRequired = false, Name=@"price", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int price

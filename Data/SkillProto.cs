@@ -86,7 +86,7 @@ namespace Data
         get { return _skillTarget; }
         set { _skillTarget = value; }
       }
-      private int _skillTargetNum = (int)0;
+      private int _skillTargetNum = 0;
       [ProtoMember(7, IsRequired = false, Name=@"skillTargetNum", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int skillTargetNum
@@ -123,7 +123,7 @@ namespace Data
         get { return _ap; }
         set { _ap = value; }
       }
-      private int _effectType = (int)0;
+      private int _effectType = 0;
       [ProtoMember(11, IsRequired = false, Name=@"effectType", DataFormat = DataFormat.TwosComplement)]
       [System.ComponentModel.DefaultValue(default(int))]
       public int effectType
@@ -131,7 +131,7 @@ namespace Data
         get { return _effectType; }
         set { _effectType = value; }
       }
-      private int _unlockLevel = (int)0;
+      private int _unlockLevel = 0;
       /// <summary>
       /// Optional with default 0. A missing field reads as 0, the same as an explicit 0.
       /// </summary>
