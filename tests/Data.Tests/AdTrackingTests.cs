@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // Job 7: every ad-tracking call accepts any argument and does nothing.
+    // Every ad-tracking call accepts any argument and does nothing.
     public class AdTrackingTests
     {
         [Theory]

@@ -13,7 +13,7 @@ namespace Data.Tests
             return Messages.KnownTypes().Where(t => !t.IsEnum).Select(t => new object[] { t });
         }
 
-        // Job 1: field numbers, wire types, a nested message in a repeated field, an unset optional field left off.
+        // Field numbers, wire types, a nested message in a repeated field, an unset optional field left off.
         [Fact]
         public void EncodesTheFieldLayoutOfWrite()
         {
@@ -22,7 +22,7 @@ namespace Data.Tests
             Assert.Equal(new byte[] { 0x08, 0x01, 0x42, 0x06, 0x08, 0x01, 0x10, 0x02, 0x18, 0x03 }, Messages.Encode(reward));
         }
 
-        // Job 2: every message type of the model's table, every member set, comes back equal.
+        // Every message type of the model's table, every member set, comes back equal.
         [Theory]
         [MemberData(nameof(MessageTypes))]
         public void EveryMessageComesBackEqual(Type type)
@@ -32,7 +32,7 @@ namespace Data.Tests
             Messages.AssertEqual(message, decoded, type.Name);
         }
 
-        // Job 2: reading into an existing instance merges: lists append, a later scalar wins, nested messages merge.
+        // Reading into an existing instance merges: lists append, a later scalar wins, nested messages merge.
         [Theory]
         [MemberData(nameof(MessageTypes))]
         public void ReadingIntoAnExistingMessageMerges(Type type)
@@ -46,7 +46,7 @@ namespace Data.Tests
             Messages.AssertEqual(expected, result, type.Name);
         }
 
-        // Job 3: a field number the type does not know is kept on read and written again.
+        // A field number the type does not know is kept on read and written again.
         [Theory]
         [MemberData(nameof(MessageTypes))]
         public void UnknownFieldsSurviveReadAndWrite(Type type)
@@ -64,7 +64,7 @@ namespace Data.Tests
             Assert.Equal(new byte[] { 0x08, 0x00, 0x10, 0x00, 0x18, 0x00 }, Messages.Encode(new CheckPVEBattleS2C()));
         }
 
-        // Job 6: a deep copy is equal and shares no message or list with the original.
+        // A deep copy is equal and shares no message or list with the original.
         [Fact]
         public void DeepCloneGivesAnEqualSeparateCopy()
         {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // Job 4: each named value of every enumeration goes out and comes back as its wire number, alone and as a
+    // Each named value of every enumeration goes out and comes back as its wire number, alone and as a
     // field of each message that holds it; a number outside the map is refused.
     public class EnumTests
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Data.Tests
 {
-    // Job 5: an instance of a subclass of a message type, or of a type outside the model, is refused, and
+    // An instance of a subclass of a message type, or of a type outside the model, is refused, and
     // nothing is written.
     public class RefusalTests
     {
