@@ -7,11 +7,11 @@ namespace Data
 		/// number, and create the object only when it is first needed.
 		/// </summary>
 		private static Data.GetRoleDataInfoC2S Read(Data.GetRoleDataInfoC2S b, ProtoBuf.ProtoReader c){
-			int d;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the stream or the current sub-item, which
 			// ends the loop.
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				// Unknown field numbers are kept as extension data rather than dropped, so a later
 				// Write of this object emits them again.
 				default:
@@ -19,35 +19,35 @@ namespace Data
 						// The message object is created lazily on the first field and registered
 						// with NoteObject before any field is filled. A caller-supplied b is
 						// filled in place, which merges the new fields over its current values.
-						Data.GetRoleDataInfoC2S g = new Data.GetRoleDataInfoC2S();
-						ProtoBuf.ProtoReader.NoteObject(g, c);
-						b = g;
+						Data.GetRoleDataInfoC2S created = new Data.GetRoleDataInfoC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetRoleDataInfoC2S g = new Data.GetRoleDataInfoC2S();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.GetRoleDataInfoC2S created = new Data.GetRoleDataInfoC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
 						// Only a non-null result is assigned, so a merge never overwrites an
 						// existing string with null.
-						string e = c.ReadString();
-						if (e != null)
-							b.accountId = e;
+						string accountId = c.ReadString();
+						if (accountId != null)
+							b.accountId = accountId;
 						continue;
 					}
 				case 2:
 					{
 						if (b == null) {
-							Data.GetRoleDataInfoC2S g = new Data.GetRoleDataInfoC2S();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.GetRoleDataInfoC2S created = new Data.GetRoleDataInfoC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int f = c.ReadInt32();
-						b.serverId = f;
+						int serverId = c.ReadInt32();
+						b.serverId = serverId;
 						continue;
 					}
 				}
@@ -55,9 +55,9 @@ namespace Data
 			// An empty message, or a sub-item with no fields, still yields a new instance, so Read
 			// never returns null.
 			if (b == null) {
-				Data.GetRoleDataInfoC2S k = new Data.GetRoleDataInfoC2S();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.GetRoleDataInfoC2S created = new Data.GetRoleDataInfoC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
@@ -66,487 +66,478 @@ namespace Data
 			// declared here would be written and its own data would be silently lost.
 			if (b.GetType() != typeof(Data.GetRoleDataInfoS2C))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GetRoleDataInfoS2C), b.GetType());
-			Data.RoleDataInfo e = b.role;
+			Data.RoleDataInfo role = b.role;
 			// A null role is omitted entirely. The receiver then keeps whatever role its target
 			// object already held.
-			if (e != null) {
+			if (role != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
 				// A nested message is length-delimited (WireType.String). StartSubItem and
 				// EndSubItem must pair through the token so the length prefix covers exactly what
-				// Write(e, c) emits.
-				ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(e, c);
-				Write(e, c);
-				ProtoBuf.ProtoWriter.EndSubItem(d, c);
+				// Write(role, c) emits.
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(role, c);
+				Write(role, c);
+				ProtoBuf.ProtoWriter.EndSubItem(token, c);
 			}
 			// Unknown fields captured on read go after the known ones. Readers take fields in any
 			// order, so the position does not matter to them.
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GetRoleDataInfoS2C Read(Data.GetRoleDataInfoS2C b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GetRoleDataInfoS2C g = new Data.GetRoleDataInfoS2C();
-						ProtoBuf.ProtoReader.NoteObject(g, c);
-						b = g;
+						Data.GetRoleDataInfoS2C created = new Data.GetRoleDataInfoS2C();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetRoleDataInfoS2C g = new Data.GetRoleDataInfoS2C();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.GetRoleDataInfoS2C created = new Data.GetRoleDataInfoS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
 						// The existing role is handed to the nested Read, so a repeated field 1
 						// merges into the same RoleDataInfo instead of replacing it. The result is
 						// never null, so the assignment always happens.
-						Data.RoleDataInfo h = b.role;
-						ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(c);
-						Data.RoleDataInfo i = Read(h, c);
-						ProtoBuf.ProtoReader.EndSubItem(e, c);
-						Data.RoleDataInfo f = i;
-						if (f != null)
-							b.role = f;
+						Data.RoleDataInfo role = b.role;
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(c);
+						Data.RoleDataInfo readRole = Read(role, c);
+						ProtoBuf.ProtoReader.EndSubItem(token, c);
+						if (readRole != null)
+							b.role = readRole;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GetRoleDataInfoS2C j = new Data.GetRoleDataInfoS2C();
-				ProtoBuf.ProtoReader.NoteObject(j, c);
-				b = j;
+				Data.GetRoleDataInfoS2C created = new Data.GetRoleDataInfoS2C();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GetShopItemListC2S b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GetShopItemListC2S))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GetShopItemListC2S), b.GetType());
-			int d = b.shopType;
+			int shopType = b.shopType;
 			// The header is (field << 3) | wire type: field 1 as a varint is the byte 0x08. Field
 			// numbers are the contract with the peer, so renumbering breaks compatibility.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, c);
 			// Int32 is a plain varint. 300 takes two bytes (0xAC 0x02), while any negative value
 			// takes ten because it is sign-extended to 64 bits.
-			ProtoBuf.ProtoWriter.WriteInt32(d, c);
+			ProtoBuf.ProtoWriter.WriteInt32(shopType, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GetShopItemListC2S Read(Data.GetShopItemListC2S b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GetShopItemListC2S f = new Data.GetShopItemListC2S();
-						ProtoBuf.ProtoReader.NoteObject(f, c);
-						b = f;
+						Data.GetShopItemListC2S created = new Data.GetShopItemListC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetShopItemListC2S f = new Data.GetShopItemListC2S();
-							ProtoBuf.ProtoReader.NoteObject(f, c);
-							b = f;
+							Data.GetShopItemListC2S created = new Data.GetShopItemListC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int e = c.ReadInt32();
-						b.shopType = e;
+						int shopType = c.ReadInt32();
+						b.shopType = shopType;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GetShopItemListC2S i = new Data.GetShopItemListC2S();
-				ProtoBuf.ProtoReader.NoteObject(i, c);
-				b = i;
+				Data.GetShopItemListC2S created = new Data.GetShopItemListC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GetShopItemListS2C b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GetShopItemListS2C))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GetShopItemListS2C), b.GetType());
-			System.Collections.Generic.List<Data.RoleShopItemBean> g = b.shops;
-			if (g != null) {
-				System.Collections.Generic.List<Data.RoleShopItemBean> d = g;
-				foreach (Data.RoleShopItemBean h in d) {
+			System.Collections.Generic.List<Data.RoleShopItemBean> shops = b.shops;
+			if (shops != null) {
+				foreach (Data.RoleShopItemBean item in shops) {
 					// Every element gets its own header. The list is not packed, and a null or
 					// empty list writes nothing, so the reader cannot tell the two apart.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-					ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(h, c);
-					Write(h, c);
-					ProtoBuf.ProtoWriter.EndSubItem(f, c);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, c);
+					Write(item, c);
+					ProtoBuf.ProtoWriter.EndSubItem(token, c);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GetShopItemListS2C Read(Data.GetShopItemListS2C b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GetShopItemListS2C h = new Data.GetShopItemListS2C();
-						ProtoBuf.ProtoReader.NoteObject(h, c);
-						b = h;
+						Data.GetShopItemListS2C created = new Data.GetShopItemListS2C();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetShopItemListS2C h = new Data.GetShopItemListS2C();
-							ProtoBuf.ProtoReader.NoteObject(h, c);
-							b = h;
+							Data.GetShopItemListS2C created = new Data.GetShopItemListS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						System.Collections.Generic.List<Data.RoleShopItemBean> e = b.shops;
-						if (e == null)
-							e = new System.Collections.Generic.List<Data.RoleShopItemBean>();
-						int f = c.FieldNumber;
+						System.Collections.Generic.List<Data.RoleShopItemBean> shops = b.shops;
+						if (shops == null)
+							shops = new System.Collections.Generic.List<Data.RoleShopItemBean>();
+						int listFieldNumber = c.FieldNumber;
 						// Consecutive entries with the same field number are read in one pass.
-						// TryReadFieldHeader consumes the next header only when it matches f, and
+						// TryReadFieldHeader consumes the next header only when it matches listFieldNumber, and
 						// otherwise leaves it for the outer loop.
 						do {
-							System.Collections.Generic.List<Data.RoleShopItemBean> i = e;
-							ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(c);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(c);
 							// Each element starts from a fresh instance, so fields from one entry
 							// never leak into the next.
-							Data.RoleShopItemBean j = Read(default(Data.RoleShopItemBean), c);
-							ProtoBuf.ProtoReader.EndSubItem(g, c);
-							i.Add(j);
-						} while (c.TryReadFieldHeader(f));
+							Data.RoleShopItemBean item = Read(default(Data.RoleShopItemBean), c);
+							ProtoBuf.ProtoReader.EndSubItem(token, c);
+							shops.Add(item);
+						} while (c.TryReadFieldHeader(listFieldNumber));
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GetShopItemListS2C k = new Data.GetShopItemListS2C();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.GetShopItemListS2C created = new Data.GetShopItemListS2C();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GetSkillListS2C b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GetSkillListS2C))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GetSkillListS2C), b.GetType());
-			System.Collections.Generic.List<Data.SkillBeanInfo> g = b.skills;
-			if (g != null) {
-				System.Collections.Generic.List<Data.SkillBeanInfo> d = g;
-				foreach (Data.SkillBeanInfo h in d) {
+			System.Collections.Generic.List<Data.SkillBeanInfo> skills = b.skills;
+			if (skills != null) {
+				foreach (Data.SkillBeanInfo item in skills) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-					ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(h, c);
-					Write(h, c);
-					ProtoBuf.ProtoWriter.EndSubItem(f, c);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, c);
+					Write(item, c);
+					ProtoBuf.ProtoWriter.EndSubItem(token, c);
 				}
 			}
 			// skillPoint and trainSkillTimes are always written, even when zero. The reader
 			// therefore overwrites both whenever this message arrives.
-			int i = b.skillPoint;
+			int skillPoint = b.skillPoint;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(i, c);
-			int j = b.trainSkillTimes;
+			ProtoBuf.ProtoWriter.WriteInt32(skillPoint, c);
+			int trainSkillTimes = b.trainSkillTimes;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(j, c);
+			ProtoBuf.ProtoWriter.WriteInt32(trainSkillTimes, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GetSkillListS2C Read(Data.GetSkillListS2C b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GetSkillListS2C l = new Data.GetSkillListS2C();
-						ProtoBuf.ProtoReader.NoteObject(l, c);
-						b = l;
+						Data.GetSkillListS2C created = new Data.GetSkillListS2C();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetSkillListS2C l = new Data.GetSkillListS2C();
-							ProtoBuf.ProtoReader.NoteObject(l, c);
-							b = l;
+							Data.GetSkillListS2C created = new Data.GetSkillListS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						System.Collections.Generic.List<Data.SkillBeanInfo> e = b.skills;
-						if (e == null)
-							e = new System.Collections.Generic.List<Data.SkillBeanInfo>();
-						int f = c.FieldNumber;
+						System.Collections.Generic.List<Data.SkillBeanInfo> skills = b.skills;
+						if (skills == null)
+							skills = new System.Collections.Generic.List<Data.SkillBeanInfo>();
+						int listFieldNumber = c.FieldNumber;
 						do {
-							System.Collections.Generic.List<Data.SkillBeanInfo> i = e;
-							ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(c);
-							Data.SkillBeanInfo j = Read(default(Data.SkillBeanInfo), c);
-							ProtoBuf.ProtoReader.EndSubItem(g, c);
-							i.Add(j);
-						} while (c.TryReadFieldHeader(f));
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(c);
+							Data.SkillBeanInfo item = Read(default(Data.SkillBeanInfo), c);
+							ProtoBuf.ProtoReader.EndSubItem(token, c);
+							skills.Add(item);
+						} while (c.TryReadFieldHeader(listFieldNumber));
 						continue;
 					}
 				case 2:
 					{
 						if (b == null) {
-							Data.GetSkillListS2C l = new Data.GetSkillListS2C();
-							ProtoBuf.ProtoReader.NoteObject(l, c);
-							b = l;
+							Data.GetSkillListS2C created = new Data.GetSkillListS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int h = c.ReadInt32();
-						b.skillPoint = h;
+						int skillPoint = c.ReadInt32();
+						b.skillPoint = skillPoint;
 						continue;
 					}
 				case 3:
 					{
 						if (b == null) {
-							Data.GetSkillListS2C l = new Data.GetSkillListS2C();
-							ProtoBuf.ProtoReader.NoteObject(l, c);
-							b = l;
+							Data.GetSkillListS2C created = new Data.GetSkillListS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int h = c.ReadInt32();
-						b.trainSkillTimes = h;
+						int trainSkillTimes = c.ReadInt32();
+						b.trainSkillTimes = trainSkillTimes;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GetSkillListS2C o = new Data.GetSkillListS2C();
-				ProtoBuf.ProtoReader.NoteObject(o, c);
-				b = o;
+				Data.GetSkillListS2C created = new Data.GetSkillListS2C();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GetTopOneListS2C b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GetTopOneListS2C))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GetTopOneListS2C), b.GetType());
-			System.Collections.Generic.List<Data.TopOneBean> g = b.topOnes;
-			if (g != null) {
-				System.Collections.Generic.List<Data.TopOneBean> d = g;
-				foreach (Data.TopOneBean h in d) {
+			System.Collections.Generic.List<Data.TopOneBean> topOnes = b.topOnes;
+			if (topOnes != null) {
+				foreach (Data.TopOneBean item in topOnes) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-					ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(h, c);
-					Write(h, c);
-					ProtoBuf.ProtoWriter.EndSubItem(f, c);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, c);
+					Write(item, c);
+					ProtoBuf.ProtoWriter.EndSubItem(token, c);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GetTopOneListS2C Read(Data.GetTopOneListS2C b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GetTopOneListS2C h = new Data.GetTopOneListS2C();
-						ProtoBuf.ProtoReader.NoteObject(h, c);
-						b = h;
+						Data.GetTopOneListS2C created = new Data.GetTopOneListS2C();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GetTopOneListS2C h = new Data.GetTopOneListS2C();
-							ProtoBuf.ProtoReader.NoteObject(h, c);
-							b = h;
+							Data.GetTopOneListS2C created = new Data.GetTopOneListS2C();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						System.Collections.Generic.List<Data.TopOneBean> e = b.topOnes;
-						if (e == null)
-							e = new System.Collections.Generic.List<Data.TopOneBean>();
-						int f = c.FieldNumber;
+						System.Collections.Generic.List<Data.TopOneBean> topOnes = b.topOnes;
+						if (topOnes == null)
+							topOnes = new System.Collections.Generic.List<Data.TopOneBean>();
+						int listFieldNumber = c.FieldNumber;
 						do {
-							System.Collections.Generic.List<Data.TopOneBean> i = e;
-							ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(c);
-							Data.TopOneBean j = Read(default(Data.TopOneBean), c);
-							ProtoBuf.ProtoReader.EndSubItem(g, c);
-							i.Add(j);
-						} while (c.TryReadFieldHeader(f));
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(c);
+							Data.TopOneBean item = Read(default(Data.TopOneBean), c);
+							ProtoBuf.ProtoReader.EndSubItem(token, c);
+							topOnes.Add(item);
+						} while (c.TryReadFieldHeader(listFieldNumber));
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GetTopOneListS2C k = new Data.GetTopOneListS2C();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.GetTopOneListS2C created = new Data.GetTopOneListS2C();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GradeMercenaryC2S b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GradeMercenaryC2S))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GradeMercenaryC2S), b.GetType());
-			int d = b.mercenaryId;
+			int mercenaryId = b.mercenaryId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(d, c);
+			ProtoBuf.ProtoWriter.WriteInt32(mercenaryId, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GradeMercenaryC2S Read(Data.GradeMercenaryC2S b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GradeMercenaryC2S f = new Data.GradeMercenaryC2S();
-						ProtoBuf.ProtoReader.NoteObject(f, c);
-						b = f;
+						Data.GradeMercenaryC2S created = new Data.GradeMercenaryC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GradeMercenaryC2S f = new Data.GradeMercenaryC2S();
-							ProtoBuf.ProtoReader.NoteObject(f, c);
-							b = f;
+							Data.GradeMercenaryC2S created = new Data.GradeMercenaryC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int e = c.ReadInt32();
-						b.mercenaryId = e;
+						int mercenaryId = c.ReadInt32();
+						b.mercenaryId = mercenaryId;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GradeMercenaryC2S i = new Data.GradeMercenaryC2S();
-				ProtoBuf.ProtoReader.NoteObject(i, c);
-				b = i;
+				Data.GradeMercenaryC2S created = new Data.GradeMercenaryC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GradeModificationC2S b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GradeModificationC2S))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GradeModificationC2S), b.GetType());
-			string d = b.modificationId;
-			if (d != null) {
+			string modificationId = b.modificationId;
+			if (modificationId != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-				ProtoBuf.ProtoWriter.WriteString(d, c);
+				ProtoBuf.ProtoWriter.WriteString(modificationId, c);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GradeModificationC2S Read(Data.GradeModificationC2S b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GradeModificationC2S f = new Data.GradeModificationC2S();
-						ProtoBuf.ProtoReader.NoteObject(f, c);
-						b = f;
+						Data.GradeModificationC2S created = new Data.GradeModificationC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GradeModificationC2S f = new Data.GradeModificationC2S();
-							ProtoBuf.ProtoReader.NoteObject(f, c);
-							b = f;
+							Data.GradeModificationC2S created = new Data.GradeModificationC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						string e = c.ReadString();
-						if (e != null)
-							b.modificationId = e;
+						string modificationId = c.ReadString();
+						if (modificationId != null)
+							b.modificationId = modificationId;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GradeModificationC2S g = new Data.GradeModificationC2S();
-				ProtoBuf.ProtoReader.NoteObject(g, c);
-				b = g;
+				Data.GradeModificationC2S created = new Data.GradeModificationC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GradeTacticsC2S b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GradeTacticsC2S))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GradeTacticsC2S), b.GetType());
-			int d = b.type;
+			int type = b.type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(d, c);
+			ProtoBuf.ProtoWriter.WriteInt32(type, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GradeTacticsC2S Read(Data.GradeTacticsC2S b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GradeTacticsC2S f = new Data.GradeTacticsC2S();
-						ProtoBuf.ProtoReader.NoteObject(f, c);
-						b = f;
+						Data.GradeTacticsC2S created = new Data.GradeTacticsC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GradeTacticsC2S f = new Data.GradeTacticsC2S();
-							ProtoBuf.ProtoReader.NoteObject(f, c);
-							b = f;
+							Data.GradeTacticsC2S created = new Data.GradeTacticsC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int e = c.ReadInt32();
-						b.type = e;
+						int type = c.ReadInt32();
+						b.type = type;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GradeTacticsC2S g = new Data.GradeTacticsC2S();
-				ProtoBuf.ProtoReader.NoteObject(g, c);
-				b = g;
+				Data.GradeTacticsC2S created = new Data.GradeTacticsC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
 		private static void Write(Data.GunfireProto b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.GunfireProto))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GunfireProto), b.GetType());
-			System.Collections.Generic.List<Data.GunfireProto.GunfireBean> g = b.gunfires;
-			if (g != null) {
-				System.Collections.Generic.List<Data.GunfireProto.GunfireBean> d = g;
-				foreach (Data.GunfireProto.GunfireBean h in d) {
+			System.Collections.Generic.List<Data.GunfireProto.GunfireBean> gunfires = b.gunfires;
+			if (gunfires != null) {
+				foreach (Data.GunfireProto.GunfireBean item in gunfires) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-					ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem(h, c);
-					Write(h, c);
-					ProtoBuf.ProtoWriter.EndSubItem(f, c);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, c);
+					Write(item, c);
+					ProtoBuf.ProtoWriter.EndSubItem(token, c);
 				}
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GunfireProto Read(Data.GunfireProto b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GunfireProto h = new Data.GunfireProto();
-						ProtoBuf.ProtoReader.NoteObject(h, c);
-						b = h;
+						Data.GunfireProto created = new Data.GunfireProto();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GunfireProto h = new Data.GunfireProto();
-							ProtoBuf.ProtoReader.NoteObject(h, c);
-							b = h;
+							Data.GunfireProto created = new Data.GunfireProto();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						System.Collections.Generic.List<Data.GunfireProto.GunfireBean> e = b.gunfires;
-						if (e == null)
-							e = new System.Collections.Generic.List<Data.GunfireProto.GunfireBean>();
-						int f = c.FieldNumber;
+						System.Collections.Generic.List<Data.GunfireProto.GunfireBean> gunfires = b.gunfires;
+						if (gunfires == null)
+							gunfires = new System.Collections.Generic.List<Data.GunfireProto.GunfireBean>();
+						int listFieldNumber = c.FieldNumber;
 						do {
-							System.Collections.Generic.List<Data.GunfireProto.GunfireBean> i = e;
-							ProtoBuf.SubItemToken g = ProtoBuf.ProtoReader.StartSubItem(c);
-							Data.GunfireProto.GunfireBean j = Read(default(Data.GunfireProto.GunfireBean), c);
-							ProtoBuf.ProtoReader.EndSubItem(g, c);
-							i.Add(j);
-						} while (c.TryReadFieldHeader(f));
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(c);
+							Data.GunfireProto.GunfireBean item = Read(default(Data.GunfireProto.GunfireBean), c);
+							ProtoBuf.ProtoReader.EndSubItem(token, c);
+							gunfires.Add(item);
+						} while (c.TryReadFieldHeader(listFieldNumber));
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GunfireProto k = new Data.GunfireProto();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.GunfireProto created = new Data.GunfireProto();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
@@ -559,82 +550,82 @@ namespace Data
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.GunfireProto.GunfireBean), b.GetType());
 			// Field 1 of each entry is gunfireIndex. Field numbers are scoped to this nested
 			// message and do not clash with GunfireProto's own field 1.
-			int d = b.gunfireIndex;
+			int gunfireIndex = b.gunfireIndex;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(d, c);
-			int e = b.gunfire;
+			ProtoBuf.ProtoWriter.WriteInt32(gunfireIndex, c);
+			int gunfire = b.gunfire;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(e, c);
-			int f = b.pose;
+			ProtoBuf.ProtoWriter.WriteInt32(gunfire, c);
+			int pose = b.pose;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(f, c);
-			int g = b.shape;
+			ProtoBuf.ProtoWriter.WriteInt32(pose, c);
+			int shape = b.shape;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(g, c);
+			ProtoBuf.ProtoWriter.WriteInt32(shape, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.GunfireProto.GunfireBean Read(Data.GunfireProto.GunfireBean b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.GunfireProto.GunfireBean j = new Data.GunfireProto.GunfireBean();
-						ProtoBuf.ProtoReader.NoteObject(j, c);
-						b = j;
+						Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.GunfireProto.GunfireBean j = new Data.GunfireProto.GunfireBean();
-							ProtoBuf.ProtoReader.NoteObject(j, c);
-							b = j;
+							Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int e = c.ReadInt32();
-						b.gunfireIndex = e;
+						int gunfireIndex = c.ReadInt32();
+						b.gunfireIndex = gunfireIndex;
 						continue;
 					}
 				case 2:
 					{
 						if (b == null) {
-							Data.GunfireProto.GunfireBean j = new Data.GunfireProto.GunfireBean();
-							ProtoBuf.ProtoReader.NoteObject(j, c);
-							b = j;
+							Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int g = c.ReadInt32();
-						b.gunfire = g;
+						int gunfire = c.ReadInt32();
+						b.gunfire = gunfire;
 						continue;
 					}
 				case 3:
 					{
 						if (b == null) {
-							Data.GunfireProto.GunfireBean j = new Data.GunfireProto.GunfireBean();
-							ProtoBuf.ProtoReader.NoteObject(j, c);
-							b = j;
+							Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int h = c.ReadInt32();
-						b.pose = h;
+						int pose = c.ReadInt32();
+						b.pose = pose;
 						continue;
 					}
 				case 4:
 					{
 						if (b == null) {
-							Data.GunfireProto.GunfireBean j = new Data.GunfireProto.GunfireBean();
-							ProtoBuf.ProtoReader.NoteObject(j, c);
-							b = j;
+							Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int i = c.ReadInt32();
-						b.shape = i;
+						int shape = c.ReadInt32();
+						b.shape = shape;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.GunfireProto.GunfireBean k = new Data.GunfireProto.GunfireBean();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.GunfireProto.GunfireBean created = new Data.GunfireProto.GunfireBean();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
@@ -643,76 +634,76 @@ namespace Data
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.InsertMedalC2S), b.GetType());
 			// uuid and medalId are skipped only when null. An empty string is still sent as a
 			// zero-length field.
-			string d = b.uuid;
-			if (d != null) {
+			string uuid = b.uuid;
+			if (uuid != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-				ProtoBuf.ProtoWriter.WriteString(d, c);
+				ProtoBuf.ProtoWriter.WriteString(uuid, c);
 			}
-			string e = b.medalId;
-			if (e != null) {
+			string medalId = b.medalId;
+			if (medalId != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, c);
-				ProtoBuf.ProtoWriter.WriteString(e, c);
+				ProtoBuf.ProtoWriter.WriteString(medalId, c);
 			}
 			// slotNum is sent even when zero, so slot 0 is distinguishable from "not set" only by
 			// the header being present.
-			int f = b.slotNum;
+			int slotNum = b.slotNum;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(f, c);
+			ProtoBuf.ProtoWriter.WriteInt32(slotNum, c);
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.InsertMedalC2S Read(Data.InsertMedalC2S b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.InsertMedalC2S g = new Data.InsertMedalC2S();
-						ProtoBuf.ProtoReader.NoteObject(g, c);
-						b = g;
+						Data.InsertMedalC2S created = new Data.InsertMedalC2S();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.InsertMedalC2S g = new Data.InsertMedalC2S();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.InsertMedalC2S created = new Data.InsertMedalC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						string e = c.ReadString();
-						if (e != null)
-							b.uuid = e;
+						string uuid = c.ReadString();
+						if (uuid != null)
+							b.uuid = uuid;
 						continue;
 					}
 				case 2:
 					{
 						if (b == null) {
-							Data.InsertMedalC2S g = new Data.InsertMedalC2S();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.InsertMedalC2S created = new Data.InsertMedalC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						string e = c.ReadString();
-						if (e != null)
-							b.medalId = e;
+						string medalId = c.ReadString();
+						if (medalId != null)
+							b.medalId = medalId;
 						continue;
 					}
 				case 3:
 					{
 						if (b == null) {
-							Data.InsertMedalC2S g = new Data.InsertMedalC2S();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.InsertMedalC2S created = new Data.InsertMedalC2S();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int f = c.ReadInt32();
-						b.slotNum = f;
+						int slotNum = c.ReadInt32();
+						b.slotNum = slotNum;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.InsertMedalC2S k = new Data.InsertMedalC2S();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.InsertMedalC2S created = new Data.InsertMedalC2S();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
@@ -722,114 +713,114 @@ namespace Data
 		private static void Write(Data.ItemBean b, ProtoBuf.ProtoWriter c){
 			if (b.GetType() != typeof(Data.ItemBean))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.ItemBean), b.GetType());
-			string d = b.uuid;
-			if (d != null) {
+			string uuid = b.uuid;
+			if (uuid != null) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-				ProtoBuf.ProtoWriter.WriteString(d, c);
+				ProtoBuf.ProtoWriter.WriteString(uuid, c);
 			}
 			// itemModelId and count are always written, so a zero count still travels and
 			// overwrites the reader's value.
-			int e = b.itemModelId;
+			int itemModelId = b.itemModelId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(e, c);
-			int f = b.count;
+			ProtoBuf.ProtoWriter.WriteInt32(itemModelId, c);
+			int count = b.count;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, c);
-			ProtoBuf.ProtoWriter.WriteInt32(f, c);
-			int g = b.status;
+			ProtoBuf.ProtoWriter.WriteInt32(count, c);
+			int status = b.status;
 			// Status is written only when non-zero, unlike count and itemModelId, which are always
 			// sent. A zero status is therefore absent on the wire, and reading it leaves the
 			// target's current status in place.
-			if (g != 0) {
+			if (status != 0) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, c);
-				ProtoBuf.ProtoWriter.WriteInt32(g, c);
+				ProtoBuf.ProtoWriter.WriteInt32(status, c);
 			}
-			string h = b.inEquipmentId;
+			string inEquipmentId = b.inEquipmentId;
 			// inEquipmentId is the only string here that is also skipped when empty, so "" and
 			// null look the same on the wire. After a read, an item sent with "" keeps whatever
 			// inEquipmentId the target instance already had.
-			if (h != null && h != "") {
+			if (inEquipmentId != null && inEquipmentId != "") {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, c);
-				ProtoBuf.ProtoWriter.WriteString(h, c);
+				ProtoBuf.ProtoWriter.WriteString(inEquipmentId, c);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(b, c);
 		}
 		private static Data.ItemBean Read(Data.ItemBean b, ProtoBuf.ProtoReader c){
-			int d;
-			while ((d = c.ReadFieldHeader()) > 0) {
-				switch (d) {
+			int fieldNumber;
+			while ((fieldNumber = c.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 				default:
 					if (b == null) {
-						Data.ItemBean g = new Data.ItemBean();
-						ProtoBuf.ProtoReader.NoteObject(g, c);
-						b = g;
+						Data.ItemBean created = new Data.ItemBean();
+						ProtoBuf.ProtoReader.NoteObject(created, c);
+						b = created;
 					}
 					c.AppendExtensionData(b);
 					continue;
 				case 1:
 					{
 						if (b == null) {
-							Data.ItemBean g = new Data.ItemBean();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.ItemBean created = new Data.ItemBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						string e = c.ReadString();
-						if (e != null)
-							b.uuid = e;
+						string uuid = c.ReadString();
+						if (uuid != null)
+							b.uuid = uuid;
 						continue;
 					}
 				case 2:
 					{
 						if (b == null) {
-							Data.ItemBean g = new Data.ItemBean();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.ItemBean created = new Data.ItemBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int f = c.ReadInt32();
-						b.itemModelId = f;
+						int itemModelId = c.ReadInt32();
+						b.itemModelId = itemModelId;
 						continue;
 					}
 				case 3:
 					{
 						if (b == null) {
-							Data.ItemBean g = new Data.ItemBean();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.ItemBean created = new Data.ItemBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int f = c.ReadInt32();
-						b.count = f;
+						int count = c.ReadInt32();
+						b.count = count;
 						continue;
 					}
 				case 4:
 					{
 						if (b == null) {
-							Data.ItemBean g = new Data.ItemBean();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.ItemBean created = new Data.ItemBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
-						int f = c.ReadInt32();
-						b.status = f;
+						int status = c.ReadInt32();
+						b.status = status;
 						continue;
 					}
 				case 5:
 					{
 						if (b == null) {
-							Data.ItemBean g = new Data.ItemBean();
-							ProtoBuf.ProtoReader.NoteObject(g, c);
-							b = g;
+							Data.ItemBean created = new Data.ItemBean();
+							ProtoBuf.ProtoReader.NoteObject(created, c);
+							b = created;
 						}
 						// A string read here may be empty even though this writer never emits an
 						// empty inEquipmentId. Another writer may send one.
-						string e = c.ReadString();
-						if (e != null)
-							b.inEquipmentId = e;
+						string inEquipmentId = c.ReadString();
+						if (inEquipmentId != null)
+							b.inEquipmentId = inEquipmentId;
 						continue;
 					}
 				}
 			}
 			if (b == null) {
-				Data.ItemBean k = new Data.ItemBean();
-				ProtoBuf.ProtoReader.NoteObject(k, c);
-				b = k;
+				Data.ItemBean created = new Data.ItemBean();
+				ProtoBuf.ProtoReader.NoteObject(created, c);
+				b = created;
 			}
 			return b;
 		}
