@@ -16,148 +16,148 @@ namespace Data
             // Only the exact declared type is accepted. Anything else throws before a byte is
             // written.
             if(b.GetType()!=typeof(global::Data.ModificationAppearanceProto.ModificationAppearanceBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationAppearanceProto.ModificationAppearanceBean),b.GetType());
-            int d=b.m_appearance_id;
+            int appearanceId=b.m_appearance_id;
             // There is no zero check here, unlike fields 8 to 14. A negative id is sign-extended
             // and takes ten varint bytes.
             ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(d,c);
-            string e=b.modification_type;
+            ProtoWriter.WriteInt32(appearanceId,c);
+            string modificationType=b.modification_type;
             // Both null and "" write nothing. A reader creating a new bean leaves the property
             // null, so "" does not survive the round trip.
-            if(e==null)
+            if(modificationType==null)
             {
             }
-            else if(!((e=="")))
+            else if(!((modificationType=="")))
             {
                 // Length-delimited string. For example, "ab" becomes 0x12 0x02 followed by the two
                 // UTF-8 bytes.
                 ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(e,c);
+                ProtoWriter.WriteString(modificationType,c);
             }
             else
             {
             }
-            string f=b.modification_unique;
-            if(f==null)
+            string modificationUnique=b.modification_unique;
+            if(modificationUnique==null)
             {
             }
-            else if(!((f=="")))
+            else if(!((modificationUnique=="")))
             {
                 ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(f,c);
+                ProtoWriter.WriteString(modificationUnique,c);
             }
             else
             {
             }
-            string g=b.name;
-            if(g==null)
+            string name=b.name;
+            if(name==null)
             {
             }
-            else if(!((g=="")))
+            else if(!((name=="")))
             {
                 ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(g,c);
+                ProtoWriter.WriteString(name,c);
             }
             else
             {
             }
-            string h=b.icon;
-            if(h==null)
+            string icon=b.icon;
+            if(icon==null)
             {
             }
-            else if(!((h=="")))
+            else if(!((icon=="")))
             {
                 ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(h,c);
+                ProtoWriter.WriteString(icon,c);
             }
             else
             {
             }
-            string i=b.model;
-            if(i==null)
+            string model=b.model;
+            if(model==null)
             {
             }
-            else if(!((i=="")))
+            else if(!((model=="")))
             {
                 ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(i,c);
+                ProtoWriter.WriteString(model,c);
             }
             else
             {
             }
-            string j=b.weapon;
-            if(j==null)
+            string weapon=b.weapon;
+            if(weapon==null)
             {
             }
-            else if(!((j=="")))
+            else if(!((weapon=="")))
             {
                 ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(j,c);
+                ProtoWriter.WriteString(weapon,c);
             }
             else
             {
             }
-            int k=b.damage;
+            int damage=b.damage;
             // A zero is skipped. When reading into an existing bean, an omitted zero does not
             // overwrite the old value, so a stale non-zero value can remain.
-            if(k!=0)
+            if(damage!=0)
             {
                 ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(k,c);
+                ProtoWriter.WriteInt32(damage,c);
             }
             else
             {
             }
-            int l=b.hitRate;
-            if(l!=0)
+            int hitRate=b.hitRate;
+            if(hitRate!=0)
             {
                 ProtoWriter.WriteFieldHeader(9,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(l,c);
+                ProtoWriter.WriteInt32(hitRate,c);
             }
             else
             {
             }
-            int m=b.criticalHitRate;
-            if(m!=0)
+            int criticalHitRate=b.criticalHitRate;
+            if(criticalHitRate!=0)
             {
                 ProtoWriter.WriteFieldHeader(10,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(m,c);
+                ProtoWriter.WriteInt32(criticalHitRate,c);
             }
             else
             {
             }
-            int n=b.criticalHitDamage;
-            if(n!=0)
+            int criticalHitDamage=b.criticalHitDamage;
+            if(criticalHitDamage!=0)
             {
                 ProtoWriter.WriteFieldHeader(11,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(n,c);
+                ProtoWriter.WriteInt32(criticalHitDamage,c);
             }
             else
             {
             }
-            int o=b.headShot;
-            if(o!=0)
+            int headShot=b.headShot;
+            if(headShot!=0)
             {
                 ProtoWriter.WriteFieldHeader(12,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(o,c);
+                ProtoWriter.WriteInt32(headShot,c);
             }
             else
             {
             }
-            int p=b.quality;
-            if(p!=0)
+            int quality=b.quality;
+            if(quality!=0)
             {
                 ProtoWriter.WriteFieldHeader(13,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(p,c);
+                ProtoWriter.WriteInt32(quality,c);
             }
             else
             {
             }
-            int q=b.modifiKeyNum;
-            if(q!=0)
+            int modifiKeyNum=b.modifiKeyNum;
+            if(modifiKeyNum!=0)
             {
                 ProtoWriter.WriteFieldHeader(14,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(q,c);
+                ProtoWriter.WriteInt32(modifiKeyNum,c);
             }
             else
             {
@@ -173,216 +173,216 @@ namespace Data
         /// </summary>
         static global::Data.ModificationAppearanceProto.ModificationAppearanceBean Read(global::Data.ModificationAppearanceProto.ModificationAppearanceBean b, ProtoReader c)
         {
-            int d;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or sub-item. Fields may arrive
             // in any order, and a repeated field number overwrites the earlier value.
-            while((d=c.ReadFieldHeader())>0)
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                int e;
-                if(d==1)
+                int intValue;
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean g=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(g,c);
-                        b=g;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.m_appearance_id=e;
+                    intValue=c.ReadInt32();
+                    b.m_appearance_id=intValue;
                     continue;
                 }
-                string f;
-                if(d==2)
+                string stringValue;
+                if(fieldNumber==2)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean h=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(h,c);
-                        b=h;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
+                    stringValue=c.ReadString();
                     // A null read leaves the current value in place instead of clearing it.
-                    if(f!=null)
+                    if(stringValue!=null)
                     {
-                        b.modification_type=f;
+                        b.modification_type=stringValue;
                     }
                     continue;
                 }
-                if(d==3)
+                if(fieldNumber==3)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean i=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(i,c);
-                        b=i;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
-                    if(f!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.modification_unique=f;
+                        b.modification_unique=stringValue;
                     }
                     continue;
                 }
-                if(d==4)
+                if(fieldNumber==4)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean j=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(j,c);
-                        b=j;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
-                    if(f!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.name=f;
+                        b.name=stringValue;
                     }
                     continue;
                 }
-                if(d==5)
+                if(fieldNumber==5)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean k=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(k,c);
-                        b=k;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
-                    if(f!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.icon=f;
+                        b.icon=stringValue;
                     }
                     continue;
                 }
-                if(d==6)
+                if(fieldNumber==6)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean l=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(l,c);
-                        b=l;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
-                    if(f!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.model=f;
+                        b.model=stringValue;
                     }
                     continue;
                 }
-                if(d==7)
+                if(fieldNumber==7)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean m=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(m,c);
-                        b=m;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadString();
-                    if(f!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.weapon=f;
+                        b.weapon=stringValue;
                     }
                     continue;
                 }
-                if(d==8)
+                if(fieldNumber==8)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean n=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(n,c);
-                        b=n;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.damage=e;
+                    intValue=c.ReadInt32();
+                    b.damage=intValue;
                     continue;
                 }
-                if(d==9)
+                if(fieldNumber==9)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean o=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(o,c);
-                        b=o;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.hitRate=e;
+                    intValue=c.ReadInt32();
+                    b.hitRate=intValue;
                     continue;
                 }
-                if(d==10)
+                if(fieldNumber==10)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean p=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(p,c);
-                        b=p;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.criticalHitRate=e;
+                    intValue=c.ReadInt32();
+                    b.criticalHitRate=intValue;
                     continue;
                 }
-                if(d==11)
+                if(fieldNumber==11)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean q=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(q,c);
-                        b=q;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.criticalHitDamage=e;
+                    intValue=c.ReadInt32();
+                    b.criticalHitDamage=intValue;
                     continue;
                 }
-                if(d==12)
+                if(fieldNumber==12)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean r=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(r,c);
-                        b=r;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.headShot=e;
+                    intValue=c.ReadInt32();
+                    b.headShot=intValue;
                     continue;
                 }
-                if(d==13)
+                if(fieldNumber==13)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean s=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(s,c);
-                        b=s;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.quality=e;
+                    intValue=c.ReadInt32();
+                    b.quality=intValue;
                     continue;
                 }
-                if(d==14)
+                if(fieldNumber==14)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean t=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                        ProtoReader.NoteObject(t,c);
-                        b=t;
+                        global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.modifiKeyNum=e;
+                    intValue=c.ReadInt32();
+                    b.modifiKeyNum=intValue;
                     continue;
                 }
                 // Any field number not handled above goes into the extension store instead of
                 // being discarded.
                 if(b==null)
                 {
-                    global::Data.ModificationAppearanceProto.ModificationAppearanceBean u=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                    ProtoReader.NoteObject(u,c);
-                    b=u;
+                    global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             // Empty input still yields a new instance, so this method never returns null.
             if(b==null)
             {
-                global::Data.ModificationAppearanceProto.ModificationAppearanceBean w=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
-                ProtoReader.NoteObject(w,c);
-                b=w;
+                global::Data.ModificationAppearanceProto.ModificationAppearanceBean created=new global::Data.ModificationAppearanceProto.ModificationAppearanceBean();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -393,142 +393,142 @@ namespace Data
         static void Write(global::Data.ModificationBean b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.ModificationBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationBean),b.GetType());
-            string d=b.uuid;
-            if(d==null)
+            string uuid=b.uuid;
+            if(uuid==null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(d,c);
+                ProtoWriter.WriteString(uuid,c);
             }
-            int e=b.m_appearanceId;
+            int appearanceId=b.m_appearanceId;
             ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(e,c);
-            int f=b.count;
+            ProtoWriter.WriteInt32(appearanceId,c);
+            int count=b.count;
             ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(f,c);
-            int g=b.level;
+            ProtoWriter.WriteInt32(count,c);
+            int level=b.level;
             ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(g,c);
+            ProtoWriter.WriteInt32(level,c);
             // Field 5 uses an unsigned varint (header 0x28), so values above long.MaxValue are not
             // sign-extended.
-            ulong h=b.createdTime;
+            ulong createdTime=b.createdTime;
             ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteUInt64(h,c);
-            string i=b.inEquipmentId;
-            if(i==null)
+            ProtoWriter.WriteUInt64(createdTime,c);
+            string inEquipmentId=b.inEquipmentId;
+            if(inEquipmentId==null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(i,c);
+                ProtoWriter.WriteString(inEquipmentId,c);
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
         static global::Data.ModificationBean Read(global::Data.ModificationBean b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
                 // Shared by fields 1 and 6. Each read assigns only when the string is non-null.
-                string e;
-                if(d==1)
+                string stringValue;
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean h=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(h,c);
-                        b=h;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadString();
-                    if(e!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.uuid=e;
+                        b.uuid=stringValue;
                     }
                     continue;
                 }
-                int f;
-                if(d==2)
+                int intValue;
+                if(fieldNumber==2)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean i=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(i,c);
-                        b=i;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadInt32();
-                    b.m_appearanceId=f;
+                    intValue=c.ReadInt32();
+                    b.m_appearanceId=intValue;
                     continue;
                 }
-                if(d==3)
+                if(fieldNumber==3)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean j=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(j,c);
-                        b=j;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadInt32();
-                    b.count=f;
+                    intValue=c.ReadInt32();
+                    b.count=intValue;
                     continue;
                 }
-                if(d==4)
+                if(fieldNumber==4)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean k=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(k,c);
-                        b=k;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    f=c.ReadInt32();
-                    b.level=f;
+                    intValue=c.ReadInt32();
+                    b.level=intValue;
                     continue;
                 }
-                if(d==5)
+                if(fieldNumber==5)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean l=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(l,c);
-                        b=l;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
                     // Read as unsigned to match the writer. Reading it as signed would turn the
                     // top half of the range negative.
-                    ulong g=c.ReadUInt64();
-                    b.createdTime=g;
+                    ulong createdTime=c.ReadUInt64();
+                    b.createdTime=createdTime;
                     continue;
                 }
-                if(d==6)
+                if(fieldNumber==6)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationBean m=new global::Data.ModificationBean();
-                        ProtoReader.NoteObject(m,c);
-                        b=m;
+                        global::Data.ModificationBean created=new global::Data.ModificationBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadString();
-                    if(e!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.inEquipmentId=e;
+                        b.inEquipmentId=stringValue;
                     }
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.ModificationBean n=new global::Data.ModificationBean();
-                    ProtoReader.NoteObject(n,c);
-                    b=n;
+                    global::Data.ModificationBean created=new global::Data.ModificationBean();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 // Unknown fields are kept so a later Write of this bean emits them again.
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.ModificationBean p=new global::Data.ModificationBean();
-                ProtoReader.NoteObject(p,c);
-                b=p;
+                global::Data.ModificationBean created=new global::Data.ModificationBean();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -539,76 +539,74 @@ namespace Data
         static void Write(global::Data.ModificationChangedListS2C b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.ModificationChangedListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationChangedListS2C),b.GetType());
-            List<global::Data.ModificationBean> g=b.modifications;
-            if(g==null)
+            List<global::Data.ModificationBean> modifications=b.modifications;
+            if(modifications==null)
             {
             }
             else
             {
-                List<global::Data.ModificationBean> d=g;
-                foreach(global::Data.ModificationBean h in d)
+                foreach(global::Data.ModificationBean item in modifications)
                 {
                     ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,c);
                     // StartSubItem reserves the length prefix and EndSubItem fills it in. The two
                     // calls must pair around exactly one nested Write.
-                    SubItemToken f=ProtoWriter.StartSubItem(h,c);
-                    Write(h,c);
-                    ProtoWriter.EndSubItem(f,c);
+                    SubItemToken token=ProtoWriter.StartSubItem(item,c);
+                    Write(item,c);
+                    ProtoWriter.EndSubItem(token,c);
                 }
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
         static global::Data.ModificationChangedListS2C Read(global::Data.ModificationChangedListS2C b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                if(d==1)
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationChangedListS2C h=new global::Data.ModificationChangedListS2C();
-                        ProtoReader.NoteObject(h,c);
-                        b=h;
+                        global::Data.ModificationChangedListS2C created=new global::Data.ModificationChangedListS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
                     // Elements are added to the bean's current list when it is non-null, keeping
                     // any entries already there.
-                    List<global::Data.ModificationBean> e=b.modifications;
-                    if(e==null)
+                    List<global::Data.ModificationBean> modifications=b.modifications;
+                    if(modifications==null)
                     {
-                        e=new List<global::Data.ModificationBean>();
+                        modifications=new List<global::Data.ModificationBean>();
                     }
                     // Remembers the field number so that TryReadFieldHeader consumes the next
                     // header only if it repeats this field. Any other header is left for the outer
                     // loop.
-                    int f=c.FieldNumber;
+                    int listFieldNumber=c.FieldNumber;
                     do
                     {
-                        List<global::Data.ModificationBean> i=e;
-                        SubItemToken g=ProtoReader.StartSubItem(c);
+                        SubItemToken token=ProtoReader.StartSubItem(c);
                         // Passing null makes every element a new bean, so elements never share
                         // state or inherit old values.
-                        global::Data.ModificationBean j=Read((global::Data.ModificationBean)null,c);
-                        ProtoReader.EndSubItem(g,c);
+                        global::Data.ModificationBean item=Read((global::Data.ModificationBean)null,c);
+                        ProtoReader.EndSubItem(token,c);
                         // Element order on the wire is preserved in the list.
-                        i.Add(j);
+                        modifications.Add(item);
                     }
-                    while(c.TryReadFieldHeader(f));
+                    while(c.TryReadFieldHeader(listFieldNumber));
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.ModificationChangedListS2C k=new global::Data.ModificationChangedListS2C();
-                    ProtoReader.NoteObject(k,c);
-                    b=k;
+                    global::Data.ModificationChangedListS2C created=new global::Data.ModificationChangedListS2C();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.ModificationChangedListS2C m=new global::Data.ModificationChangedListS2C();
-                ProtoReader.NoteObject(m,c);
-                b=m;
+                global::Data.ModificationChangedListS2C created=new global::Data.ModificationChangedListS2C();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -619,72 +617,70 @@ namespace Data
         static void Write(global::Data.ModificationListS2C b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.ModificationListS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ModificationListS2C),b.GetType());
-            List<global::Data.ModificationBean> g=b.modifications;
-            if(g==null)
+            List<global::Data.ModificationBean> modifications=b.modifications;
+            if(modifications==null)
             {
             }
             else
             {
-                List<global::Data.ModificationBean> d=g;
-                foreach(global::Data.ModificationBean h in d)
+                foreach(global::Data.ModificationBean item in modifications)
                 {
                     // One header per element. Three beans give three separate 0x0A-tagged
                     // sub-items.
                     ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,c);
-                    SubItemToken f=ProtoWriter.StartSubItem(h,c);
-                    Write(h,c);
-                    ProtoWriter.EndSubItem(f,c);
+                    SubItemToken token=ProtoWriter.StartSubItem(item,c);
+                    Write(item,c);
+                    ProtoWriter.EndSubItem(token,c);
                 }
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
         static global::Data.ModificationListS2C Read(global::Data.ModificationListS2C b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                if(d==1)
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.ModificationListS2C h=new global::Data.ModificationListS2C();
-                        ProtoReader.NoteObject(h,c);
-                        b=h;
+                        global::Data.ModificationListS2C created=new global::Data.ModificationListS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
                     // As with the changed list, reading into an instance appends to its current
                     // non-null list.
-                    List<global::Data.ModificationBean> e=b.modifications;
-                    if(e==null)
+                    List<global::Data.ModificationBean> modifications=b.modifications;
+                    if(modifications==null)
                     {
-                        e=new List<global::Data.ModificationBean>();
+                        modifications=new List<global::Data.ModificationBean>();
                     }
-                    int f=c.FieldNumber;
+                    int listFieldNumber=c.FieldNumber;
                     do
                     {
-                        List<global::Data.ModificationBean> i=e;
                         // Limits the nested Read to this element's length prefix. EndSubItem then
                         // checks that the element ended exactly at that boundary.
-                        SubItemToken g=ProtoReader.StartSubItem(c);
-                        global::Data.ModificationBean j=Read((global::Data.ModificationBean)null,c);
-                        ProtoReader.EndSubItem(g,c);
-                        i.Add(j);
+                        SubItemToken token=ProtoReader.StartSubItem(c);
+                        global::Data.ModificationBean item=Read((global::Data.ModificationBean)null,c);
+                        ProtoReader.EndSubItem(token,c);
+                        modifications.Add(item);
                     }
-                    while(c.TryReadFieldHeader(f));
+                    while(c.TryReadFieldHeader(listFieldNumber));
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.ModificationListS2C k=new global::Data.ModificationListS2C();
-                    ProtoReader.NoteObject(k,c);
-                    b=k;
+                    global::Data.ModificationListS2C created=new global::Data.ModificationListS2C();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.ModificationListS2C m=new global::Data.ModificationListS2C();
-                ProtoReader.NoteObject(m,c);
-                b=m;
+                global::Data.ModificationListS2C created=new global::Data.ModificationListS2C();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -695,23 +691,23 @@ namespace Data
         static void Write(global::Data.NoticeBean b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.NoticeBean)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.NoticeBean),b.GetType());
-            string d=b.title;
-            if(d==null)
+            string title=b.title;
+            if(title==null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(d,c);
+                ProtoWriter.WriteString(title,c);
             }
-            string e=b.contnet;
-            if(e==null)
+            string contnet=b.contnet;
+            if(contnet==null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,c);
-                ProtoWriter.WriteString(e,c);
+                ProtoWriter.WriteString(contnet,c);
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
@@ -720,53 +716,53 @@ namespace Data
         /// </summary>
         static global::Data.NoticeBean Read(global::Data.NoticeBean b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                string e;
-                if(d==1)
+                string stringValue;
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.NoticeBean f=new global::Data.NoticeBean();
-                        ProtoReader.NoteObject(f,c);
-                        b=f;
+                        global::Data.NoticeBean created=new global::Data.NoticeBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadString();
-                    if(e!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.title=e;
+                        b.title=stringValue;
                     }
                     continue;
                 }
-                if(d==2)
+                if(fieldNumber==2)
                 {
                     if(b==null)
                     {
-                        global::Data.NoticeBean g=new global::Data.NoticeBean();
-                        ProtoReader.NoteObject(g,c);
-                        b=g;
+                        global::Data.NoticeBean created=new global::Data.NoticeBean();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadString();
-                    if(e!=null)
+                    stringValue=c.ReadString();
+                    if(stringValue!=null)
                     {
-                        b.contnet=e;
+                        b.contnet=stringValue;
                     }
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.NoticeBean h=new global::Data.NoticeBean();
-                    ProtoReader.NoteObject(h,c);
-                    b=h;
+                    global::Data.NoticeBean created=new global::Data.NoticeBean();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.NoticeBean j=new global::Data.NoticeBean();
-                ProtoReader.NoteObject(j,c);
-                b=j;
+                global::Data.NoticeBean created=new global::Data.NoticeBean();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -776,9 +772,9 @@ namespace Data
         static void Write(global::Data.NotifyClientS2C b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.NotifyClientS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.NotifyClientS2C),b.GetType());
-            int d=b.notifyType;
+            int notifyType=b.notifyType;
             ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(d,c);
+            ProtoWriter.WriteInt32(notifyType,c);
             ProtoWriter.AppendExtensionData(b,c);
         }
         /// <summary>
@@ -787,34 +783,34 @@ namespace Data
         /// </summary>
         static global::Data.NotifyClientS2C Read(global::Data.NotifyClientS2C b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                if(d==1)
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.NotifyClientS2C f=new global::Data.NotifyClientS2C();
-                        ProtoReader.NoteObject(f,c);
-                        b=f;
+                        global::Data.NotifyClientS2C created=new global::Data.NotifyClientS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    int e=c.ReadInt32();
-                    b.notifyType=e;
+                    int notifyType=c.ReadInt32();
+                    b.notifyType=notifyType;
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.NotifyClientS2C g=new global::Data.NotifyClientS2C();
-                    ProtoReader.NoteObject(g,c);
-                    b=g;
+                    global::Data.NotifyClientS2C created=new global::Data.NotifyClientS2C();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.NotifyClientS2C i=new global::Data.NotifyClientS2C();
-                ProtoReader.NoteObject(i,c);
-                b=i;
+                global::Data.NotifyClientS2C created=new global::Data.NotifyClientS2C();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -824,9 +820,9 @@ namespace Data
         static void Write(global::Data.OfferCangC2S b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.OfferCangC2S)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OfferCangC2S),b.GetType());
-            int d=b.type;
+            int type=b.type;
             ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(d,c);
+            ProtoWriter.WriteInt32(type,c);
             ProtoWriter.AppendExtensionData(b,c);
         }
         /// <summary>
@@ -834,34 +830,34 @@ namespace Data
         /// </summary>
         static global::Data.OfferCangC2S Read(global::Data.OfferCangC2S b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                if(d==1)
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.OfferCangC2S f=new global::Data.OfferCangC2S();
-                        ProtoReader.NoteObject(f,c);
-                        b=f;
+                        global::Data.OfferCangC2S created=new global::Data.OfferCangC2S();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    int e=c.ReadInt32();
-                    b.type=e;
+                    int type=c.ReadInt32();
+                    b.type=type;
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.OfferCangC2S g=new global::Data.OfferCangC2S();
-                    ProtoReader.NoteObject(g,c);
-                    b=g;
+                    global::Data.OfferCangC2S created=new global::Data.OfferCangC2S();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.OfferCangC2S i=new global::Data.OfferCangC2S();
-                ProtoReader.NoteObject(i,c);
-                b=i;
+                global::Data.OfferCangC2S created=new global::Data.OfferCangC2S();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -872,22 +868,22 @@ namespace Data
         static void Write(global::Data.OfferCangS2C b, ProtoWriter c)
         {
             if(b.GetType()!=typeof(global::Data.OfferCangS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OfferCangS2C),b.GetType());
-            int e=b.result;
+            int result=b.result;
             ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteInt32(e,c);
-            int f=b.nowCangOffer;
-            if(f!=0)
+            ProtoWriter.WriteInt32(result,c);
+            int nowCangOffer=b.nowCangOffer;
+            if(nowCangOffer!=0)
             {
                 // Omitted at zero. When reading into an existing instance, an omitted zero leaves
                 // the previous nowCangOffer unchanged.
                 ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,c);
-                ProtoWriter.WriteInt32(f,c);
+                ProtoWriter.WriteInt32(nowCangOffer,c);
             }
             else
             {
             }
-            global::Data.RewardMessage g=b.reward;
-            if(g==null)
+            global::Data.RewardMessage reward=b.reward;
+            if(reward==null)
             {
             }
             else
@@ -895,77 +891,76 @@ namespace Data
                 // The header for field 3 as a length-delimited value is 0x1A. The reward is
                 // written as a nested message.
                 ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.String,c);
-                SubItemToken d=ProtoWriter.StartSubItem(g,c);
-                Write(g,c);
-                ProtoWriter.EndSubItem(d,c);
+                SubItemToken token=ProtoWriter.StartSubItem(reward,c);
+                Write(reward,c);
+                ProtoWriter.EndSubItem(token,c);
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
         static global::Data.OfferCangS2C Read(global::Data.OfferCangS2C b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
-                int e;
-                if(d==1)
+                int intValue;
+                if(fieldNumber==1)
                 {
                     if(b==null)
                     {
-                        global::Data.OfferCangS2C h=new global::Data.OfferCangS2C();
-                        ProtoReader.NoteObject(h,c);
-                        b=h;
+                        global::Data.OfferCangS2C created=new global::Data.OfferCangS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.result=e;
+                    intValue=c.ReadInt32();
+                    b.result=intValue;
                     continue;
                 }
-                if(d==2)
+                if(fieldNumber==2)
                 {
                     if(b==null)
                     {
-                        global::Data.OfferCangS2C i=new global::Data.OfferCangS2C();
-                        ProtoReader.NoteObject(i,c);
-                        b=i;
+                        global::Data.OfferCangS2C created=new global::Data.OfferCangS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
-                    e=c.ReadInt32();
-                    b.nowCangOffer=e;
+                    intValue=c.ReadInt32();
+                    b.nowCangOffer=intValue;
                     continue;
                 }
-                if(d==3)
+                if(fieldNumber==3)
                 {
                     if(b==null)
                     {
-                        global::Data.OfferCangS2C j=new global::Data.OfferCangS2C();
-                        ProtoReader.NoteObject(j,c);
-                        b=j;
+                        global::Data.OfferCangS2C created=new global::Data.OfferCangS2C();
+                        ProtoReader.NoteObject(created,c);
+                        b=created;
                     }
                     // Passes the current reward in, so a repeated field 3 merges into the same
                     // object instead of replacing it.
-                    global::Data.RewardMessage k=b.reward;
-                    SubItemToken f=ProtoReader.StartSubItem(c);
-                    global::Data.RewardMessage l=Read(k,c);
-                    ProtoReader.EndSubItem(f,c);
-                    global::Data.RewardMessage g=l;
+                    global::Data.RewardMessage reward=b.reward;
+                    SubItemToken token=ProtoReader.StartSubItem(c);
+                    global::Data.RewardMessage readReward=Read(reward,c);
+                    ProtoReader.EndSubItem(token,c);
                     // Keeps the old reward if the nested read yields null.
-                    if(g!=null)
+                    if(readReward!=null)
                     {
-                        b.reward=g;
+                        b.reward=readReward;
                     }
                     continue;
                 }
                 if(b==null)
                 {
-                    global::Data.OfferCangS2C m=new global::Data.OfferCangS2C();
-                    ProtoReader.NoteObject(m,c);
-                    b=m;
+                    global::Data.OfferCangS2C created=new global::Data.OfferCangS2C();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.OfferCangS2C o=new global::Data.OfferCangS2C();
-                ProtoReader.NoteObject(o,c);
-                b=o;
+                global::Data.OfferCangS2C created=new global::Data.OfferCangS2C();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -984,22 +979,22 @@ namespace Data
         /// </summary>
         static global::Data.OneKeyGetKillBossResultC2S Read(global::Data.OneKeyGetKillBossResultC2S b, ProtoReader c)
         {
-            int d;
-            while((d=c.ReadFieldHeader())>0)
+            int fieldNumber;
+            while((fieldNumber=c.ReadFieldHeader())>0)
             {
                 if(b==null)
                 {
-                    global::Data.OneKeyGetKillBossResultC2S e=new global::Data.OneKeyGetKillBossResultC2S();
-                    ProtoReader.NoteObject(e,c);
-                    b=e;
+                    global::Data.OneKeyGetKillBossResultC2S created=new global::Data.OneKeyGetKillBossResultC2S();
+                    ProtoReader.NoteObject(created,c);
+                    b=created;
                 }
                 c.AppendExtensionData(b);
             }
             if(b==null)
             {
-                global::Data.OneKeyGetKillBossResultC2S g=new global::Data.OneKeyGetKillBossResultC2S();
-                ProtoReader.NoteObject(g,c);
-                b=g;
+                global::Data.OneKeyGetKillBossResultC2S created=new global::Data.OneKeyGetKillBossResultC2S();
+                ProtoReader.NoteObject(created,c);
+                b=created;
             }
             return b;
         }
@@ -1008,20 +1003,20 @@ namespace Data
             if(b.GetType()!=typeof(global::Data.OneKeyGetKillBossResultS2C)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.OneKeyGetKillBossResultS2C),b.GetType());
             // Always written as a varint 0 or 1. False is therefore sent as 0x08 0x00 and not
             // omitted.
-            bool e=b.result;
+            bool result=b.result;
             ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,c);
-            ProtoWriter.WriteBoolean(e,c);
-            global::Data.RewardMessage f=b.reward;
-            if(f==null)
+            ProtoWriter.WriteBoolean(result,c);
+            global::Data.RewardMessage reward=b.reward;
+            if(reward==null)
             {
             }
             else
             {
                 // Field 2, length-delimited with header 0x12. Absent when reward is null.
                 ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.String,c);
-                SubItemToken d=ProtoWriter.StartSubItem(f,c);
-                Write(f,c);
-                ProtoWriter.EndSubItem(d,c);
+                SubItemToken token=ProtoWriter.StartSubItem(reward,c);
+                Write(reward,c);
+                ProtoWriter.EndSubItem(token,c);
             }
             ProtoWriter.AppendExtensionData(b,c);
         }
