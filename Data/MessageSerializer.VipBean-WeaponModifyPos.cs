@@ -119,9 +119,9 @@ namespace Data
                     // before any of its fields are set.
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     // num is reused to hold the value. This is harmless because continue goes back
                     // to the loop condition, which reloads num with the next header.
@@ -137,9 +137,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.vip_level = num;
@@ -152,9 +152,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.recharge = num;
@@ -167,9 +167,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.buy_battle = num;
@@ -182,9 +182,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.buy_coin = num;
@@ -197,9 +197,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.buy_boss = num;
@@ -212,9 +212,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.partner_skill = num;
@@ -227,9 +227,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.equipment_make = num;
@@ -242,9 +242,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.modification_make = num;
@@ -257,9 +257,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.camouflage_reset = num;
@@ -272,9 +272,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.break_block = num;
@@ -287,9 +287,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.break_block_buy = num;
@@ -302,9 +302,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.tactics_times = num;
@@ -317,9 +317,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     // A null result leaves any value already in vip_gift untouched.
                     str = c.ReadString();
@@ -336,9 +336,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.price = num;
@@ -351,9 +351,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.promo_price = num;
@@ -366,9 +366,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num = c.ReadInt32();
                     b.refresh_partner_mission = num;
@@ -381,9 +381,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        VipBean t = new VipBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        VipBean created = new VipBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     str = c.ReadString();
                     if (str != null)
@@ -395,9 +395,9 @@ namespace Data
                 // This is reached for any field number not handled above, including 19 and higher.
                 if (b == null)
                 {
-                    VipBean t = new VipBean();
-                    ProtoReader.NoteObject(t, c);
-                    b = t;
+                    VipBean created = new VipBean();
+                    ProtoReader.NoteObject(created, c);
+                    b = created;
                 }
                 // The raw bytes of the unrecognised field are kept on b, so Write can emit them
                 // again.
@@ -406,9 +406,9 @@ namespace Data
             // An empty stream still returns a fresh instance, never null.
             if (b == null)
             {
-                VipBean t = new VipBean();
-                ProtoReader.NoteObject(t, c);
-                b = t;
+                VipBean created = new VipBean();
+                ProtoReader.NoteObject(created, c);
+                b = created;
             }
             return b;
         }
@@ -474,9 +474,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos t = new WeaponModifyPos();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos created = new WeaponModifyPos();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     modPos = b.ModPos;
                     if (modPos == null)
@@ -513,9 +513,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos t = new WeaponModifyPos();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos created = new WeaponModifyPos();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     List<WeaponModifyPos.GunPosBean> gunPos = b.GunPos;
                     if (gunPos == null)
@@ -541,17 +541,17 @@ namespace Data
                 }
                 if (b == null)
                 {
-                    WeaponModifyPos t = new WeaponModifyPos();
-                    ProtoReader.NoteObject(t, c);
-                    b = t;
+                    WeaponModifyPos created = new WeaponModifyPos();
+                    ProtoReader.NoteObject(created, c);
+                    b = created;
                 }
                 c.AppendExtensionData(b);
             }
             if (b == null)
             {
-                WeaponModifyPos t = new WeaponModifyPos();
-                ProtoReader.NoteObject(t, c);
-                b = t;
+                WeaponModifyPos created = new WeaponModifyPos();
+                ProtoReader.NoteObject(created, c);
+                b = created;
             }
             return b;
         }
@@ -603,9 +603,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num2 = c.ReadInt32();
                     b.WeaponID = num2;
@@ -619,9 +619,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     // ReadSingle reads four bytes in place, with no varint decoding.
                     num3 = c.ReadSingle();
@@ -635,9 +635,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.GunOffY = num3;
@@ -650,9 +650,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.CameraNear = num3;
@@ -665,9 +665,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.CameraFar = num3;
@@ -680,9 +680,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.CameraDefault = num3;
@@ -690,17 +690,17 @@ namespace Data
                 }
                 if (b == null)
                 {
-                    WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                    ProtoReader.NoteObject(t, c);
-                    b = t;
+                    WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                    ProtoReader.NoteObject(created, c);
+                    b = created;
                 }
                 c.AppendExtensionData(b);
             }
             if (b == null)
             {
-                WeaponModifyPos.GunPosBean t = new WeaponModifyPos.GunPosBean();
-                ProtoReader.NoteObject(t, c);
-                b = t;
+                WeaponModifyPos.GunPosBean created = new WeaponModifyPos.GunPosBean();
+                ProtoReader.NoteObject(created, c);
+                b = created;
             }
             return b;
         }
@@ -759,9 +759,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num2 = c.ReadInt32();
                     b.WeaponID = num2;
@@ -774,9 +774,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num2 = c.ReadInt32();
                     b.ModelID = num2;
@@ -790,9 +790,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     // A float field is taken as four raw bytes, matching the Fixed32 header used
                     // by Write.
@@ -807,9 +807,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.y = num3;
@@ -822,9 +822,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.z = num3;
@@ -837,9 +837,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.rx = num3;
@@ -852,9 +852,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.ry = num3;
@@ -867,9 +867,9 @@ namespace Data
                 {
                     if (b == null)
                     {
-                        WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                        ProtoReader.NoteObject(t, c);
-                        b = t;
+                        WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                        ProtoReader.NoteObject(created, c);
+                        b = created;
                     }
                     num3 = c.ReadSingle();
                     b.rz = num3;
@@ -877,17 +877,17 @@ namespace Data
                 }
                 if (b == null)
                 {
-                    WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                    ProtoReader.NoteObject(t, c);
-                    b = t;
+                    WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                    ProtoReader.NoteObject(created, c);
+                    b = created;
                 }
                 c.AppendExtensionData(b);
             }
             if (b == null)
             {
-                WeaponModifyPos.ModifyPosBean t = new WeaponModifyPos.ModifyPosBean();
-                ProtoReader.NoteObject(t, c);
-                b = t;
+                WeaponModifyPos.ModifyPosBean created = new WeaponModifyPos.ModifyPosBean();
+                ProtoReader.NoteObject(created, c);
+                b = created;
             }
             return b;
         }
