@@ -27,68 +27,67 @@ namespace Data
                             // The instance is created lazily on the first field, so a
                             // caller-supplied object is filled in place. NoteObject registers a
                             // new object with the reader before any of its fields are read.
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
-                            string RAW_STR_ = source.ReadString();
+                            string text = source.ReadString();
                             // A null string leaves the previous uuid unchanged.
-                            if (RAW_STR_ != null) instance.uuid = RAW_STR_;
+                            if (text != null) instance.uuid = text;
                             continue;
                         }
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.shopItemId = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.shopItemId = value;
                             continue;
                         }
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.buyTimes = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.buyTimes = value;
                             continue;
                         }
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.quality = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.quality = value;
                             continue;
                         }
                     case 5:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
                             // The current value is handed to the nested Read so that a repeated
                             // field 5 merges into the object already present instead of replacing
                             // it.
-                            var TEMPLATE_VAR__var0 = instance.equipmentProperty;
+                            var existing = instance.equipmentProperty;
                             // StartSubItem reads the length prefix and limits the reader to that
                             // many bytes. The returned token must go back to EndSubItem, which
                             // checks that the sub-message was consumed exactly and restores the
                             // outer limit.
-                            var RAW_VAR__implicitVar0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var RAW_VAR__var2 = Read(TEMPLATE_VAR__var0, source);
-                            ProtoBuf.ProtoReader.EndSubItem(RAW_VAR__implicitVar0, source);
-                            var TEMPLATE_VAR__implicitVar9 = RAW_VAR__var2;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // A null result leaves the existing equipmentProperty in place.
-                            if ((object)TEMPLATE_VAR__implicitVar9 != null) instance.equipmentProperty = TEMPLATE_VAR__implicitVar9;
+                            if (item != null) instance.equipmentProperty = item;
                             continue;
                         }
                 }
                 // A field number with no case falls out of the switch instead of hitting continue.
                 // Its raw bytes are kept as extension data so Write can emit them again, and the
                 // instance must exist first because that data is stored on it.
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
                 source.AppendExtensionData(instance);
             }
             // Input with no fields at all, including a zero-length sub-message, still yields a new
             // default instance, so this method never returns null.
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoleShopItemBean(), source);
             return instance;
         }
@@ -99,12 +98,11 @@ namespace Data
             // know, so it throws rather than silently dropping them.
             if (instance.GetType() != typeof(Data.RoundsProto))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.RoundsProto), instance.GetType());
-            var TEMPLATE_VAR__loc3_obj = instance.rounds;
+            var list = instance.rounds;
             // A null list and an empty list both write nothing for field 1, so a reader cannot
             // tell them apart.
-            if ((object)TEMPLATE_VAR__loc3_obj != null) {
-                var RAW_VAR__implicitVar_prev_A = TEMPLATE_VAR__loc3_obj;
-                foreach (var RAW_VAR__val in RAW_VAR__implicitVar_prev_A)
+            if (list != null) {
+                foreach (var item in list)
                 {
                     // Each list element gets its own field-1 header with wire type String, the
                     // length-delimited type used for nested messages. The header byte is (1 << 3)
@@ -113,9 +111,9 @@ namespace Data
                     // StartSubItem reserves room for the length prefix, and EndSubItem fills it in
                     // once the element's bytes are known. The two calls must pair up around
                     // exactly one Write.
-                    var RAW_VAR__subitem = ProtoBuf.ProtoWriter.StartSubItem(RAW_VAR__val, dest);
-                    Write(RAW_VAR__val, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(RAW_VAR__subitem, dest);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             // Unknown fields captured by Read are written after the known ones, so fields this
@@ -134,36 +132,34 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto(), source);
-                            var TEMPLATE_VAR__implicit_obj = instance.rounds;
-                            if ((object)TEMPLATE_VAR__implicit_obj == null)
-                                TEMPLATE_VAR__implicit_obj = new System.Collections.Generic.List<Data.RoundsProto.RoundBean>();
-                            var RAW_OBJ_ = TEMPLATE_VAR__implicit_obj;
+                            var list = instance.rounds;
+                            if (list == null)
+                                list = new System.Collections.Generic.List<Data.RoundsProto.RoundBean>();
                             // The field number is captured so the loop below keeps reading
                             // elements only while the next header repeats field 1. Any other
                             // header is left unread for the outer while loop to dispatch.
-                            var RAW_VAR__total_ = source.FieldNumber;
+                            var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var TEMPLATE_VAR__implicitVar1 = RAW_OBJ_;
-                                var RAW_VAR__implicitVar0 = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
                                 // Each element is read into a fresh object by passing a null
                                 // instance, so list entries never merge with each other.
-                                var RAW_VAR__var2 = Read((Data.RoundsProto.RoundBean)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(RAW_VAR__implicitVar0, source);
-                                TEMPLATE_VAR__implicitVar1.Add(RAW_VAR__var2);
-                            } while (source.TryReadFieldHeader(RAW_VAR__total_));
+                                var item = Read((Data.RoundsProto.RoundBean)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            } while (source.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto(), source);
                 // Any field other than 1 is kept as extension data, so it is written back after
                 // the rounds list.
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto(), source);
             return instance;
         }
@@ -177,79 +173,79 @@ namespace Data
         {
             if (instance.GetType() != typeof(Data.RoundsProto.RoundBean))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.RoundsProto.RoundBean), instance.GetType());
-            int TEMPLATE_VAR_all_loc2_i = instance.id;
+            int id = instance.id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // The int32 is written as a varint. Small non-negative values take one byte, but any
             // negative value takes ten, because it is sign-extended to 64 bits first.
-            ProtoBuf.ProtoWriter.WriteInt32(TEMPLATE_VAR_all_loc2_i, dest);
-            var TEMPLATE_VAR__loc4_RAW_STR_ = instance.name;
-            if (TEMPLATE_VAR__loc4_RAW_STR_ != null && TEMPLATE_VAR__loc4_RAW_STR_ != "")
+            ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+            var name = instance.name;
+            if (name != null && name != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_, dest);
+                ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_1 = instance.description;
-            if (TEMPLATE_VAR__loc4_RAW_STR_1 != null && TEMPLATE_VAR__loc4_RAW_STR_1 != "")
+            var description = instance.description;
+            if (description != null && description != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_1, dest);
+                ProtoBuf.ProtoWriter.WriteString(description, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_2 = instance.icon;
-            if (TEMPLATE_VAR__loc4_RAW_STR_2 != null && TEMPLATE_VAR__loc4_RAW_STR_2 != "")
+            var icon = instance.icon;
+            if (icon != null && icon != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_2, dest);
+                ProtoBuf.ProtoWriter.WriteString(icon, dest);
             }
-            int INT_CUTE_ = instance.level;
+            int level = instance.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_, dest);
-            int INT_CUTE_1 = instance.type;
+            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            int type = instance.type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_1, dest);
-            int INT_CUTE_2 = instance.scene_id;
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+            int sceneId = instance.scene_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_2, dest);
-            int INT_CUTE_3 = instance.levelPoint;
+            ProtoBuf.ProtoWriter.WriteInt32(sceneId, dest);
+            int levelPoint = instance.levelPoint;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_3, dest);
-            int INT_CUTE_4 = instance.difficulty;
+            ProtoBuf.ProtoWriter.WriteInt32(levelPoint, dest);
+            int difficulty = instance.difficulty;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_4, dest);
-            int INT_CUTE_5 = instance.goldRewrad;
+            ProtoBuf.ProtoWriter.WriteInt32(difficulty, dest);
+            int goldReward = instance.goldRewrad;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_5, dest);
-            int INT_CUTE_6 = instance.expReward;
+            ProtoBuf.ProtoWriter.WriteInt32(goldReward, dest);
+            int expReward = instance.expReward;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_6, dest);
-            int INT_CUTE_7 = instance.preLevel;
+            ProtoBuf.ProtoWriter.WriteInt32(expReward, dest);
+            int preLevel = instance.preLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_7, dest);
-            int INT_CUTE_8 = instance.openLevel;
+            ProtoBuf.ProtoWriter.WriteInt32(preLevel, dest);
+            int openLevel = instance.openLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_8, dest);
-            int INT_CUTE_9 = instance.bossId;
+            ProtoBuf.ProtoWriter.WriteInt32(openLevel, dest);
+            int bossId = instance.bossId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_9, dest);
-            int INT_CUTE_10 = instance.levelOrder;
+            ProtoBuf.ProtoWriter.WriteInt32(bossId, dest);
+            int levelOrder = instance.levelOrder;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_10, dest);
-            int INT_CUTE_11 = instance.offlineBattleTime;
+            ProtoBuf.ProtoWriter.WriteInt32(levelOrder, dest);
+            int offlineBattleTime = instance.offlineBattleTime;
             // Field numbers from 16 up need a two-byte header. For example, (16 << 3) | 0 = 128 is
             // written as 0x80 0x01.
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(INT_CUTE_11, dest);
-            var TEMPLATE_VAR__loc4_RAW_STR_3 = instance.loot;
-            if (TEMPLATE_VAR__loc4_RAW_STR_3 != null && TEMPLATE_VAR__loc4_RAW_STR_3 != "")
+            ProtoBuf.ProtoWriter.WriteInt32(offlineBattleTime, dest);
+            var loot = instance.loot;
+            if (loot != null && loot != "")
             {
                 // Same for string fields: (17 << 3) | 2 = 138 is written as 0x8A 0x01.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_3, dest);
+                ProtoBuf.ProtoWriter.WriteString(loot, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_4 = instance.firstLoot;
-            if (TEMPLATE_VAR__loc4_RAW_STR_4 != null && TEMPLATE_VAR__loc4_RAW_STR_4 != "")
+            var firstLoot = instance.firstLoot;
+            if (firstLoot != null && firstLoot != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_4, dest);
+                ProtoBuf.ProtoWriter.WriteString(firstLoot, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -267,156 +263,156 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.id = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.id = value;
                             // Every int case assigns unconditionally, so an explicit 0 on the wire
                             // overwrites a non-zero value already in the instance.
                             continue;
                         }
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.name = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.name = text;
                             continue;
                         }
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.description = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.description = text;
                             continue;
                         }
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.icon = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.icon = text;
                             continue;
                         }
                     case 5:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.level = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.level = value;
                             continue;
                         }
                     case 6:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.type = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.type = value;
                             continue;
                         }
                     case 7:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.scene_id = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.scene_id = value;
                             continue;
                         }
                     case 8:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.levelPoint = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.levelPoint = value;
                             continue;
                         }
                     case 9:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.difficulty = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.difficulty = value;
                             continue;
                         }
                     case 10:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.goldRewrad = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.goldRewrad = value;
                             continue;
                         }
                     case 11:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.expReward = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.expReward = value;
                             continue;
                         }
                     case 12:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.preLevel = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.preLevel = value;
                             continue;
                         }
                     case 13:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.openLevel = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.openLevel = value;
                             continue;
                         }
                     case 14:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.bossId = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.bossId = value;
                             continue;
                         }
                     case 15:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.levelOrder = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.levelOrder = value;
                             continue;
                         }
                     case 16:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.offlineBattleTime = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.offlineBattleTime = value;
                             continue;
                         }
                     case 17:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.loot = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.loot = text;
                             continue;
                         }
                     case 18:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.firstLoot = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.firstLoot = text;
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.RoundsProto.RoundBean(), source);
             return instance;
         }
@@ -425,15 +421,14 @@ namespace Data
         {
             if (instance.GetType() != typeof(Data.SceneProto))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.SceneProto), instance.GetType());
-            var TEMPLATE_VAR__loc3_obj = instance.scenes;
-            if ((object)TEMPLATE_VAR__loc3_obj != null) {
-                var RAW_VAR__implicitVar_prev_A = TEMPLATE_VAR__loc3_obj;
-                foreach (var RAW_VAR__val in RAW_VAR__implicitVar_prev_A)
+            var list = instance.scenes;
+            if (list != null) {
+                foreach (var item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    var RAW_VAR__subitem = ProtoBuf.ProtoWriter.StartSubItem(RAW_VAR__val, dest);
-                    Write(RAW_VAR__val, dest);
-                    ProtoBuf.ProtoWriter.EndSubItem(RAW_VAR__subitem, dest);
+                    var token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -448,32 +443,30 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto(), source);
                             // A list already on the instance is appended to, not cleared, so
                             // reading into an existing RoundsProto or SceneProto adds to its
                             // entries.
-                            var TEMPLATE_VAR__implicit_obj = instance.scenes;
-                            if ((object)TEMPLATE_VAR__implicit_obj == null)
-                                TEMPLATE_VAR__implicit_obj = new System.Collections.Generic.List<Data.SceneProto.Scene>();
-                            var RAW_OBJ_ = TEMPLATE_VAR__implicit_obj;
-                            var RAW_VAR__total_ = source.FieldNumber;
+                            var list = instance.scenes;
+                            if (list == null)
+                                list = new System.Collections.Generic.List<Data.SceneProto.Scene>();
+                            var fieldNumber = source.FieldNumber;
                             do
                             {
-                                var TEMPLATE_VAR__implicitVar1 = RAW_OBJ_;
-                                var RAW_VAR__implicitVar0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                var RAW_VAR__var2 = Read((Data.SceneProto.Scene)null, source);
-                                ProtoBuf.ProtoReader.EndSubItem(RAW_VAR__implicitVar0, source);
-                                TEMPLATE_VAR__implicitVar1.Add(RAW_VAR__var2);
-                            } while (source.TryReadFieldHeader(RAW_VAR__total_));
+                                var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                                var item = Read((Data.SceneProto.Scene)null, source);
+                                ProtoBuf.ProtoReader.EndSubItem(token, source);
+                                list.Add(item);
+                            } while (source.TryReadFieldHeader(fieldNumber));
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto(), source);
             return instance;
         }
@@ -489,50 +482,50 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.SceneProto.Scene), instance.GetType());
             // sceneId is always written, so a zero id still costs two bytes: header 0x08 and value
             // 0x00.
-            int TEMPLATE_VAR_all_loc3_i = instance.sceneId;
+            int sceneId = instance.sceneId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(TEMPLATE_VAR_all_loc3_i, dest);
-            var TEMPLATE_VAR__loc4_RAW_STR_ = instance.scene;
-            if (TEMPLATE_VAR__loc4_RAW_STR_ != null)
+            ProtoBuf.ProtoWriter.WriteInt32(sceneId, dest);
+            var scene = instance.scene;
+            if (scene != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_, dest);
+                ProtoBuf.ProtoWriter.WriteString(scene, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_1 = instance.character_apperance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_1 != null)
+            var characterAppearance = instance.character_apperance;
+            if (characterAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_1, dest);
+                ProtoBuf.ProtoWriter.WriteString(characterAppearance, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_2 = instance.sniper_character_appearance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_2 != null)
+            var sniperCharacterAppearance = instance.sniper_character_appearance;
+            if (sniperCharacterAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_2, dest);
+                ProtoBuf.ProtoWriter.WriteString(sniperCharacterAppearance, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_3 = instance.mercenary_appearance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_3 != null)
+            var mercenaryAppearance = instance.mercenary_appearance;
+            if (mercenaryAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_3, dest);
+                ProtoBuf.ProtoWriter.WriteString(mercenaryAppearance, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_4 = instance.sniper_mercenary_appearance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_4 != null)
+            var sniperMercenaryAppearance = instance.sniper_mercenary_appearance;
+            if (sniperMercenaryAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_4, dest);
+                ProtoBuf.ProtoWriter.WriteString(sniperMercenaryAppearance, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_5 = instance.enemy_apperance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_5 != null)
+            var enemyAppearance = instance.enemy_apperance;
+            if (enemyAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_5, dest);
+                ProtoBuf.ProtoWriter.WriteString(enemyAppearance, dest);
             }
-            var TEMPLATE_VAR__loc4_RAW_STR_6 = instance.sniper_enemy_apperance;
-            if (TEMPLATE_VAR__loc4_RAW_STR_6 != null)
+            var sniperEnemyAppearance = instance.sniper_enemy_apperance;
+            if (sniperEnemyAppearance != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_6, dest);
+                ProtoBuf.ProtoWriter.WriteString(sniperEnemyAppearance, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -550,74 +543,74 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.sceneId = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.sceneId = value;
                             continue;
                         }
                     case 2:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.scene = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.scene = text;
                             continue;
                         }
                     case 3:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.character_apperance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.character_apperance = text;
                             continue;
                         }
                     case 4:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.sniper_character_appearance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.sniper_character_appearance = text;
                             continue;
                         }
                     case 5:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.mercenary_appearance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.mercenary_appearance = text;
                             continue;
                         }
                     case 6:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.sniper_mercenary_appearance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.sniper_mercenary_appearance = text;
                             continue;
                         }
                     case 7:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.enemy_apperance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.enemy_apperance = text;
                             continue;
                         }
                     case 8:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.sniper_enemy_apperance = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.sniper_enemy_apperance = text;
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SceneProto.Scene(), source);
             return instance;
         }
@@ -630,11 +623,11 @@ namespace Data
         {
             if (instance.GetType() != typeof(Data.ScrollNoticeS2C))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.ScrollNoticeS2C), instance.GetType());
-            var TEMPLATE_VAR__loc4_RAW_STR_ = instance.content;
-            if (TEMPLATE_VAR__loc4_RAW_STR_ != null)
+            var content = instance.content;
+            if (content != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(TEMPLATE_VAR__loc4_RAW_STR_, dest);
+                ProtoBuf.ProtoWriter.WriteString(content, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -648,18 +641,18 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.ScrollNoticeS2C(), source);
-                            var RAW_STR_ = source.ReadString();
-                            if (RAW_STR_ != null) instance.content = RAW_STR_;
+                            var text = source.ReadString();
+                            if (text != null) instance.content = text;
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.ScrollNoticeS2C(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.ScrollNoticeS2C(), source);
             return instance;
         }
@@ -671,9 +664,9 @@ namespace Data
         {
             if (instance.GetType() != typeof(Data.SearchCangInfoC2S))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.SearchCangInfoC2S), instance.GetType());
-            int TEMPLATE_VAR_all_loc2_i = instance.cangId;
+            int cangId = instance.cangId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(TEMPLATE_VAR_all_loc2_i, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(cangId, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -689,18 +682,18 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoC2S(), source);
-                            int INT_CUTE_ = source.ReadInt32();
-                            instance.cangId = INT_CUTE_;
+                            int value = source.ReadInt32();
+                            instance.cangId = value;
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoC2S(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoC2S(), source);
             return instance;
         }
@@ -711,13 +704,13 @@ namespace Data
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.SearchCangInfoS2C), instance.GetType());
             // A null cangBaseInfo omits field 1 entirely. A non-null one is written through the
             // Write overload for its own static type, inside a length prefix.
-            var TEMPLATE_VAR__loc5_instance = instance.cangBaseInfo;
-            if ((object)TEMPLATE_VAR__loc5_instance != null)
+            var cangBaseInfo = instance.cangBaseInfo;
+            if (cangBaseInfo != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                var RAW_VAR__subitem = ProtoBuf.ProtoWriter.StartSubItem(TEMPLATE_VAR__loc5_instance, dest);
-                Write(TEMPLATE_VAR__loc5_instance, dest);
-                ProtoBuf.ProtoWriter.EndSubItem(RAW_VAR__subitem, dest);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(cangBaseInfo, dest);
+                Write(cangBaseInfo, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -731,25 +724,24 @@ namespace Data
                 {
                     case 1:
                         {
-                            if ((object)instance == null)
+                            if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoS2C(), source);
                             // As with equipmentProperty, the existing cangBaseInfo is passed in so
                             // a repeated field 1 merges into it, and a null result keeps the old
                             // one.
-                            var TEMPLATE_VAR__var0 = instance.cangBaseInfo;
-                            var RAW_VAR__implicitVar0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                            var RAW_VAR__var2 = Read(TEMPLATE_VAR__var0, source);
-                            ProtoBuf.ProtoReader.EndSubItem(RAW_VAR__implicitVar0, source);
-                            var TEMPLATE_VAR__implicitVar9 = RAW_VAR__var2;
-                            if ((object)TEMPLATE_VAR__implicitVar9 != null) instance.cangBaseInfo = TEMPLATE_VAR__implicitVar9;
+                            var existing = instance.cangBaseInfo;
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var item = Read(existing, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            if (item != null) instance.cangBaseInfo = item;
                             continue;
                         }
                 }
-                if ((object)instance == null)
+                if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoS2C(), source);
                 source.AppendExtensionData(instance);
             }
-            if ((object)instance == null)
+            if (instance == null)
                 ProtoBuf.ProtoReader.NoteObject(instance = new Data.SearchCangInfoS2C(), source);
             return instance;
         }
@@ -762,13 +754,12 @@ namespace Data
         {
             if (instance.GetType() != typeof(Data.SellItemC2S))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.SellItemC2S), instance.GetType());
-            var TEMPLATE_VAR__loc3_obj = instance.roleItemIds;
-            if ((object)TEMPLATE_VAR__loc3_obj != null) {
-                var RAW_VAR__implicitVar_prev_A = TEMPLATE_VAR__loc3_obj;
-                foreach (var RAW_VAR__val in RAW_VAR__implicitVar_prev_A)
+            var list = instance.roleItemIds;
+            if (list != null) {
+                foreach (var item in list)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(RAW_VAR__val, dest);
+                    ProtoBuf.ProtoWriter.WriteString(item, dest);
                 }
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
