@@ -38,9 +38,9 @@ namespace Data
                 // merged into rather than replaced.
                 if (obj == null)
                 {
-                    global::Data.EmptyResponse tmp1 = new global::Data.EmptyResponse();
-                    ProtoReader.NoteObject(tmp1, reader);
-                    obj = tmp1;
+                    global::Data.EmptyResponse created = new global::Data.EmptyResponse();
+                    ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 // The raw field is kept so a later Write of the same instance emits it again.
                 reader.AppendExtensionData(obj);
@@ -49,9 +49,9 @@ namespace Data
             // returns null.
             if (obj == null)
             {
-                global::Data.EmptyResponse tmp2 = new global::Data.EmptyResponse();
-                ProtoReader.NoteObject(tmp2, reader);
-                obj = tmp2;
+                global::Data.EmptyResponse created = new global::Data.EmptyResponse();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -64,11 +64,11 @@ namespace Data
         {
             if (obj.GetType() != typeof(global::Data.EnemyProto))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.EnemyProto), obj.GetType());
-            List<global::Data.EnemyProto.Enemy> tmp2 = obj.enemys;
-            if (tmp2 != null)
+            List<global::Data.EnemyProto.Enemy> list = obj.enemys;
+            if (list != null)
             {
                 // Elements must be non-null, because Write(Enemy) calls GetType on its argument.
-                List<global::Data.EnemyProto.Enemy>.Enumerator en1 = tmp2.GetEnumerator();
+                List<global::Data.EnemyProto.Enemy>.Enumerator en1 = list.GetEnumerator();
                 while (en1.MoveNext())
                 {
                     // The header must come before StartSubItem. The sub-item supplies the length
@@ -100,13 +100,13 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto tmp5 = new global::Data.EnemyProto();
-                                ProtoReader.NoteObject(tmp5, reader);
-                                obj = tmp5;
+                                global::Data.EnemyProto created = new global::Data.EnemyProto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            List<global::Data.EnemyProto.Enemy> tmp6 = obj.enemys;
-                            if (tmp6 == null)
-                                tmp6 = new List<global::Data.EnemyProto.Enemy>();
+                            List<global::Data.EnemyProto.Enemy> list = obj.enemys;
+                            if (list == null)
+                                list = new List<global::Data.EnemyProto.Enemy>();
                             // The field number is remembered so the inner loop consumes only
                             // adjacent field 1 records. TryReadFieldHeader leaves any other header
                             // for the outer loop.
@@ -120,7 +120,7 @@ namespace Data
                                 // This closes the length-limited region opened by StartSubItem, so
                                 // the outer loop resumes right after this record.
                                 ProtoReader.EndSubItem(token4, reader);
-                                tmp6.Add(val4);
+                                list.Add(val4);
                             } while (reader.TryReadFieldHeader(num5))
                                 ; //do
                             break;
@@ -129,9 +129,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto tmp7 = new global::Data.EnemyProto();
-                                ProtoReader.NoteObject(tmp7, reader);
-                                obj = tmp7;
+                                global::Data.EnemyProto created = new global::Data.EnemyProto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // Unrecognised field numbers are kept as extension data and written
                             // back by Write.
@@ -142,9 +142,9 @@ namespace Data
             } // while
             if (obj == null)
             {
-                global::Data.EnemyProto tmp8 = new global::Data.EnemyProto();
-                ProtoReader.NoteObject(tmp8, reader);
-                obj = tmp8;
+                global::Data.EnemyProto created = new global::Data.EnemyProto();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -234,10 +234,10 @@ namespace Data
             // Skills are written unpacked, with one header per value. The header for field 16
             // needs two bytes: (16 << 3) | 0 = 128 gives 0x80 0x01. Skill 5 is therefore 0x80 0x01
             // 0x05.
-            List<int> tmp16 = obj.skill;
-            if (tmp16 != null)
+            List<int> list = obj.skill;
+            if (list != null)
             {
-                List<int>.Enumerator en17 = tmp16.GetEnumerator();
+                List<int>.Enumerator en17 = list.GetEnumerator();
                 while (en17.MoveNext())
                 {
                     ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
@@ -264,9 +264,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp23 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp23, reader);
-                                obj = tmp23;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.enemyId = reader.ReadInt32();
                             break;
@@ -275,9 +275,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp26 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp26, reader);
-                                obj = tmp26;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // The string is assigned only when the reader returns non-null.
                             // Otherwise the existing value is kept.
@@ -290,9 +290,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp29 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp29, reader);
-                                obj = tmp29;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val30 = reader.ReadString();
                             if (val30 != null)
@@ -303,9 +303,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp32 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp32, reader);
-                                obj = tmp32;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.sex = reader.ReadInt32();
                             break;
@@ -314,9 +314,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp34 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp34, reader);
-                                obj = tmp34;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.type = reader.ReadInt32();
                             break;
@@ -325,9 +325,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp36 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp36, reader);
-                                obj = tmp36;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.weapon = reader.ReadInt32();
                             break;
@@ -336,9 +336,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp38 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp38, reader);
-                                obj = tmp38;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.hp = reader.ReadInt32();
                             break;
@@ -347,9 +347,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp40 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp40, reader);
-                                obj = tmp40;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.attack = reader.ReadInt32();
                             break;
@@ -358,9 +358,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp42 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp42, reader);
-                                obj = tmp42;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.armor = reader.ReadInt32();
                             break;
@@ -369,9 +369,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp44 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp44, reader);
-                                obj = tmp44;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.accuracy = reader.ReadInt32();
                             break;
@@ -380,9 +380,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp46 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp46, reader);
-                                obj = tmp46;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.dodge = reader.ReadInt32();
                             break;
@@ -391,9 +391,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp48 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp48, reader);
-                                obj = tmp48;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.critical = reader.ReadInt32();
                             break;
@@ -402,9 +402,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp50 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp50, reader);
-                                obj = tmp50;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.criticalDamage = reader.ReadInt32();
                             break;
@@ -413,9 +413,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp52 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp52, reader);
-                                obj = tmp52;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.bossType = reader.ReadInt32();
                             break;
@@ -424,9 +424,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp54 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp54, reader);
-                                obj = tmp54;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val55 = reader.ReadString();
                             if (val55 != null)
@@ -437,13 +437,13 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp57 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp57, reader);
-                                obj = tmp57;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            List<int> tmp58 = obj.skill;
-                            if (tmp58 == null)
-                                tmp58 = new List<int>();
+                            List<int> list = obj.skill;
+                            if (list == null)
+                                list = new List<int>();
                             // Field 16 accepts both encodings. Wire type String means a packed,
                             // length-prefixed block of varints. Any other wire type means
                             // individual records.
@@ -454,7 +454,7 @@ namespace Data
                                 int num13 = reader.FieldNumber;
                                 do
                                 {
-                                    tmp58.Add(reader.ReadInt32());
+                                    list.Add(reader.ReadInt32());
                                 } while (reader.TryReadFieldHeader(num13))
                                     ; //do
                             }
@@ -466,7 +466,7 @@ namespace Data
                                 while (
                             ProtoReader.HasSubValue
                             (global::ProtoBuf.WireType.Variant, reader))
-                                    tmp58.Add(reader.ReadInt32());
+                                    list.Add(reader.ReadInt32());
                                 // EndSubItem must follow the loop so the reader leaves the packed
                                 // block before the next field header is read.
                                 ProtoReader.EndSubItem(token14, reader);
@@ -479,9 +479,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnemyProto.Enemy tmp60 = new global::Data.EnemyProto.Enemy();
-                                ProtoReader.NoteObject(tmp60, reader);
-                                obj = tmp60;
+                                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             break;
@@ -490,9 +490,9 @@ namespace Data
             } // while
             if (obj == null)
             {
-                global::Data.EnemyProto.Enemy tmp61 = new global::Data.EnemyProto.Enemy();
-                ProtoReader.NoteObject(tmp61, reader);
-                obj = tmp61;
+                global::Data.EnemyProto.Enemy created = new global::Data.EnemyProto.Enemy();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -526,9 +526,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameAfterC2S tmp62 = new global::Data.EnterGameAfterC2S();
-                                ProtoReader.NoteObject(tmp62, reader);
-                                obj = tmp62;
+                                global::Data.EnterGameAfterC2S created = new global::Data.EnterGameAfterC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.roleId = reader.ReadInt32();
                             break;
@@ -537,9 +537,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameAfterC2S tmp63 = new global::Data.EnterGameAfterC2S();
-                                ProtoReader.NoteObject(tmp63, reader);
-                                obj = tmp63;
+                                global::Data.EnterGameAfterC2S created = new global::Data.EnterGameAfterC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             break;
@@ -548,9 +548,9 @@ namespace Data
             } // while
             if (obj == null)
             {
-                global::Data.EnterGameAfterC2S tmp64 = new global::Data.EnterGameAfterC2S();
-                ProtoReader.NoteObject(tmp64, reader);
-                obj = tmp64;
+                global::Data.EnterGameAfterC2S created = new global::Data.EnterGameAfterC2S();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -696,9 +696,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp65 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp65, reader);
-                                obj = tmp65;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             obj.roleId = reader.ReadInt32();
                             break;
@@ -707,9 +707,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp68 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp68, reader);
-                                obj = tmp68;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val69 = reader.ReadString();
                             if (val69 != null)
@@ -720,9 +720,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp71 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp71, reader);
-                                obj = tmp71;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val72 = reader.ReadString();
                             if (val72 != null)
@@ -733,9 +733,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp74 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp74, reader);
-                                obj = tmp74;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val75 = reader.ReadString();
                             if (val75 != null)
@@ -746,9 +746,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp77 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp77, reader);
-                                obj = tmp77;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val78 = reader.ReadString();
                             if (val78 != null)
@@ -759,9 +759,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp80 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp80, reader);
-                                obj = tmp80;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val81 = reader.ReadString();
                             if (val81 != null)
@@ -772,9 +772,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp83 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp83, reader);
-                                obj = tmp83;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val84 = reader.ReadString();
                             if (val84 != null)
@@ -785,9 +785,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp86 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp86, reader);
-                                obj = tmp86;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val87 = reader.ReadString();
                             if (val87 != null)
@@ -798,9 +798,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp89 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp89, reader);
-                                obj = tmp89;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val90 = reader.ReadString();
                             if (val90 != null)
@@ -811,9 +811,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp92 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp92, reader);
-                                obj = tmp92;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             string val93 = reader.ReadString();
                             if (val93 != null)
@@ -824,9 +824,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameC2S tmp95 = new global::Data.EnterGameC2S();
-                                ProtoReader.NoteObject(tmp95, reader);
-                                obj = tmp95;
+                                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             break;
@@ -835,9 +835,9 @@ namespace Data
             } // while
             if (obj == null)
             {
-                global::Data.EnterGameC2S tmp96 = new global::Data.EnterGameC2S();
-                ProtoReader.NoteObject(tmp96, reader);
-                obj = tmp96;
+                global::Data.EnterGameC2S created = new global::Data.EnterGameC2S();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -901,9 +901,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameS2C tmp97 = new global::Data.EnterGameS2C();
-                                ProtoReader.NoteObject(tmp97, reader);
-                                obj = tmp97;
+                                global::Data.EnterGameS2C created = new global::Data.EnterGameS2C();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             int val98 = reader.ReadInt32();
                             // Wire numbers outside 0 to 3 throw. They are not stored as extension
@@ -933,29 +933,28 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameS2C tmp100 = new global::Data.EnterGameS2C();
-                                ProtoReader.NoteObject(tmp100, reader);
-                                obj = tmp100;
+                                global::Data.EnterGameS2C created = new global::Data.EnterGameS2C();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // The existing roleDataInfo is passed in so that a repeated or split
                             // field 2 merges into the same object instead of replacing it.
-                            global::Data.RoleDataInfo tmp101 = obj.roleDataInfo;
+                            global::Data.RoleDataInfo existing = obj.roleDataInfo;
                             SubItemToken token102 = ProtoReader.StartSubItem(reader);
-                            global::Data.RoleDataInfo val103 = Read(tmp101, reader);
+                            global::Data.RoleDataInfo roleDataInfo = Read(existing, reader);
                             ProtoReader.EndSubItem(token102, reader);
-                            global::Data.RoleDataInfo val99 = val103;
                             // The existing reference is kept when the nested read yields null.
-                            if (val99 != null)
-                                obj.roleDataInfo = val99;
+                            if (roleDataInfo != null)
+                                obj.roleDataInfo = roleDataInfo;
                             break;
                         }
                     default:
                         {
                             if (obj == null)
                             {
-                                global::Data.EnterGameS2C tmp105 = new global::Data.EnterGameS2C();
-                                ProtoReader.NoteObject(tmp105, reader);
-                                obj = tmp105;
+                                global::Data.EnterGameS2C created = new global::Data.EnterGameS2C();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             reader.AppendExtensionData(obj);
                             break;
@@ -964,9 +963,9 @@ namespace Data
             } // while
             if (obj == null)
             {
-                global::Data.EnterGameS2C tmp106 = new global::Data.EnterGameS2C();
-                ProtoReader.NoteObject(tmp106, reader);
-                obj = tmp106;
+                global::Data.EnterGameS2C created = new global::Data.EnterGameS2C();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
@@ -1036,10 +1035,10 @@ namespace Data
         {
             if (obj.GetType() != typeof(global::Data.EquipmentAppearanceProto))
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.EquipmentAppearanceProto), obj.GetType());
-            List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean> tmp31 = obj.wa;
-            if (tmp31 != null)
+            List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean> list = obj.wa;
+            if (list != null)
             {
-                List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean>.Enumerator en32 = tmp31.GetEnumerator();
+                List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean>.Enumerator en32 = list.GetEnumerator();
                 while (en32.MoveNext())
                 {
                     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -1068,13 +1067,13 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EquipmentAppearanceProto tmp108 = new global::Data.EquipmentAppearanceProto();
-                                ProtoReader.NoteObject(tmp108, reader);
-                                obj = tmp108;
+                                global::Data.EquipmentAppearanceProto created = new global::Data.EquipmentAppearanceProto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
-                            List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean> tmp109 = obj.wa;
-                            if (tmp109 == null)
-                                tmp109 = new List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean>();
+                            List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean> list = obj.wa;
+                            if (list == null)
+                                list = new List<global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean>();
                             // The field number is remembered so only adjacent field 1 records are
                             // read in one run.
                             int num33 = reader.FieldNumber;
@@ -1085,7 +1084,7 @@ namespace Data
                                 // merging into a previous one.
                                 global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean val35 = Read((global::Data.EquipmentAppearanceProto.EquipmentAppearanceBean)null, reader);
                                 ProtoReader.EndSubItem(token34, reader);
-                                tmp109.Add(val35);
+                                list.Add(val35);
                             } while (reader.TryReadFieldHeader(num33))
                                 ; //do
                             break;
@@ -1094,9 +1093,9 @@ namespace Data
                         {
                             if (obj == null)
                             {
-                                global::Data.EquipmentAppearanceProto tmp110 = new global::Data.EquipmentAppearanceProto();
-                                ProtoReader.NoteObject(tmp110, reader);
-                                obj = tmp110;
+                                global::Data.EquipmentAppearanceProto created = new global::Data.EquipmentAppearanceProto();
+                                ProtoReader.NoteObject(created, reader);
+                                obj = created;
                             }
                             // Unknown fields are kept as extension data for the next Write.
                             reader.AppendExtensionData(obj);
@@ -1107,9 +1106,9 @@ namespace Data
             // A message with no fields still returns a new, registered instance rather than null.
             if (obj == null)
             {
-                global::Data.EquipmentAppearanceProto tmp111 = new global::Data.EquipmentAppearanceProto();
-                ProtoReader.NoteObject(tmp111, reader);
-                obj = tmp111;
+                global::Data.EquipmentAppearanceProto created = new global::Data.EquipmentAppearanceProto();
+                ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             return obj;
         }
