@@ -56,20 +56,20 @@ namespace Data
         if (instance.GetType() != typeof(AddMercenaryS2C)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AddMercenaryS2C), instance.GetType());
         }
-        bool tmp1__ = instance.result;
+        bool result = instance.result;
         // result is written even when false. A default reply still costs two bytes: header 0x08,
         // which is (1 << 3) | 0 for field 1 as a varint, then 0x00.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp1__, dest);
-        MercenaryBean tmp9__ = instance.mercenary;
+        ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
+        MercenaryBean mercenary = instance.mercenary;
         // A null mercenary is left out entirely. On the receiving side the target then keeps
         // whatever mercenary it already had.
-        if (tmp9__ != null) {
+        if (mercenary != null) {
             // Field 2 is length-delimited: header 0x12, which is (2 << 3) | 2. The length prefix
             // is settled by EndSubItem once the nested message has been written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp9__, dest);
-            Write(tmp9__, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(mercenary, dest);
+            Write(mercenary, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields kept from an earlier read are written after every known field. A message
@@ -105,15 +105,14 @@ namespace Data
                 // Any mercenary already on the instance is handed to the nested reader. A second
                 // field 2 in the same message therefore merges into that object instead of
                 // replacing it.
-                MercenaryBean tmp9__ = instance.mercenary;
+                MercenaryBean mercenary = instance.mercenary;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                MercenaryBean fieldvalue = Read(tmp9__, source);
+                MercenaryBean fieldvalue = Read(mercenary, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                MercenaryBean tmp11__ = fieldvalue;
                 // A null result leaves the current mercenary as it was. Any object returned
                 // replaces it.
-                if (!object.ReferenceEquals(tmp11__, null)) {
-                    instance.mercenary = tmp11__;
+                if (!object.ReferenceEquals(fieldvalue, null)) {
+                    instance.mercenary = fieldvalue;
                 }
                 continue;
             }
@@ -145,21 +144,20 @@ namespace Data
         }
         // A null uuid is omitted. An empty string is still written as header 0x0A followed by a
         // zero length, so it arrives as "" rather than as absent.
-        string tmp0__ = instance.uuid;
-        if (tmp0__ != null) {
+        string uuid = instance.uuid;
+        if (uuid != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0__, dest);
+            ProtoBuf.ProtoWriter.WriteString(uuid, dest);
         }
-        System.Collections.Generic.List<string> tmp8__ = instance.eated_uuids;
-        if (tmp8__ != null) {
-            System.Collections.Generic.List<string> tmp11__ = tmp8__;
+        System.Collections.Generic.List<string> list = instance.eated_uuids;
+        if (list != null) {
             // Each uuid gets its own field-2 header, because strings cannot be packed. Three uuids
             // cost three headers. List order is kept on the wire and restored by the reader's Add
             // calls.
-            foreach (string tmp18__ in tmp11__)
+            foreach (string item in list)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(tmp18__, dest);
+                ProtoBuf.ProtoWriter.WriteString(item, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -233,16 +231,15 @@ namespace Data
         }
         // A null list writes nothing, and so does an empty list. The reader cannot tell the two
         // apart.
-        System.Collections.Generic.List<AnnouncementProto.AnnouncementBean> tmp0__ = instance.protos;
-        if (tmp0__ != null) {
-            System.Collections.Generic.List<AnnouncementProto.AnnouncementBean> tmp8__ = tmp0__;
-            foreach (AnnouncementProto.AnnouncementBean tmp15__ in tmp8__)
+        System.Collections.Generic.List<AnnouncementProto.AnnouncementBean> list = instance.protos;
+        if (list != null) {
+            foreach (AnnouncementProto.AnnouncementBean item in list)
             {
                 // Each announcement is a separate length-delimited record under field 1, header
                 // 0x0A, rather than one wrapped array.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp15__, dest);
-                Write(tmp15__, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -267,15 +264,13 @@ namespace Data
                 // Adjacent announcement records are read here in one pass. A different field
                 // number ends this inner loop without being consumed.
                 do {
-                    System.Collections.Generic.List<AnnouncementProto.AnnouncementBean> tmp14__ = fieldvalue;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    AnnouncementProto.AnnouncementBean tmp16__;
+                    AnnouncementProto.AnnouncementBean item;
                     // default(...) is null for this class type, so each record is read into a
                     // fresh object and never merges with an earlier element.
-                    tmp16__ = Read(default(AnnouncementProto.AnnouncementBean), source);
+                    item = Read(default(AnnouncementProto.AnnouncementBean), source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    AnnouncementProto.AnnouncementBean subItem11 = tmp16__;
-                    tmp14__.Add(subItem11);
+                    fieldvalue.Add(item);
                 } while (source.TryReadFieldHeader(num2));
                 continue;
             }
@@ -308,34 +303,34 @@ namespace Data
         // id and type are always written, zero included. A negative value costs ten bytes as a
         // varint because int32 is sign-extended to 64 bits. Example: id = -1 takes 1 header byte
         // plus 10 value bytes.
-        int tmp2__ = instance.id;
+        int id = instance.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2__, dest);
-        int tmp13__ = instance.type;
+        ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        int type = instance.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp13__, dest);
-        string tmp22__ = instance.title;
+        ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+        string title = instance.title;
         // Unlike the other messages here, empty strings are skipped as well as nulls. A title of
         // "" and a missing title are indistinguishable to the reader, and the same holds for
         // content and both dates.
-        if (tmp22__ != null && tmp22__ != "") {
+        if (title != null && title != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp22__, dest);
+            ProtoBuf.ProtoWriter.WriteString(title, dest);
         }
-        string tmp35__ = instance.content;
-        if (tmp35__ != null && tmp35__ != "") {
+        string content = instance.content;
+        if (content != null && content != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp35__, dest);
+            ProtoBuf.ProtoWriter.WriteString(content, dest);
         }
-        string tmp48__ = instance.startDate;
-        if (tmp48__ != null && tmp48__ != "") {
+        string startDate = instance.startDate;
+        if (startDate != null && startDate != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp48__, dest);
+            ProtoBuf.ProtoWriter.WriteString(startDate, dest);
         }
-        string tmp61__ = instance.endDate;
-        if (tmp61__ != null && tmp61__ != "") {
+        string endDate = instance.endDate;
+        if (endDate != null && endDate != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp61__, dest);
+            ProtoBuf.ProtoWriter.WriteString(endDate, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -442,16 +437,15 @@ namespace Data
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AtlasProto), instance.GetType());
         }
         // A null or empty atlas list produces no bytes for field 1.
-        System.Collections.Generic.List<AtlasProto.AtlasTemplate> tmp0__ = instance.atlas;
-        if (tmp0__ != null) {
-            System.Collections.Generic.List<AtlasProto.AtlasTemplate> tmp8__ = tmp0__;
-            foreach (AtlasProto.AtlasTemplate tmp15__ in tmp8__)
+        System.Collections.Generic.List<AtlasProto.AtlasTemplate> list = instance.atlas;
+        if (list != null) {
+            foreach (AtlasProto.AtlasTemplate item in list)
             {
                 // Each atlas entry is its own length-delimited record under field 1, so entries
                 // can be appended on the wire without rewriting earlier ones.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp15__, dest);
-                Write(tmp15__, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -474,15 +468,13 @@ namespace Data
                 }
                 int num2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<AtlasProto.AtlasTemplate> tmp14__ = fieldvalue;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    AtlasProto.AtlasTemplate tmp16__;
+                    AtlasProto.AtlasTemplate item;
                     // Each atlas entry starts from a fresh object, because default(...) is null
                     // for this type.
-                    tmp16__ = Read(default(AtlasProto.AtlasTemplate), source);
+                    item = Read(default(AtlasProto.AtlasTemplate), source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    AtlasProto.AtlasTemplate subItem11 = tmp16__;
-                    tmp14__.Add(subItem11);
+                    fieldvalue.Add(item);
                 } while (source.TryReadFieldHeader(num2));
                 continue;
             }
@@ -512,25 +504,25 @@ namespace Data
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AtlasProto.AtlasTemplate), instance.GetType());
         }
         // id is always written, even when zero. Example: id = 5 encodes as 0x08 0x05.
-        int tmp2__ = instance.id;
+        int id = instance.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2__, dest);
-        string tmp14__ = instance.name;
+        ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+        string name = instance.name;
         // name, type and belong are skipped only when null. An empty string still goes out as a
         // zero-length field.
-        if (tmp14__ != null) {
+        if (name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp14__, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        string tmp26__ = instance.type;
-        if (tmp26__ != null) {
+        string type = instance.type;
+        if (type != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp26__, dest);
+            ProtoBuf.ProtoWriter.WriteString(type, dest);
         }
-        string tmp38__ = instance.belong;
-        if (tmp38__ != null) {
+        string belong = instance.belong;
+        if (belong != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp38__, dest);
+            ProtoBuf.ProtoWriter.WriteString(belong, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -614,9 +606,9 @@ namespace Data
         }
         // levelId is always written, so a level of 0 reaches the reader as an explicit field
         // rather than being left out.
-        int tmp2__ = instance.levelId;
+        int levelId = instance.levelId;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp2__, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(levelId, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static AutoPVEBattleC2S Read(AutoPVEBattleC2S instance, ProtoBuf.ProtoReader source)
@@ -660,9 +652,9 @@ namespace Data
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AutoPVEBattleS2C), instance.GetType());
         }
         // result is always written. false encodes as 0x08 0x00.
-        bool tmp2__ = instance.result;
+        bool result = instance.result;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteBoolean(tmp2__, dest);
+        ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static AutoPVEBattleS2C Read(AutoPVEBattleS2C instance, ProtoBuf.ProtoReader source)
@@ -705,18 +697,18 @@ namespace Data
         if (instance.GetType() != typeof(BaptizeEquipmentC2S)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BaptizeEquipmentC2S), instance.GetType());
         }
-        string tmp0__ = instance.equipmentId;
+        string equipmentId = instance.equipmentId;
         // equipmentId is omitted when null. baptizeType is written after it in either case, so
         // field 2 is present even without field 1.
-        if (tmp0__ != null) {
+        if (equipmentId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0__, dest);
+            ProtoBuf.ProtoWriter.WriteString(equipmentId, dest);
         }
         // baptizeType is always written, zero included. Negative values take ten bytes as a
         // varint.
-        int tmp8__ = instance.baptizeType;
+        int baptizeType = instance.baptizeType;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(tmp8__, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(baptizeType, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static BaptizeEquipmentC2S Read(BaptizeEquipmentC2S instance, ProtoBuf.ProtoReader source)
@@ -774,16 +766,15 @@ namespace Data
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BaseValueProto), instance.GetType());
         }
         // A null or empty bean list writes nothing for field 1.
-        System.Collections.Generic.List<BaseValueProto.BaseValueBean> tmp0__ = instance.beans;
-        if (tmp0__ != null) {
-            System.Collections.Generic.List<BaseValueProto.BaseValueBean> tmp8__ = tmp0__;
-            foreach (BaseValueProto.BaseValueBean tmp15__ in tmp8__)
+        System.Collections.Generic.List<BaseValueProto.BaseValueBean> list = instance.beans;
+        if (list != null) {
+            foreach (BaseValueProto.BaseValueBean item in list)
             {
                 // Each name/value pair is its own length-delimited record under field 1, header
                 // 0x0A.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp15__, dest);
-                Write(tmp15__, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -806,15 +797,13 @@ namespace Data
                 }
                 int num2 = source.FieldNumber;
                 do {
-                    System.Collections.Generic.List<BaseValueProto.BaseValueBean> tmp14__ = fieldvalue;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    BaseValueProto.BaseValueBean tmp16__;
+                    BaseValueProto.BaseValueBean item;
                     // Each name/value record starts from a fresh object, because default(...) is
                     // null for this type.
-                    tmp16__ = Read(default(BaseValueProto.BaseValueBean), source);
+                    item = Read(default(BaseValueProto.BaseValueBean), source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    BaseValueProto.BaseValueBean subItem11 = tmp16__;
-                    tmp14__.Add(subItem11);
+                    fieldvalue.Add(item);
                 } while (source.TryReadFieldHeader(num2));
                 continue;
             }
@@ -843,17 +832,17 @@ namespace Data
         if (instance.GetType() != typeof(BaseValueProto.BaseValueBean)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BaseValueProto.BaseValueBean), instance.GetType());
         }
-        string tmp0__ = instance.name;
+        string name = instance.name;
         // Both name and value are text. They are skipped when null and written even when empty, so
         // "" survives a round trip.
-        if (tmp0__ != null) {
+        if (name != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp0__, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
-        string tmp8__ = instance.value;
-        if (tmp8__ != null) {
+        string value = instance.value;
+        if (value != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(tmp8__, dest);
+            ProtoBuf.ProtoWriter.WriteString(value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
