@@ -183,15 +183,15 @@ namespace Data {
                     case 1: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentPropertyUpdateS2C(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.equipmentId = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.equipmentId = text;
                         break;
                     }
                     case 2: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentPropertyUpdateS2C(), reader);
-                        EquipmentProperty tmp2 = obj.equipmentProperty;
+                        EquipmentProperty existing = obj.equipmentProperty;
                         // The token bounds this nested read to the sub-item's length. EndSubItem
                         // must be called with the same token before the outer loop reads the next
                         // header.
@@ -199,11 +199,10 @@ namespace Data {
                         // The current equipmentProperty is passed in, so a second field 2 in the
                         // same message merges into the existing object instead of replacing it.
                         // Fields missing from the later copy keep their earlier values.
-                        EquipmentProperty tmp2Out = Read(tmp2, reader);
+                        EquipmentProperty equipmentProperty = Read(existing, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        EquipmentProperty tmp2local = tmp2Out;
-                        if (tmp2local != null)
-                            obj.equipmentProperty = tmp2local;
+                        if (equipmentProperty != null)
+                            obj.equipmentProperty = equipmentProperty;
                         break;
                     }
                     default: {
@@ -222,8 +221,8 @@ namespace Data {
             if (obj.GetType() != typeof(EquipmentProto))
                 ThrowUnexpectedSubtype(typeof(EquipmentProto), obj.GetType());
             if (obj.equipments != null) {
-                List<EquipmentProto.EquipmentBean> tmp1 = obj.equipments;
-                foreach(EquipmentProto.EquipmentBean item2 in tmp1) {
+                List<EquipmentProto.EquipmentBean> list = obj.equipments;
+                foreach(EquipmentProto.EquipmentBean item2 in list) {
                     // Each element gets its own field 1 header and length-prefixed body; the list
                     // is never packed. A null list and an empty list both write nothing here.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -245,24 +244,23 @@ namespace Data {
                     case 1: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto(), reader);
-                        List<EquipmentProto.EquipmentBean> tmp1 = obj.equipments;
-                        if (tmp1 == null) {
-                            tmp1 = new List<EquipmentProto.EquipmentBean>();
+                        List<EquipmentProto.EquipmentBean> list = obj.equipments;
+                        if (list == null) {
+                            list = new List<EquipmentProto.EquipmentBean>();
                         }
                         // The do/while below keeps reading items while the next header repeats
                         // this field number, so a run of consecutive field 1 entries is read in
                         // one pass. A field 1 entry that appears again after some other field
                         // comes back through this case.
-                        int tmp1fieldNumberLocal = reader.FieldNumber;
+                        int listFieldNumber = reader.FieldNumber;
                         do {
-                            List<EquipmentProto.EquipmentBean> item2Tmp = tmp1;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each element is read starting from null, so every entry becomes a
                             // fresh EquipmentBean and never merges into an earlier one.
                             EquipmentProto.EquipmentBean item2 = Read((EquipmentProto.EquipmentBean)null, reader);
                             ProtoReader.EndSubItem(token, reader);
-                            item2Tmp.Add(item2);
-                        } while (reader.TryReadFieldHeader(tmp1fieldNumberLocal));
+                            list.Add(item2);
+                        } while (reader.TryReadFieldHeader(listFieldNumber));
 
                         break;
                     }
@@ -392,17 +390,17 @@ namespace Data {
                     case 2: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.description = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.description = text;
                         break;
                     }
                     case 3: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.icon = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.icon = text;
                         break;
                     }
                     case 4: {
@@ -414,9 +412,9 @@ namespace Data {
                     case 5: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.quality_random = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.quality_random = text;
                         break;
                     }
                     case 6: {
@@ -440,49 +438,49 @@ namespace Data {
                     case 9: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.mainnature_value = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.mainnature_value = text;
                         break;
                     }
                     case 10: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.strong = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.strong = text;
                         break;
                     }
                     case 11: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.reactivity = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.reactivity = text;
                         break;
                     }
                     case 12: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.art = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.art = text;
                         break;
                     }
                     case 13: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.sta = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.sta = text;
                         break;
                     }
                     case 14: {
                         if (obj == null)
                             ProtoReader.NoteObject(obj = new EquipmentProto.EquipmentBean(), reader);
-                        string tmp1 = reader.ReadString();
-                        if (tmp1 != null)
-                            obj.name = tmp1;
+                        string text = reader.ReadString();
+                        if (text != null)
+                            obj.name = text;
                         break;
                     }
                     case 15: {
@@ -556,18 +554,18 @@ namespace Data {
             else ProtoWriter.ThrowEnumException(writer, obj);
         }
         private static EquipmentType Read(EquipmentType val, ProtoReader reader) {
-            EquipmentType tmpLocal = default(EquipmentType);
+            EquipmentType result = default(EquipmentType);
             // Any number other than 1, 2 or 3 throws. A member this mapping does not know
             // therefore fails the read rather than falling back to the default.
-            int enaval = reader.ReadInt32();
-            if (enaval == 1)
-                tmpLocal = EquipmentType.ITEM;
-            else if (enaval == 2)
-                tmpLocal = EquipmentType.EQUIPMENT;
-            else if (enaval == 3)
-                tmpLocal = EquipmentType.MODIFICATION;
-            else reader.ThrowEnumException(typeof(EquipmentType), enaval);
-            return tmpLocal;
+            int value = reader.ReadInt32();
+            if (value == 1)
+                result = EquipmentType.ITEM;
+            else if (value == 2)
+                result = EquipmentType.EQUIPMENT;
+            else if (value == 3)
+                result = EquipmentType.MODIFICATION;
+            else reader.ThrowEnumException(typeof(EquipmentType), value);
+            return result;
         }
         private static void Write(ExchangeSkillPointC2S obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(ExchangeSkillPointC2S))
