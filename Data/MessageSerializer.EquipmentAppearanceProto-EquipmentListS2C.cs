@@ -122,7 +122,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             num = c.ReadInt32();
@@ -132,7 +132,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str1 = c.ReadString();
@@ -148,7 +148,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str2 = c.ReadString();
@@ -162,7 +162,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str3 = c.ReadString();
@@ -176,7 +176,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str4 = c.ReadString();
@@ -190,7 +190,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str5 = c.ReadString();
@@ -204,7 +204,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str6 = c.ReadString();
@@ -218,7 +218,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str7 = c.ReadString();
@@ -232,7 +232,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str8 = c.ReadString();
@@ -246,7 +246,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str9 = c.ReadString();
@@ -260,7 +260,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             num = c.ReadInt32();
@@ -270,7 +270,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str10 = c.ReadString();
@@ -284,7 +284,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str11 = c.ReadString();
@@ -298,7 +298,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str12 = c.ReadString();
@@ -312,7 +312,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str13 = c.ReadString();
@@ -328,7 +328,7 @@ namespace Data
             if (b == null)
             {
               EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             c.AppendExtensionData((ProtoBuf.IExtensible) b);
@@ -340,7 +340,7 @@ namespace Data
       if (b == null)
       {
         EquipmentAppearanceProto.EquipmentAppearanceBean instance = new EquipmentAppearanceProto.EquipmentAppearanceBean();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+        ProtoBuf.ProtoReader.NoteObject(instance, c);
         b = instance;
       }
       return b;
@@ -433,7 +433,7 @@ namespace Data
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, c);
         // The sub-message is length-prefixed. StartSubItem and EndSubItem must pair around the
         // nested Write so the reader can find where the property ends. Tag (10 << 3) | 2 = 82.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) equipmentProperty, c);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipmentProperty, c);
         MessageSerializer.Write(equipmentProperty, c);
         ProtoBuf.ProtoWriter.EndSubItem(token, c);
       }
@@ -477,7 +477,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str1 = c.ReadString();
@@ -491,7 +491,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num1 = c.ReadInt32();
@@ -501,7 +501,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num2 = c.ReadInt32();
@@ -511,7 +511,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num3 = c.ReadInt32();
@@ -521,7 +521,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num4 = c.ReadInt32();
@@ -531,7 +531,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num5 = c.ReadInt32();
@@ -561,7 +561,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str2 = c.ReadString();
@@ -575,7 +575,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             // The list comes from b.modificationIds when it is set, so a merge read appends to the
@@ -595,7 +595,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             ulong num6 = c.ReadUInt64();
@@ -605,7 +605,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             // The current equipmentProperty is passed in, so a second field 10 in the same stream
@@ -626,7 +626,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num7 = c.ReadInt32();
@@ -636,7 +636,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num8 = c.ReadInt32();
@@ -646,7 +646,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num9 = c.ReadInt32();
@@ -656,7 +656,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num10 = c.ReadInt32();
@@ -666,7 +666,7 @@ namespace Data
             if (b == null)
             {
               EquipmentBean instance = new EquipmentBean();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             c.AppendExtensionData((ProtoBuf.IExtensible) b);
@@ -676,7 +676,7 @@ namespace Data
       if (b == null)
       {
         EquipmentBean instance = new EquipmentBean();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+        ProtoBuf.ProtoReader.NoteObject(instance, c);
         b = instance;
       }
       return b;
@@ -697,7 +697,7 @@ namespace Data
         {
           EquipmentBean equipmentBean = equipmentBeanList[index];
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) equipmentBean, c);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipmentBean, c);
           MessageSerializer.Write(equipmentBean, c);
           ProtoBuf.ProtoWriter.EndSubItem(token, c);
         }
@@ -714,7 +714,7 @@ namespace Data
           if (b == null)
           {
             EquipmentChangedListS2C instance = new EquipmentChangedListS2C();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+            ProtoBuf.ProtoReader.NoteObject(instance, c);
             b = instance;
           }
           // Read appends to an existing equipments list. Beans from repeated field 1 keep their
@@ -739,7 +739,7 @@ namespace Data
           if (b == null)
           {
             EquipmentChangedListS2C instance = new EquipmentChangedListS2C();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+            ProtoBuf.ProtoReader.NoteObject(instance, c);
             b = instance;
           }
           // Anything other than field 1 is kept as extension data.
@@ -750,7 +750,7 @@ namespace Data
       if (b == null)
       {
         EquipmentChangedListS2C instance = new EquipmentChangedListS2C();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+        ProtoBuf.ProtoReader.NoteObject(instance, c);
         b = instance;
       }
       return b;
@@ -785,7 +785,7 @@ namespace Data
             if (b == null)
             {
               EquipmentCombatSoulC2S instance = new EquipmentCombatSoulC2S();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             string str = c.ReadString();
@@ -800,7 +800,7 @@ namespace Data
             if (b == null)
             {
               EquipmentCombatSoulC2S instance = new EquipmentCombatSoulC2S();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             int num = c.ReadInt32();
@@ -811,7 +811,7 @@ namespace Data
             if (b == null)
             {
               EquipmentCombatSoulC2S instance = new EquipmentCombatSoulC2S();
-              ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+              ProtoBuf.ProtoReader.NoteObject(instance, c);
               b = instance;
             }
             c.AppendExtensionData((ProtoBuf.IExtensible) b);
@@ -822,7 +822,7 @@ namespace Data
       if (b == null)
       {
         EquipmentCombatSoulC2S instance = new EquipmentCombatSoulC2S();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+        ProtoBuf.ProtoReader.NoteObject(instance, c);
         b = instance;
       }
       return b;
@@ -842,7 +842,7 @@ namespace Data
         {
           EquipmentBean equipmentBean = equipmentBeanList[index];
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, c);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) equipmentBean, c);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(equipmentBean, c);
           MessageSerializer.Write(equipmentBean, c);
           ProtoBuf.ProtoWriter.EndSubItem(token, c);
         }
@@ -859,7 +859,7 @@ namespace Data
           if (b == null)
           {
             EquipmentListS2C instance = new EquipmentListS2C();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+            ProtoBuf.ProtoReader.NoteObject(instance, c);
             b = instance;
           }
           // The same append-and-merge rule applies here as in EquipmentChangedListS2C.
@@ -880,7 +880,7 @@ namespace Data
           if (b == null)
           {
             EquipmentListS2C instance = new EquipmentListS2C();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+            ProtoBuf.ProtoReader.NoteObject(instance, c);
             b = instance;
           }
           // Fields other than 1 go to extension data.
@@ -891,7 +891,7 @@ namespace Data
       if (b == null)
       {
         EquipmentListS2C instance = new EquipmentListS2C();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, c);
+        ProtoBuf.ProtoReader.NoteObject(instance, c);
         b = instance;
       }
       return b;
