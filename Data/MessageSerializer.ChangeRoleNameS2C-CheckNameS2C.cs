@@ -57,11 +57,11 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Data.ChangeRoleNameTipType.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::Data.ChangeRoleNameTipType.NAME_TO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeRoleNameTipType.NAME_TO_SHORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeRoleNameTipType.NAME_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeRoleNameTipType.NAME_BAD_WORDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeRoleNameTipType.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_TO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_TO_SHORT: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Data.ChangeRoleNameTipType.NAME_BAD_WORDS: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -86,7 +86,7 @@ namespace Data {
         private static void Write(global::Data.ChangeSignC2S obj, global::ProtoBuf.ProtoWriter writer){
             // Only the exact type is accepted. A subclass would carry members this method cannot
             // write, so it is refused instead of being silently truncated.
-            if (((object)obj).GetType() != typeof(global::Data.ChangeSignC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSignC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChangeSignC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSignC2S), obj.GetType());
             string val = obj.sign;
             // A null string is left out entirely, and the reader then leaves the field untouched,
             // so null round-trips to null only on a fresh object. An empty string is still
@@ -121,7 +121,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.ChangeSignS2C obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChangeSignS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSignS2C), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChangeSignS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSignS2C), obj.GetType());
             // result is always written, even when zero, so the reader always sees field 1.
             int val = obj.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -148,17 +148,17 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.ChangeSkillC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChangeSkillC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSkillC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChangeSkillC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeSkillC2S), obj.GetType());
             // The enum is checked before field 2 is written, so an out-of-range type stops the
             // write before the skills string.
             global::Data.ChangeType val = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(val)
             {
-                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
             }
             // skills is a single string field. Any splitting or joining of several skills happens
@@ -217,10 +217,10 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::Data.ChangeType.FIGHT: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Data.ChangeType.PVP: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Data.ChangeType.TEAM: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Data.ChangeType.BOSS: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -238,7 +238,7 @@ namespace Data {
             return nvalue;
         }
         private static void Write(global::Data.ChangeVehicleC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChangeVehicleC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeVehicleC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChangeVehicleC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChangeVehicleC2S), obj.GetType());
             // The vehicle id is always written, so zero and negative ids are sent as they are. A
             // negative id costs 10 bytes.
             int val = obj.newVehicleId;
@@ -266,7 +266,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.ChatBean obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChatBean)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatBean), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChatBean)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatBean), obj.GetType());
             // Fields 1, 2, 4 and 6 are written even when zero, unlike 8 and 9. They therefore
             // always appear on the wire and overwrite any value on the reading side.
             int vald = obj.roleId;
@@ -370,7 +370,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.ChatC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChatC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChatC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatC2S), obj.GetType());
             int val = obj.type;
             // This type is a plain int, not an enum, so any value, including negative ones, passes
             // through unchecked. A negative int32 written as a varint takes 10 bytes.
@@ -408,7 +408,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.ChatS2C obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.ChatS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatS2C), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.ChatS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ChatS2C), obj.GetType());
             // A null ChatBean omits field 1 completely, and reading such a message leaves words as
             // it was.
             global::Data.ChatBean suggestions = obj.words;
@@ -457,7 +457,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.CheckChatUpdateC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.CheckChatUpdateC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckChatUpdateC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.CheckChatUpdateC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckChatUpdateC2S), obj.GetType());
             // As in ChatC2S, type is an unchecked int. The uuid is sent only when not null.
             int val = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -494,7 +494,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.CheckItemDataC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.CheckItemDataC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckItemDataC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.CheckItemDataC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckItemDataC2S), obj.GetType());
             int val = obj.roleId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -529,7 +529,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.CheckItemDataS2C obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.CheckItemDataS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckItemDataS2C), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.CheckItemDataS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckItemDataS2C), obj.GetType());
             int val = obj.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -559,7 +559,7 @@ namespace Data {
         /// length 0.
         /// </summary>
         private static void Write(global::Data.CheckNameC2S obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.CheckNameC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckNameC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.CheckNameC2S)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckNameC2S), obj.GetType());
             string val = obj.name;
             if(val != null)
             {
@@ -588,7 +588,7 @@ namespace Data {
             return obj;
         }
         private static void Write(global::Data.CheckNameS2C obj, global::ProtoBuf.ProtoWriter writer){
-            if (((object)obj).GetType() != typeof(global::Data.CheckNameS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckNameS2C), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::Data.CheckNameS2C)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.CheckNameS2C), obj.GetType());
             // result is written unconditionally as field 1, and no range is enforced here.
             int val = obj.result;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
