@@ -96,9 +96,9 @@ namespace Data
         {
             // Only the exact type is accepted. A derived type could carry members this method
             // never writes, so it raises an error instead of dropping them.
-            if (((object)b).GetType() != typeof(CombatSoulProto.CombatSoulBean))
+            if (b.GetType() != typeof(CombatSoulProto.CombatSoulBean))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CombatSoulProto.CombatSoulBean), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CombatSoulProto.CombatSoulBean), b.GetType());
             }
             int id = b.id;
             // Field 1 with wire type Varint gives header (1 << 3) | 0 = 0x08. An id of 300 then
@@ -134,7 +134,7 @@ namespace Data
             ProtoWriter.WriteInt32(soulPrice, c);
             // Extension data captured by Read is written after field 8 with its original field
             // numbers.
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         /// <summary>
@@ -254,9 +254,9 @@ namespace Data
         /// </summary>
         private static void Write(CommonResultS2C b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(CommonResultS2C))
+            if (b.GetType() != typeof(CommonResultS2C))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CommonResultS2C), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CommonResultS2C), b.GetType());
             }
             bool result = b.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
@@ -273,7 +273,7 @@ namespace Data
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, c);
                 ProtoWriter.WriteInt32(errMsgCode, c);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         /// <summary>
@@ -340,9 +340,9 @@ namespace Data
         /// </summary>
         private static void Write(ConfirmTrainC2S b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(ConfirmTrainC2S))
+            if (b.GetType() != typeof(ConfirmTrainC2S))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ConfirmTrainC2S), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ConfirmTrainC2S), b.GetType());
             }
             string mercenaryId = b.mercenaryId;
             if (mercenaryId != null)
@@ -353,7 +353,7 @@ namespace Data
             int type = b.type;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
             ProtoWriter.WriteInt32(type, c);
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         private static ConfirmTrainC2S Read(ConfirmTrainC2S b, ProtoReader c)
@@ -410,9 +410,9 @@ namespace Data
         /// </summary>
         private static void Write(CreateCangC2S b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(CreateCangC2S))
+            if (b.GetType() != typeof(CreateCangC2S))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CreateCangC2S), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CreateCangC2S), b.GetType());
             }
             string cangName = b.cangName;
             if (cangName != null)
@@ -420,7 +420,7 @@ namespace Data
                 ProtoWriter.WriteFieldHeader(1, WireType.String, c);
                 ProtoWriter.WriteString(cangName, c);
             }
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         private static CreateCangC2S Read(CreateCangC2S b, ProtoReader c)
@@ -469,14 +469,14 @@ namespace Data
         /// </summary>
         private static void Write(CreateCangS2C b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(CreateCangS2C))
+            if (b.GetType() != typeof(CreateCangS2C))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CreateCangS2C), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CreateCangS2C), b.GetType());
             }
             int cangId = b.cangId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, c);
             ProtoWriter.WriteInt32(cangId, c);
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         private static CreateCangS2C Read(CreateCangS2C b, ProtoReader c)
@@ -522,9 +522,9 @@ namespace Data
         /// </summary>
         private static void Write(CreateRoleC2S b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(CreateRoleC2S))
+            if (b.GetType() != typeof(CreateRoleC2S))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CreateRoleC2S), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CreateRoleC2S), b.GetType());
             }
             string accountId = b.accountId;
             if (accountId != null)
@@ -632,7 +632,7 @@ namespace Data
                     ProtoWriter.WriteString(adudid, c);
                 }
             }
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         /// <summary>
@@ -839,9 +839,9 @@ namespace Data
 
         private static void Write(CreateRoleS2C b, ProtoWriter c)
         {
-            if (((object)b).GetType() != typeof(CreateRoleS2C))
+            if (b.GetType() != typeof(CreateRoleS2C))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(CreateRoleS2C), ((object)b).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(CreateRoleS2C), b.GetType());
             }
             CreateRoleTipType result = b.result;
             // The enum goes out through an explicit table, not its numeric value: SUCCESS
@@ -899,7 +899,7 @@ namespace Data
             int roleId = b.roleId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, c);
             ProtoWriter.WriteInt32(roleId, c);
-            ProtoWriter.AppendExtensionData((IExtensible)(object)b, c);
+            ProtoWriter.AppendExtensionData((IExtensible)b, c);
         }
 
         /// <summary>
