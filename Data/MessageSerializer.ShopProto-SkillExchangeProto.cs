@@ -67,7 +67,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             int num1 = source.ReadInt32();
@@ -77,7 +77,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             int num2 = source.ReadInt32();
@@ -87,7 +87,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             string str = source.ReadString();
@@ -103,7 +103,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             int num3 = source.ReadInt32();
@@ -113,7 +113,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             int num4 = source.ReadInt32();
@@ -123,7 +123,7 @@ namespace Data
             if (instance == null)
             {
               ShopProto.Shop shop = new ShopProto.Shop();
-              ProtoReader.NoteObject((object) shop, source);
+              ProtoReader.NoteObject(shop, source);
               instance = shop;
             }
             // A field number this type does not know is stored on the instance as extension data
@@ -137,7 +137,7 @@ namespace Data
       if (instance == null)
       {
         ShopProto.Shop shop = new ShopProto.Shop();
-        ProtoReader.NoteObject((object) shop, source);
+        ProtoReader.NoteObject(shop, source);
         instance = shop;
       }
       return instance;
@@ -173,7 +173,7 @@ namespace Data
             if (instance == null)
             {
               SignCangS2C signCangS2C = new SignCangS2C();
-              ProtoReader.NoteObject((object) signCangS2C, source);
+              ProtoReader.NoteObject(signCangS2C, source);
               instance = signCangS2C;
             }
             int num1 = source.ReadInt32();
@@ -183,7 +183,7 @@ namespace Data
             if (instance == null)
             {
               SignCangS2C signCangS2C = new SignCangS2C();
-              ProtoReader.NoteObject((object) signCangS2C, source);
+              ProtoReader.NoteObject(signCangS2C, source);
               instance = signCangS2C;
             }
             int num2 = source.ReadInt32();
@@ -193,7 +193,7 @@ namespace Data
             if (instance == null)
             {
               SignCangS2C signCangS2C = new SignCangS2C();
-              ProtoReader.NoteObject((object) signCangS2C, source);
+              ProtoReader.NoteObject(signCangS2C, source);
               instance = signCangS2C;
             }
             source.AppendExtensionData((IExtensible) instance);
@@ -203,7 +203,7 @@ namespace Data
       if (instance == null)
       {
         SignCangS2C signCangS2C = new SignCangS2C();
-        ProtoReader.NoteObject((object) signCangS2C, source);
+        ProtoReader.NoteObject(signCangS2C, source);
         instance = signCangS2C;
       }
       return instance;
@@ -237,7 +237,7 @@ namespace Data
             if (instance == null)
             {
               SkillBeanInfo skillBeanInfo = new SkillBeanInfo();
-              ProtoReader.NoteObject((object) skillBeanInfo, source);
+              ProtoReader.NoteObject(skillBeanInfo, source);
               instance = skillBeanInfo;
             }
             num = source.ReadInt32();
@@ -247,7 +247,7 @@ namespace Data
             if (instance == null)
             {
               SkillBeanInfo skillBeanInfo = new SkillBeanInfo();
-              ProtoReader.NoteObject((object) skillBeanInfo, source);
+              ProtoReader.NoteObject(skillBeanInfo, source);
               instance = skillBeanInfo;
             }
             num = source.ReadInt32();
@@ -257,7 +257,7 @@ namespace Data
             if (instance == null)
             {
               SkillBeanInfo skillBeanInfo = new SkillBeanInfo();
-              ProtoReader.NoteObject((object) skillBeanInfo, source);
+              ProtoReader.NoteObject(skillBeanInfo, source);
               instance = skillBeanInfo;
             }
             source.AppendExtensionData((IExtensible) instance);
@@ -267,7 +267,7 @@ namespace Data
       if (instance == null)
       {
         SkillBeanInfo skillBeanInfo = new SkillBeanInfo();
-        ProtoReader.NoteObject((object) skillBeanInfo, source);
+        ProtoReader.NoteObject(skillBeanInfo, source);
         instance = skillBeanInfo;
       }
       return instance;
@@ -292,7 +292,7 @@ namespace Data
             // per item. StartSubItem and EndSubItem must pair on the same token so the length
             // prefix covers exactly this effect's bytes. An empty list writes nothing, the same as
             // a null list.
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -316,7 +316,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto skillEffectProto = new SkillEffectProto();
-              ProtoReader.NoteObject((object) skillEffectProto, source);
+              ProtoReader.NoteObject(skillEffectProto, source);
               instance = skillEffectProto;
             }
             List<SkillEffectProto.SkillEffect> skillEffectList1 = instance.skillEffects;
@@ -344,7 +344,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto skillEffectProto = new SkillEffectProto();
-              ProtoReader.NoteObject((object) skillEffectProto, source);
+              ProtoReader.NoteObject(skillEffectProto, source);
               instance = skillEffectProto;
             }
             source.AppendExtensionData((IExtensible) instance);
@@ -354,7 +354,7 @@ namespace Data
       if (instance == null)
       {
         SkillEffectProto skillEffectProto = new SkillEffectProto();
-        ProtoReader.NoteObject((object) skillEffectProto, source);
+        ProtoReader.NoteObject(skillEffectProto, source);
         instance = skillEffectProto;
       }
       return instance;
@@ -500,7 +500,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -510,7 +510,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -520,7 +520,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             string str1 = source.ReadString();
@@ -534,7 +534,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -544,7 +544,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -554,7 +554,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             string str2 = source.ReadString();
@@ -568,7 +568,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             string str3 = source.ReadString();
@@ -582,7 +582,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             string str4 = source.ReadString();
@@ -596,7 +596,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -606,7 +606,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -616,7 +616,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -626,7 +626,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -636,7 +636,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -646,7 +646,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -656,7 +656,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -666,7 +666,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -676,7 +676,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -686,7 +686,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             string str5 = source.ReadString();
@@ -700,7 +700,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -710,7 +710,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             num = source.ReadInt32();
@@ -720,7 +720,7 @@ namespace Data
             if (instance == null)
             {
               SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-              ProtoReader.NoteObject((object) skillEffect, source);
+              ProtoReader.NoteObject(skillEffect, source);
               instance = skillEffect;
             }
             source.AppendExtensionData((IExtensible) instance);
@@ -730,7 +730,7 @@ namespace Data
       if (instance == null)
       {
         SkillEffectProto.SkillEffect skillEffect = new SkillEffectProto.SkillEffect();
-        ProtoReader.NoteObject((object) skillEffect, source);
+        ProtoReader.NoteObject(skillEffect, source);
         instance = skillEffect;
       }
       return instance;
@@ -752,7 +752,7 @@ namespace Data
             // Each bean is framed the same way as a skill effect: one field-1 header and one
             // length-prefixed sub-message per item, with the token closed before the next item
             // starts.
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
             ProtoWriter.EndSubItem(token, dest);
           }
@@ -776,7 +776,7 @@ namespace Data
             if (instance == null)
             {
               SkillExchangeProto skillExchangeProto = new SkillExchangeProto();
-              ProtoReader.NoteObject((object) skillExchangeProto, source);
+              ProtoReader.NoteObject(skillExchangeProto, source);
               instance = skillExchangeProto;
             }
             List<SkillExchangeProto.SkillExchangeBean> skillExchangeBeanList1 = instance.skillExchanges;
@@ -799,7 +799,7 @@ namespace Data
             if (instance == null)
             {
               SkillExchangeProto skillExchangeProto = new SkillExchangeProto();
-              ProtoReader.NoteObject((object) skillExchangeProto, source);
+              ProtoReader.NoteObject(skillExchangeProto, source);
               instance = skillExchangeProto;
             }
             source.AppendExtensionData((IExtensible) instance);
@@ -809,7 +809,7 @@ namespace Data
       if (instance == null)
       {
         SkillExchangeProto skillExchangeProto = new SkillExchangeProto();
-        ProtoReader.NoteObject((object) skillExchangeProto, source);
+        ProtoReader.NoteObject(skillExchangeProto, source);
         instance = skillExchangeProto;
       }
       return instance;
