@@ -70,7 +70,7 @@ namespace Data {
         {
             // Only the exact type is accepted. A subclass could carry members this method never
             // writes, so it throws instead of silently dropping them.
-            if(((object)obj).GetType() != typeof(global::Data.SkillProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SkillProto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto), obj.GetType());
             // A null list writes nothing, and so does an empty one. A reader sees no field 1 in
             // either case and cannot tell the two apart.
             if(obj.skills != null)
@@ -133,7 +133,7 @@ namespace Data {
         /// </summary>
         private static void Write(global::Data.SkillProto.Skill obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SkillProto.Skill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto.Skill), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SkillProto.Skill)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillProto.Skill), obj.GetType());
             int valueFrom_id = obj.id;
             // A header is (field << 3) | wire type, so field 1 as a varint is the single byte
             // 0x08, and an id of 150 follows as 0x96 0x01. Negative values are sign-extended and
@@ -299,7 +299,7 @@ namespace Data {
         /// </summary>
         private static void Write(global::Data.SkillResult obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SkillResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillResult), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SkillResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SkillResult), obj.GetType());
             // skillId and nowExp are always written, zero included.
             int valueFrom_skillId = obj.skillId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -350,13 +350,13 @@ namespace Data {
         /// </summary>
         private static void Write(global::Data.SmeltEquipmentC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SmeltEquipmentC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SmeltEquipmentC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentC2S), obj.GetType());
             if(obj.equipmentIds != null)
             {
                 List<string> list = obj.equipmentIds;
                 for(int i = 0 ; i < list.Count ; i++)
                 {
-                    string item = (string)list[i];
+                    string item = list[i];
                     // Each id is its own length-delimited record under field 1. List order is wire
                     // order, and the reader appends in that order.
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -379,7 +379,7 @@ namespace Data {
                         do{
                             // Items are appended without deduplication, so a repeated id stays
                             // repeated.
-                            var item = (string)reader.ReadString();
+                            var item = reader.ReadString();
                             equipmentIds.Add(item);
                         }while(reader.TryReadFieldHeader(equipmentIds_fieldNumber));
                         break;
@@ -394,7 +394,7 @@ namespace Data {
         }
         private static void Write(global::Data.SmeltEquipmentS2C obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SmeltEquipmentS2C)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentS2C), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SmeltEquipmentS2C)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltEquipmentS2C), obj.GetType());
             int valueFrom_result = obj.result;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_result, writer);
@@ -444,13 +444,13 @@ namespace Data {
         }
         private static void Write(global::Data.SmeltModificationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SmeltModificationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltModificationC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SmeltModificationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SmeltModificationC2S), obj.GetType());
             if(obj.uuids != null)
             {
                 List<string> list = obj.uuids;
                 for(int i = 0 ; i < list.Count ; i++)
                 {
-                    string item = (string)list[i];
+                    string item = list[i];
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     ProtoWriter.WriteString(item, writer);
                 }
@@ -469,7 +469,7 @@ namespace Data {
                         do{
                             // Same unpacked layout as equipmentIds: one length-delimited string
                             // per header under field 1.
-                            var item = (string)reader.ReadString();
+                            var item = reader.ReadString();
                             uuids.Add(item);
                         }while(reader.TryReadFieldHeader(uuids_fieldNumber));
                         break;
@@ -484,7 +484,7 @@ namespace Data {
         }
         private static void Write(global::Data.StrengthLocationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.StrengthLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthLocationC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.StrengthLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthLocationC2S), obj.GetType());
             // location is always written, zero included. For example, location 3 encodes as 0x08
             // 0x03.
             int valueFrom_location = obj.location;
@@ -512,7 +512,7 @@ namespace Data {
         }
         private static void Write(global::Data.StrengthMercenaryLocationC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.StrengthMercenaryLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthMercenaryLocationC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.StrengthMercenaryLocationC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.StrengthMercenaryLocationC2S), obj.GetType());
             // Both fields are always written in field order, mercenaryId as field 1 and location
             // as field 2. Swapping the numbers here would swap the values on the other side
             // without any error.
@@ -554,7 +554,7 @@ namespace Data {
         /// </summary>
         private static void Write(global::Data.SweepBeheadBossC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SweepBeheadBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepBeheadBossC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SweepBeheadBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepBeheadBossC2S), obj.GetType());
             int valueFrom_levelId = obj.levelId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_levelId, writer);
@@ -584,7 +584,7 @@ namespace Data {
         /// </summary>
         private static void Write(global::Data.SweepCommonBossC2S obj, ProtoWriter writer)
         {
-            if(((object)obj).GetType() != typeof(global::Data.SweepCommonBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepCommonBossC2S), ((object)obj).GetType());
+            if(obj.GetType() != typeof(global::Data.SweepCommonBossC2S)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.SweepCommonBossC2S), obj.GetType());
             int valueFrom_levelId = obj.levelId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(valueFrom_levelId, writer);
