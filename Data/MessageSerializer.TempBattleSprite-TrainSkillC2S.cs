@@ -134,8 +134,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         private static void Write(Data.TempMercenary obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A derived instance would lose any fields this
             // method does not know about, so it throws instead of writing a partial message.
-            if (((object)obj).GetType() != typeof(Data.TempMercenary)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TempMercenary), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TempMercenary)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TempMercenary), obj.GetType());
             }
             {
                 int _x10 = obj.modelId;
@@ -195,8 +195,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// fields.
         /// </summary>
         private static void Write(Data.TextProto obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TextProto)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TextProto), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TextProto)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TextProto), obj.GetType());
             }
             {
                 global::System.Collections.Generic.List<Data.TextProto.Text> _x10 = obj.texts;
@@ -265,8 +265,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// is always written, and the strings are skipped as described per field.
         /// </summary>
         private static void Write(Data.TextProto.Text obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TextProto.Text)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TextProto.Text), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TextProto.Text)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TextProto.Text), obj.GetType());
             }
             {
                 int _x10 = obj.arrayIndex;
@@ -450,8 +450,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// Writes each TitleBean as a repeated field 1 sub-message.
         /// </summary>
         private static void Write(Data.TitleProto obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TitleProto)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TitleProto), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TitleProto)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TitleProto), obj.GetType());
             }
             {
                 global::System.Collections.Generic.List<Data.TitleProto.TitleBean> _x10 = obj.titles;
@@ -512,8 +512,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// "".
         /// </summary>
         private static void Write(Data.TitleProto.TitleBean obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TitleProto.TitleBean)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TitleProto.TitleBean), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TitleProto.TitleBean)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TitleProto.TitleBean), obj.GetType());
             }
             {
                 int _x10 = obj.id;
@@ -697,8 +697,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// 2 only when present.
         /// </summary>
         private static void Write(Data.TopOneBean obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TopOneBean)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TopOneBean), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TopOneBean)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TopOneBean), obj.GetType());
             }
             {
                 int _x10 = obj.type;
@@ -772,8 +772,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// written, zero included.
         /// </summary>
         private static void Write(Data.TrainMercenaryC2S obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TrainMercenaryC2S)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainMercenaryC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TrainMercenaryC2S)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainMercenaryC2S), obj.GetType());
             }
             {
                 int _x10 = obj.mercenaryId;
@@ -834,8 +834,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// written, zero included.
         /// </summary>
         private static void Write(Data.TrainMercenaryS2C obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TrainMercenaryS2C)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainMercenaryS2C), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TrainMercenaryS2C)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainMercenaryS2C), obj.GetType());
             }
             {
                 int _x10 = obj.strong;
@@ -921,8 +921,8 @@ namespace Data { public sealed partial class MessageSerializer : global::ProtoBu
         /// Only skillId is written, as field 1, followed by any retained unknown fields.
         /// </summary>
         private static void Write(Data.TrainSkillC2S obj, ProtoBuf.ProtoWriter dest) {
-            if (((object)obj).GetType() != typeof(Data.TrainSkillC2S)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainSkillC2S), ((object)obj).GetType());
+            if (obj.GetType() != typeof(Data.TrainSkillC2S)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Data.TrainSkillC2S), obj.GetType());
             }
             {
                 int _x10 = obj.skillId;
