@@ -16,7 +16,7 @@ namespace Data
 			global::Data.CreateRoleTipType result = default(CreateRoleTipType);
 			// The wire value is mapped case by case. Anything outside 0 to 9 throws instead of
 			// producing an enum value with no named member.
-			int num = (int)source.ReadInt32();
+			int num = source.ReadInt32();
 			switch (num)
 			{
 				case 0: result = global::Data.CreateRoleTipType.SUCCESS; break;
@@ -83,7 +83,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _dailyMissionId = (int)source.ReadInt32();
+						int _dailyMissionId = source.ReadInt32();
 						instance.dailyMissionId = _dailyMissionId;
 						continue;
 					case 2:
@@ -93,7 +93,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _count = (int)source.ReadInt32();
+						int _count = source.ReadInt32();
 						instance.count = _count;
 						continue;
 					case 3:
@@ -103,7 +103,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _rewardCount = (int)source.ReadInt32();
+						int _rewardCount = source.ReadInt32();
 						instance.rewardCount = _rewardCount;
 						continue;
 					// A field with no case here is kept on the instance as extension data rather
@@ -174,7 +174,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _dailyRewardInfo = (int)source.ReadInt32();
+						int _dailyRewardInfo = source.ReadInt32();
 						instance.dailyRewardInfo = _dailyRewardInfo;
 						continue;
 					case 2:
@@ -193,7 +193,7 @@ namespace Data
 						// next header only when it repeats this same field. Any other header is
 						// left for the outer loop, so a run of consecutive elements is read in one
 						// pass.
-						int __fieldNumber = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do
 						{
 							var listValue = listRef;
@@ -206,7 +206,7 @@ namespace Data
 							global::Data.DailyMissionBean item = Read((DailyMissionBean)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							listValue.Add(item);
-						} while (source.TryReadFieldHeader(__fieldNumber));
+						} while (source.TryReadFieldHeader(fieldNumber));
 						continue;
 					default: // Unknown field
 						if (instance == null)
@@ -271,7 +271,7 @@ namespace Data
 						{
 							listRef = new System.Collections.Generic.List<global::Data.DailyMissionProto.DailyMissionBean>();
 						}
-						int __fieldNumber = source.FieldNumber;
+						int fieldNumber = source.FieldNumber;
 						do
 						{
 							var listValue = listRef;
@@ -279,7 +279,7 @@ namespace Data
 							global::Data.DailyMissionProto.DailyMissionBean item = Read((DailyMissionProto.DailyMissionBean)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							listValue.Add(item);
-						} while (source.TryReadFieldHeader(__fieldNumber));
+						} while (source.TryReadFieldHeader(fieldNumber));
 						continue;
 					default: // Unknown field
 						if (instance == null)
@@ -400,7 +400,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _id = (int)source.ReadInt32();
+						int _id = source.ReadInt32();
 						instance.id = _id;
 						continue;
 					case 2:
@@ -410,7 +410,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _name = (string)source.ReadString();
+						string _name = source.ReadString();
 						// A null string from the reader is not assigned, so the field keeps
 						// whatever value it already had.
 						if (_name != null)
@@ -423,7 +423,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _description = (string)source.ReadString();
+						string _description = source.ReadString();
 						if (_description != null)
 							instance.description = _description;
 						continue;
@@ -434,7 +434,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _jump = (string)source.ReadString();
+						string _jump = source.ReadString();
 						if (_jump != null)
 							instance.jump = _jump;
 						continue;
@@ -445,7 +445,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _type = (int)source.ReadInt32();
+						int _type = source.ReadInt32();
 						instance.type = _type;
 						continue;
 					case 6:
@@ -455,7 +455,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _nextId = (int)source.ReadInt32();
+						int _nextId = source.ReadInt32();
 						instance.nextId = _nextId;
 						continue;
 					case 7:
@@ -465,7 +465,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _lockStauts = (int)source.ReadInt32();
+						int _lockStauts = source.ReadInt32();
 						instance.lockStauts = _lockStauts;
 						continue;
 					case 8:
@@ -475,7 +475,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _missionType = (int)source.ReadInt32();
+						int _missionType = source.ReadInt32();
 						instance.missionType = _missionType;
 						continue;
 					case 9:
@@ -485,7 +485,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _parm = (string)source.ReadString();
+						string _parm = source.ReadString();
 						if (_parm != null)
 							instance.parm = _parm;
 						continue;
@@ -496,7 +496,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _num = (int)source.ReadInt32();
+						int _num = source.ReadInt32();
 						instance.num = _num;
 						continue;
 					case 11:
@@ -506,7 +506,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _hort = (string)source.ReadString();
+						string _hort = source.ReadString();
 						if (_hort != null)
 							instance.hort = _hort;
 						continue;
@@ -517,9 +517,9 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _reward = (string)source.ReadString();
-						if (_reward != null)
-							instance.reward = _reward;
+						string reward = source.ReadString();
+						if (reward != null)
+							instance.reward = reward;
 						continue;
 					default: // Unknown field
 						if (instance == null)
@@ -570,7 +570,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _mailId = (string)source.ReadString();
+						string _mailId = source.ReadString();
 						if (_mailId != null)
 							instance.mailId = _mailId;
 						continue;
@@ -623,7 +623,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _vehicleId = (int)source.ReadInt32();
+						int _vehicleId = source.ReadInt32();
 						instance.vehicleId = _vehicleId;
 						continue;
 					case 2:
@@ -633,7 +633,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _type = (int)source.ReadInt32();
+						int _type = source.ReadInt32();
 						instance.type = _type;
 						continue;
 					default: // Unknown field
@@ -673,11 +673,11 @@ namespace Data
 			// downlineTime is written as a plain varint, not zigzag, so a negative value takes ten
 			// bytes. The same holds for negative values passed to WriteInt32, because they are
 			// sign-extended to 64 bits.
-			long l = instance.downlineTime;
-			if (l != default(long))
+			long downlineTime = instance.downlineTime;
+			if (downlineTime != default(long))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(l, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(downlineTime, dest);
 			}
 			num = instance.battleLevel;
 			if (num != default(int))
@@ -723,12 +723,12 @@ namespace Data
 			}
 			// The reward is nested as a length-delimited sub-message (field 11, header 0x5A) and
 			// is omitted when null.
-			global::Data.RewardMessage _reward = instance.reward;
-			if (_reward != null)
+			global::Data.RewardMessage reward = instance.reward;
+			if (reward != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_reward, dest);
-				Write(_reward, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+				Write(reward, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -754,7 +754,7 @@ namespace Data
 						}
 						// A bool is read from a varint. Any nonzero value reads as true, although
 						// the writer only ever emits 0 or 1.
-						bool _result = (bool)source.ReadBoolean();
+						bool _result = source.ReadBoolean();
 						instance.result = _result;
 						continue;
 					case 2:
@@ -764,7 +764,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _level = (int)source.ReadInt32();
+						int _level = source.ReadInt32();
 						instance.level = _level;
 						continue;
 					case 3:
@@ -776,7 +776,7 @@ namespace Data
 						}
 						// The full 64-bit range is accepted, so a ten-byte negative varint from
 						// the writer reads back exactly.
-						long _downlineTime = (long)source.ReadInt64();
+						long _downlineTime = source.ReadInt64();
 						instance.downlineTime = _downlineTime;
 						continue;
 					case 4:
@@ -786,7 +786,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _battleLevel = (int)source.ReadInt32();
+						int _battleLevel = source.ReadInt32();
 						instance.battleLevel = _battleLevel;
 						continue;
 					case 5:
@@ -796,7 +796,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						int _battleTimes = (int)source.ReadInt32();
+						int _battleTimes = source.ReadInt32();
 						instance.battleTimes = _battleTimes;
 						continue;
 					case 6:
@@ -806,7 +806,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _whiteInfo = (string)source.ReadString();
+						string _whiteInfo = source.ReadString();
 						if (_whiteInfo != null)
 							instance.whiteInfo = _whiteInfo;
 						continue;
@@ -817,7 +817,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _greenInfo = (string)source.ReadString();
+						string _greenInfo = source.ReadString();
 						if (_greenInfo != null)
 							instance.greenInfo = _greenInfo;
 						continue;
@@ -828,7 +828,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _blueInfo = (string)source.ReadString();
+						string _blueInfo = source.ReadString();
 						if (_blueInfo != null)
 							instance.blueInfo = _blueInfo;
 						continue;
@@ -839,7 +839,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _purpleInfo = (string)source.ReadString();
+						string _purpleInfo = source.ReadString();
 						if (_purpleInfo != null)
 							instance.purpleInfo = _purpleInfo;
 						continue;
@@ -850,7 +850,7 @@ namespace Data
 							global::ProtoBuf.ProtoReader.NoteObject(newInst, source);
 							instance = newInst;
 						}
-						string _orangeInfo = (string)source.ReadString();
+						string _orangeInfo = source.ReadString();
 						if (_orangeInfo != null)
 							instance.orangeInfo = _orangeInfo;
 						continue;
@@ -864,11 +864,11 @@ namespace Data
 						// The reward already on the instance is passed in, so a second field 11 in
 						// the same message merges into the object read earlier rather than
 						// replacing it, as protobuf merge rules expect.
-						global::Data.RewardMessage _reward = instance.reward;
+						global::Data.RewardMessage reward = instance.reward;
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-						global::Data.RewardMessage ___reward = Read((global::Data.RewardMessage)_reward, source);
+						global::Data.RewardMessage readReward = Read(reward, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-						global::Data.RewardMessage value = ___reward;
+						global::Data.RewardMessage value = readReward;
 						// Only a non-null result is assigned, so a reward already set is never
 						// cleared here.
 						if (value != null)
