@@ -664,22 +664,22 @@ namespace Data {
 			// throws.
 			switch(local_tipType) {
 			case Data.ChooseServerTipType.SUCCESS:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_DEBUG:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_NOT_EXIST:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 			case Data.ChooseServerTipType.ACCOUNT_NOT_EXIST:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 			case Data.ChooseServerTipType.PASSWORD_ERROR:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 			default:
 				// The field-1 header is already written when this throws, so the writer holds a
@@ -799,22 +799,22 @@ namespace Data {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch(instance) {
 			case Data.ChooseServerTipType.SUCCESS:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_DEBUG:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_NOT_EXIST:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 			case Data.ChooseServerTipType.SERVER_LOGIN_TO_MANY:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 			case Data.ChooseServerTipType.ACCOUNT_NOT_EXIST:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
 			case Data.ChooseServerTipType.PASSWORD_ERROR:
-				ProtoBuf.ProtoWriter.WriteInt32((int) 5, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
 			default:
 				ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance);
