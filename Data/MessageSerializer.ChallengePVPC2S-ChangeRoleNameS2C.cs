@@ -22,12 +22,12 @@ namespace Data
             // A negative int32 is sign-extended to 64 bits and takes ten bytes as a varint. A
             // positive value such as 300 takes two bytes (0xAC 0x02).
             ProtoWriter.WriteInt32(obj, dest);
-            int obj2 = instance.random;
+            int random = instance.random;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj2, dest);
-            int obj3 = instance.isPlayerWin;
+            ProtoWriter.WriteInt32(random, dest);
+            int isPlayerWin = instance.isPlayerWin;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj3, dest);
+            ProtoWriter.WriteInt32(isPlayerWin, dest);
             // Unknown fields captured by Read are written back after the known ones. This lets a
             // message carrying fields from a newer schema survive a read-then-write round trip.
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -111,25 +111,25 @@ namespace Data
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A bool goes out as a one-byte varint, 0 or 1.
             ProtoWriter.WriteBoolean(obj, dest);
-            int obj2 = instance.myRank;
+            int myRank = instance.myRank;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj2, dest);
-            int obj3 = instance.myScore;
+            ProtoWriter.WriteInt32(myRank, dest);
+            int myScore = instance.myScore;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj3, dest);
-            int obj4 = instance.limitTimes;
+            ProtoWriter.WriteInt32(myScore, dest);
+            int limitTimes = instance.limitTimes;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj4, dest);
-            int obj5 = instance.buyTimes;
+            ProtoWriter.WriteInt32(limitTimes, dest);
+            int buyTimes = instance.buyTimes;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj5, dest);
+            ProtoWriter.WriteInt32(buyTimes, dest);
             // A null list and an empty list both produce no field-6 records, so the reader cannot
             // tell them apart.
             List<PVPBeanMessage> list = instance.list;
             if (list != null)
             {
-                List<PVPBeanMessage> obj6 = list;
-                foreach (PVPBeanMessage item in obj6)
+                List<PVPBeanMessage> pvpBeans = list;
+                foreach (PVPBeanMessage item in pvpBeans)
                 {
                     // Each element is its own field-6 record, not one packed block. The header
                     // byte is 0x32 = (6 << 3) | 2, followed by the element's length and bytes.
@@ -216,13 +216,13 @@ namespace Data
                             num = source.FieldNumber;
                             do
                             {
-                                List<PVPBeanMessage> obj2 = obj;
+                                List<PVPBeanMessage> pvpBeans = obj;
                                 SubItemToken val = ProtoReader.StartSubItem(source);
                                 // Passing null makes the nested Read build a new element for every
                                 // record instead of merging records into one.
                                 PVPBeanMessage item = Read((PVPBeanMessage)null, source);
                                 ProtoReader.EndSubItem(val, source);
-                                obj2.Add(item);
+                                pvpBeans.Add(item);
                             }
                             while (source.TryReadFieldHeader(num));
                             break;
@@ -300,11 +300,11 @@ namespace Data
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(obj, dest);
             }
-            string obj2 = instance.camouflageUuId;
-            if (obj2 != null)
+            string camouflageUuId = instance.camouflageUuId;
+            if (camouflageUuId != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(obj2, dest);
+                ProtoWriter.WriteString(camouflageUuId, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -623,9 +623,9 @@ namespace Data
             }
             // mercenaryUpdateTime is always written as an int64 varint, so values beyond 32 bits
             // come through intact.
-            long obj2 = instance.mercenaryUpdateTime;
+            long mercenaryUpdateTime = instance.mercenaryUpdateTime;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(obj2, dest);
+            ProtoWriter.WriteInt64(mercenaryUpdateTime, dest);
             ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -718,14 +718,14 @@ namespace Data
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(obj, dest);
             }
-            int obj2 = instance.location;
+            int location = instance.location;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(obj2, dest);
-            string obj3 = instance.modificationId;
-            if (obj3 != null)
+            ProtoWriter.WriteInt32(location, dest);
+            string modificationId = instance.modificationId;
+            if (modificationId != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(obj3, dest);
+                ProtoWriter.WriteString(modificationId, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
