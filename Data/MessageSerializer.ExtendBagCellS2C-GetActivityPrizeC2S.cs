@@ -17,32 +17,32 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.ExtendBagCellS2C __newInstance = new global::Data.ExtendBagCellS2C();
+              global::Data.ExtendBagCellS2C created = new global::Data.ExtendBagCellS2C();
               // Registers the new object with the reader as soon as it exists, before any field is
               // read, as protobuf-net expects for each created instance.
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // Each occurrence replaces the previous value, so the last one on the wire wins.
-            global::System.Int32 __typeTip = source.ReadInt32();
-            instance.tipType=__typeTip;
+            global::System.Int32 tipType = source.ReadInt32();
+            instance.tipType=tipType;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.ExtendBagCellS2C __newInstance = new global::Data.ExtendBagCellS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtendBagCellS2C created = new global::Data.ExtendBagCellS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeNowBagCell = source.ReadInt32();
-            instance.nowBagCell=__typeNowBagCell;
+            global::System.Int32 nowBagCell = source.ReadInt32();
+            instance.nowBagCell=nowBagCell;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.ExtendBagCellS2C __newInstance = new global::Data.ExtendBagCellS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtendBagCellS2C created = new global::Data.ExtendBagCellS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // Unknown field numbers are stored on the instance instead of being dropped. The
             // matching Write re-emits them, so fields from a newer peer survive a read and write
@@ -55,9 +55,9 @@ namespace Data {
       // A message with no fields, zero bytes on the wire, still yields an instance with default
       // values rather than null.
       if (instance == null) {
-        global::Data.ExtendBagCellS2C __newInstance = new global::Data.ExtendBagCellS2C();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.ExtendBagCellS2C created = new global::Data.ExtendBagCellS2C();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -72,19 +72,19 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.ExtractWeaponBean)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ExtractWeaponBean), instance.GetType());
       }
-      global::System.Int32 __typeWeaponModelId = instance.weaponModelId;
+      global::System.Int32 weaponModelId = instance.weaponModelId;
       // Header byte for field 1 varint is (1 << 3) | 0 = 0x08. Field numbers and wire types are
       // the contract with the peer; changing either breaks reading on the other side. Int32 values
       // go out as varints: 300 takes two bytes (0xAC 0x02), and any negative value takes ten
       // because it is sign-extended to 64 bits.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeWeaponModelId, dest);
-      global::System.Int32 __typeQuality = instance.quality;
+      global::ProtoBuf.ProtoWriter.WriteInt32(weaponModelId, dest);
+      global::System.Int32 quality = instance.quality;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeQuality, dest);
-      global::System.Int32 __typeCount = instance.count;
+      global::ProtoBuf.ProtoWriter.WriteInt32(quality, dest);
+      global::System.Int32 count = instance.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeCount, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(count, dest);
       // Extension data goes after the known fields. Field order does not matter to protobuf
       // readers, so this still parses.
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -96,39 +96,39 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.ExtractWeaponBean __newInstance = new global::Data.ExtractWeaponBean();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponBean created = new global::Data.ExtractWeaponBean();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeWeaponModelId = source.ReadInt32();
-            instance.weaponModelId=__typeWeaponModelId;
+            global::System.Int32 weaponModelId = source.ReadInt32();
+            instance.weaponModelId=weaponModelId;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.ExtractWeaponBean __newInstance = new global::Data.ExtractWeaponBean();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponBean created = new global::Data.ExtractWeaponBean();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeQuality = source.ReadInt32();
-            instance.quality=__typeQuality;
+            global::System.Int32 quality = source.ReadInt32();
+            instance.quality=quality;
             continue;
           }
           case 3: {
             if (instance == null) {
-              global::Data.ExtractWeaponBean __newInstance = new global::Data.ExtractWeaponBean();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponBean created = new global::Data.ExtractWeaponBean();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeCount = source.ReadInt32();
-            instance.count=__typeCount;
+            global::System.Int32 count = source.ReadInt32();
+            instance.count=count;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.ExtractWeaponBean __newInstance = new global::Data.ExtractWeaponBean();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponBean created = new global::Data.ExtractWeaponBean();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -136,9 +136,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.ExtractWeaponBean __newInstance = new global::Data.ExtractWeaponBean();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.ExtractWeaponBean created = new global::Data.ExtractWeaponBean();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -150,13 +150,13 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.ExtractWeaponC2S)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ExtractWeaponC2S), instance.GetType());
       }
-      global::System.Int32 __typeExtractType = instance.extractType;
+      global::System.Int32 extractType = instance.extractType;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeExtractType, dest);
-      global::System.Boolean __typeFree = instance.free;
+      global::ProtoBuf.ProtoWriter.WriteInt32(extractType, dest);
+      global::System.Boolean free = instance.free;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // A bool is a varint of 0 or 1.
-      global::ProtoBuf.ProtoWriter.WriteBoolean(__typeFree, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(free, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -166,29 +166,29 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.ExtractWeaponC2S __newInstance = new global::Data.ExtractWeaponC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponC2S created = new global::Data.ExtractWeaponC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeExtractType = source.ReadInt32();
-            instance.extractType=__typeExtractType;
+            global::System.Int32 extractType = source.ReadInt32();
+            instance.extractType=extractType;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.ExtractWeaponC2S __newInstance = new global::Data.ExtractWeaponC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponC2S created = new global::Data.ExtractWeaponC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Boolean __typeFree = source.ReadBoolean();
-            instance.free=__typeFree;
+            global::System.Boolean free = source.ReadBoolean();
+            instance.free=free;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.ExtractWeaponC2S __newInstance = new global::Data.ExtractWeaponC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponC2S created = new global::Data.ExtractWeaponC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -196,9 +196,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.ExtractWeaponC2S __newInstance = new global::Data.ExtractWeaponC2S();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.ExtractWeaponC2S created = new global::Data.ExtractWeaponC2S();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -212,22 +212,22 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.ExtractWeaponS2C), instance.GetType());
       }
       // Int64 values are varints as well; a negative one takes ten bytes.
-      global::System.Int64 __typeCextractTime = instance.c_extract_time;
+      global::System.Int64 cExtractTime = instance.c_extract_time;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt64(__typeCextractTime, dest);
-      global::System.Int64 __typeLextractTime = instance.l_extract_time;
+      global::ProtoBuf.ProtoWriter.WriteInt64(cExtractTime, dest);
+      global::System.Int64 lExtractTime = instance.l_extract_time;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt64(__typeLextractTime, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt64(lExtractTime, dest);
       // A null list writes nothing, so null and empty look the same on the wire.
       if(instance.beans != null) {
-        foreach(global::Data.ExtractWeaponBean __item in instance.beans) {
+        foreach(global::Data.ExtractWeaponBean item in instance.beans) {
           // Field 3 as length-delimited gives header byte (3 << 3) | 2 = 0x1A. Every bean gets its
           // own header and length prefix, and StartSubItem/EndSubItem must stay paired around the
           // nested Write.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken __token_beans = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-          Write(__item, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(__token_beans, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+          Write(item, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -242,34 +242,34 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.ExtractWeaponS2C __newInstance = new global::Data.ExtractWeaponS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponS2C created = new global::Data.ExtractWeaponS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int64 __typeCextractTime = source.ReadInt64();
-            instance.c_extract_time=__typeCextractTime;
+            global::System.Int64 cExtractTime = source.ReadInt64();
+            instance.c_extract_time=cExtractTime;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.ExtractWeaponS2C __newInstance = new global::Data.ExtractWeaponS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponS2C created = new global::Data.ExtractWeaponS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int64 __typeLextractTime = source.ReadInt64();
-            instance.l_extract_time=__typeLextractTime;
+            global::System.Int64 lExtractTime = source.ReadInt64();
+            instance.l_extract_time=lExtractTime;
             continue;
           }
           case 3: {
             if (instance == null) {
-              global::Data.ExtractWeaponS2C __newInstance = new global::Data.ExtractWeaponS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponS2C created = new global::Data.ExtractWeaponS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             // The existing list is used when the instance already has one.
-            List<global::Data.ExtractWeaponBean> __item_beans = instance.beans;
-            if(__item_beans == null) {
-              __item_beans = new List<global::Data.ExtractWeaponBean>();
+            List<global::Data.ExtractWeaponBean> list = instance.beans;
+            if(list == null) {
+              list = new List<global::Data.ExtractWeaponBean>();
             }
             // Remembers the field number so the do/while can take consecutive repeats of it in one
             // pass. TryReadFieldHeader consumes the next header only if it matches and otherwise
@@ -277,23 +277,22 @@ namespace Data {
             // field 1 outside.
             int field = source.FieldNumber;
             do {
-              List<global::Data.ExtractWeaponBean> __item_item = __item_beans;
-               global::ProtoBuf.SubItemToken __token_item = global::ProtoBuf.ProtoReader.StartSubItem(source);
+               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Passing null makes the nested Read create a fresh bean per element, so elements
               // never share an instance. StartSubItem and EndSubItem limit that Read to the
               // element's length prefix, so it stops at the element's end and not the outer
               // message's.
-              global::Data.ExtractWeaponBean __item_item_item = Read((global::Data.ExtractWeaponBean)null, source);
-              global::ProtoBuf.ProtoReader.EndSubItem(__token_item, source);
-              __item_item.Add(__item_item_item);
+              global::Data.ExtractWeaponBean item = Read((global::Data.ExtractWeaponBean)null, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              list.Add(item);
             } while(source.TryReadFieldHeader(field));
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.ExtractWeaponS2C __newInstance = new global::Data.ExtractWeaponS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.ExtractWeaponS2C created = new global::Data.ExtractWeaponS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -301,9 +300,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.ExtractWeaponS2C __newInstance = new global::Data.ExtractWeaponS2C();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.ExtractWeaponS2C created = new global::Data.ExtractWeaponS2C();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -316,12 +315,12 @@ namespace Data {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.FunctionUnlockProto), instance.GetType());
       }
       if(instance.functions != null) {
-        foreach(global::Data.FunctionUnlockProto.FunctionUnlockTemplate __item in instance.functions) {
+        foreach(global::Data.FunctionUnlockProto.FunctionUnlockTemplate item in instance.functions) {
           // Header byte for field 1 length-delimited is (1 << 3) | 2 = 0x0A, once per template.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-          global::ProtoBuf.SubItemToken __token_functions = global::ProtoBuf.ProtoWriter.StartSubItem(__item, dest);
-          Write(__item, dest);
-          global::ProtoBuf.ProtoWriter.EndSubItem(__token_functions, dest);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+          Write(item, dest);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -333,33 +332,32 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto __newInstance = new global::Data.FunctionUnlockProto();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto created = new global::Data.FunctionUnlockProto();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            List<global::Data.FunctionUnlockProto.FunctionUnlockTemplate> __item_functions = instance.functions;
-            if(__item_functions == null) {
-              __item_functions = new List<global::Data.FunctionUnlockProto.FunctionUnlockTemplate>();
+            List<global::Data.FunctionUnlockProto.FunctionUnlockTemplate> list = instance.functions;
+            if(list == null) {
+              list = new List<global::Data.FunctionUnlockProto.FunctionUnlockTemplate>();
             }
             // Same repeat-reading rule as for beans: consecutive field-1 headers are read here,
             // and any other header goes back to the outer loop.
             int field = source.FieldNumber;
             do {
-              List<global::Data.FunctionUnlockProto.FunctionUnlockTemplate> __item_item = __item_functions;
-              global::ProtoBuf.SubItemToken __token_item = global::ProtoBuf.ProtoReader.StartSubItem(source);
+              global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each template is read fresh inside its own length-limited sub-item, like the beans
               // above.
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __item_item_item = Read((global::Data.FunctionUnlockProto.FunctionUnlockTemplate)null, source);
-              global::ProtoBuf.ProtoReader.EndSubItem(__token_item, source);
-              __item_item.Add(__item_item_item);
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate item = Read((global::Data.FunctionUnlockProto.FunctionUnlockTemplate)null, source);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+              list.Add(item);
             } while(source.TryReadFieldHeader(field));
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto __newInstance = new global::Data.FunctionUnlockProto();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto created = new global::Data.FunctionUnlockProto();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -367,9 +365,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.FunctionUnlockProto __newInstance = new global::Data.FunctionUnlockProto();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.FunctionUnlockProto created = new global::Data.FunctionUnlockProto();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -382,31 +380,31 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.FunctionUnlockProto.FunctionUnlockTemplate)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.FunctionUnlockProto.FunctionUnlockTemplate), instance.GetType());
       }
-      global::System.Int32 __typeId = instance.id;
+      global::System.Int32 id = instance.id;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeId, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
       // A null string is skipped entirely, while an empty string is still written as a zero-length
       // field. A peer reading this message therefore sees null as absent and empty as present.
       if(instance.functionName != null) {
-        global::System.String __typeFunctionName = instance.functionName;
+        global::System.String functionName = instance.functionName;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(__typeFunctionName, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(functionName, dest);
       }
-      global::System.Int32 __typeOpenMilitaryRank = instance.openMilitaryRank;
+      global::System.Int32 openMilitaryRank = instance.openMilitaryRank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeOpenMilitaryRank, dest);
-      global::System.Int32 __typeOpenLevel = instance.openLevel;
+      global::ProtoBuf.ProtoWriter.WriteInt32(openMilitaryRank, dest);
+      global::System.Int32 openLevel = instance.openLevel;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeOpenLevel, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(openLevel, dest);
       if(instance.popup != null) {
-        global::System.String __typePopup = instance.popup;
+        global::System.String popup = instance.popup;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(__typePopup, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(popup, dest);
       }
       if(instance.functionText != null) {
-        global::System.String __typeFunctionText = instance.functionText;
+        global::System.String functionText = instance.functionText;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(__typeFunctionText, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(functionText, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -421,77 +419,77 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeId = source.ReadInt32();
-            instance.id=__typeId;
+            global::System.Int32 id = source.ReadInt32();
+            instance.id=id;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.String __typeFunctionName = source.ReadString();
+            global::System.String functionName = source.ReadString();
             // The null check only allows assignment of a non-null result, so a field already set
             // on the instance is never cleared to null by this read.
-            if(__typeFunctionName != null) {
-              instance.functionName=__typeFunctionName;
+            if(functionName != null) {
+              instance.functionName=functionName;
             }
             continue;
           }
           case 3: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeOpenMilitaryRank = source.ReadInt32();
-            instance.openMilitaryRank=__typeOpenMilitaryRank;
+            global::System.Int32 openMilitaryRank = source.ReadInt32();
+            instance.openMilitaryRank=openMilitaryRank;
             continue;
           }
           case 4: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeOpenLevel = source.ReadInt32();
-            instance.openLevel=__typeOpenLevel;
+            global::System.Int32 openLevel = source.ReadInt32();
+            instance.openLevel=openLevel;
             continue;
           }
           case 5: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.String __typePopup = source.ReadString();
-            if(__typePopup != null) {
-              instance.popup=__typePopup;
+            global::System.String popup = source.ReadString();
+            if(popup != null) {
+              instance.popup=popup;
             }
             continue;
           }
           case 6: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.String __typeFunctionText = source.ReadString();
-            if(__typeFunctionText != null) {
-              instance.functionText=__typeFunctionText;
+            global::System.String functionText = source.ReadString();
+            if(functionText != null) {
+              instance.functionText=functionText;
             }
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -499,9 +497,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.FunctionUnlockProto.FunctionUnlockTemplate __newInstance = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.FunctionUnlockProto.FunctionUnlockTemplate created = new global::Data.FunctionUnlockProto.FunctionUnlockTemplate();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -515,12 +513,12 @@ namespace Data {
       }
       // A null list writes nothing, the same as an empty one; the reader cannot tell them apart.
       if(instance.type != null) {
-        foreach(global::Data.FunctionUnlockS2C.UnlockType __item in instance.type) {
+        foreach(global::Data.FunctionUnlockS2C.UnlockType item in instance.type) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           // Each entry gets its own field-1 header, so the list is written unpacked. A value
           // outside 1 to 5, including default(UnlockType) when it is 0, throws and aborts the
           // whole message.
-          switch (__item) {
+          switch (item) {
             case (global::Data.FunctionUnlockS2C.UnlockType)1:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
@@ -537,7 +535,7 @@ namespace Data {
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
             default:
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, __item);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, item);
             break;
           }
         }
@@ -557,13 +555,13 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.FunctionUnlockS2C __newInstance = new global::Data.FunctionUnlockS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockS2C created = new global::Data.FunctionUnlockS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            List<global::Data.FunctionUnlockS2C.UnlockType> __item_type = instance.type;
-            if(__item_type == null) {
-              __item_type = new List<global::Data.FunctionUnlockS2C.UnlockType>();
+            List<global::Data.FunctionUnlockS2C.UnlockType> list = instance.type;
+            if(list == null) {
+              list = new List<global::Data.FunctionUnlockS2C.UnlockType>();
             }
             int field;
             int tmp;
@@ -573,7 +571,6 @@ namespace Data {
             if (source.WireType != ProtoBuf.WireType.String) {
               field = source.FieldNumber;
               do {
-                List<global::Data.FunctionUnlockS2C.UnlockType> __item_item = __item_type;
                 // Only 1 to 5 map to UnlockType; any other number, 0 included, throws instead of
                 // being stored or kept as unknown data. A new member must be added here, in the
                 // packed branch below, in both writers and in the standalone reader, or the
@@ -604,14 +601,13 @@ namespace Data {
                     break;
                   }                  
                 }
-                __item_item.Add(value);
+                list.Add(value);
               }  while(source.TryReadFieldHeader(field));
             } else {
               global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Keeps reading varints until the packed block's declared length is used up. A
               // zero-length block adds no entries and still consumes its header.
               while(global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-                List<global::Data.FunctionUnlockS2C.UnlockType> __item_item = __item_type;
                 // Same mapping as the unpacked branch; the two switches must stay identical.
                 switch (tmp = source.ReadInt32()) {
                   case 1: {
@@ -639,7 +635,7 @@ namespace Data {
                     break;
                   }                  
                 }
-                __item_item.Add(value);
+                list.Add(value);
               }
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
@@ -647,9 +643,9 @@ namespace Data {
           }
           default: {
             if (instance == null) {
-              global::Data.FunctionUnlockS2C __newInstance = new global::Data.FunctionUnlockS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.FunctionUnlockS2C created = new global::Data.FunctionUnlockS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -657,9 +653,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.FunctionUnlockS2C __newInstance = new global::Data.FunctionUnlockS2C();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.FunctionUnlockS2C created = new global::Data.FunctionUnlockS2C();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -740,9 +736,9 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.GameVersionUpdateS2C)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GameVersionUpdateS2C), instance.GetType());
       }
-      global::System.Int32 __typeVersion = instance.version;
+      global::System.Int32 version = instance.version;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeVersion, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(version, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -752,19 +748,19 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.GameVersionUpdateS2C __newInstance = new global::Data.GameVersionUpdateS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GameVersionUpdateS2C created = new global::Data.GameVersionUpdateS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeVersion = source.ReadInt32();
-            instance.version=__typeVersion;
+            global::System.Int32 version = source.ReadInt32();
+            instance.version=version;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.GameVersionUpdateS2C __newInstance = new global::Data.GameVersionUpdateS2C();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GameVersionUpdateS2C created = new global::Data.GameVersionUpdateS2C();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -772,9 +768,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.GameVersionUpdateS2C __newInstance = new global::Data.GameVersionUpdateS2C();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.GameVersionUpdateS2C created = new global::Data.GameVersionUpdateS2C();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -786,9 +782,9 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.GetActiveRewardC2S)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GetActiveRewardC2S), instance.GetType());
       }
-      global::System.Int32 __typeReward = instance.reward;
+      global::System.Int32 reward = instance.reward;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeReward, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(reward, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -798,19 +794,19 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.GetActiveRewardC2S __newInstance = new global::Data.GetActiveRewardC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GetActiveRewardC2S created = new global::Data.GetActiveRewardC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeReward = source.ReadInt32();
-            instance.reward=__typeReward;
+            global::System.Int32 reward = source.ReadInt32();
+            instance.reward=reward;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.GetActiveRewardC2S __newInstance = new global::Data.GetActiveRewardC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GetActiveRewardC2S created = new global::Data.GetActiveRewardC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -818,9 +814,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.GetActiveRewardC2S __newInstance = new global::Data.GetActiveRewardC2S();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.GetActiveRewardC2S created = new global::Data.GetActiveRewardC2S();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
@@ -833,12 +829,12 @@ namespace Data {
       if (instance.GetType() != typeof(global::Data.GetActivityPrizeC2S)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Data.GetActivityPrizeC2S), instance.GetType());
       }
-      global::System.Int32 __typeActivityPrizeId = instance.activityPrizeId;
+      global::System.Int32 activityPrizeId = instance.activityPrizeId;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeActivityPrizeId, dest);
-      global::System.Int32 __typeIndex = instance.index;
+      global::ProtoBuf.ProtoWriter.WriteInt32(activityPrizeId, dest);
+      global::System.Int32 index = instance.index;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(__typeIndex, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
@@ -851,29 +847,29 @@ namespace Data {
         switch (num) {
           case 1: {
             if (instance == null) {
-              global::Data.GetActivityPrizeC2S __newInstance = new global::Data.GetActivityPrizeC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GetActivityPrizeC2S created = new global::Data.GetActivityPrizeC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeActivityPrizeId = source.ReadInt32();
-            instance.activityPrizeId=__typeActivityPrizeId;
+            global::System.Int32 activityPrizeId = source.ReadInt32();
+            instance.activityPrizeId=activityPrizeId;
             continue;
           }
           case 2: {
             if (instance == null) {
-              global::Data.GetActivityPrizeC2S __newInstance = new global::Data.GetActivityPrizeC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GetActivityPrizeC2S created = new global::Data.GetActivityPrizeC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
-            global::System.Int32 __typeIndex = source.ReadInt32();
-            instance.index=__typeIndex;
+            global::System.Int32 index = source.ReadInt32();
+            instance.index=index;
             continue;
           }
           default: {
             if (instance == null) {
-              global::Data.GetActivityPrizeC2S __newInstance = new global::Data.GetActivityPrizeC2S();
-              global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-              instance = __newInstance;
+              global::Data.GetActivityPrizeC2S created = new global::Data.GetActivityPrizeC2S();
+              global::ProtoBuf.ProtoReader.NoteObject(created, source);
+              instance = created;
             }
             source.AppendExtensionData(instance);
             continue;
@@ -881,9 +877,9 @@ namespace Data {
         }
       }
       if (instance == null) {
-        global::Data.GetActivityPrizeC2S __newInstance = new global::Data.GetActivityPrizeC2S();
-        global::ProtoBuf.ProtoReader.NoteObject(__newInstance, source);
-        instance = __newInstance;
+        global::Data.GetActivityPrizeC2S created = new global::Data.GetActivityPrizeC2S();
+        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+        instance = created;
       }
       return instance;
     }
