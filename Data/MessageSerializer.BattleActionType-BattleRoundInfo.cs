@@ -17,31 +17,31 @@ namespace Data {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case (BattleActionType)1:
+            case BattleActionType.NULL:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case (BattleActionType)2:
+            case BattleActionType.CRT:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case (BattleActionType)3:
+            case BattleActionType.DODGE:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case (BattleActionType)4:
+            case BattleActionType.NOTHIT:
                 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
-            case (BattleActionType)5:
+            case BattleActionType.SILENT:
                 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
-            case (BattleActionType)6:
+            case BattleActionType.DIZZY:
                 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                 break;
-            case (BattleActionType)7:
+            case BattleActionType.INVINCIBLE:
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
-            case (BattleActionType)8:
+            case BattleActionType.HEAD_SHOT:
                 ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                 break;
-            case (BattleActionType)9:
+            case BattleActionType.BUFF_HURT:
                 ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                 break;
             default:
@@ -64,31 +64,31 @@ namespace Data {
         switch (value)
         {
             case 1:
-                result = (BattleActionType)1;
+                result = BattleActionType.NULL;
                 break;
             case 2:
-                result = (BattleActionType)2;
+                result = BattleActionType.CRT;
                 break;
             case 3:
-                result = (BattleActionType)3;
+                result = BattleActionType.DODGE;
                 break;
             case 4:
-                result = (BattleActionType)4;
+                result = BattleActionType.NOTHIT;
                 break;
             case 5:
-                result = (BattleActionType)5;
+                result = BattleActionType.SILENT;
                 break;
             case 6:
-                result = (BattleActionType)6;
+                result = BattleActionType.DIZZY;
                 break;
             case 7:
-                result = (BattleActionType)7;
+                result = BattleActionType.INVINCIBLE;
                 break;
             case 8:
-                result = (BattleActionType)8;
+                result = BattleActionType.HEAD_SHOT;
                 break;
             case 9:
-                result = (BattleActionType)9;
+                result = BattleActionType.BUFF_HURT;
                 break;
             default:
                 source.ThrowEnumException(typeof(BattleActionType), value);
@@ -135,23 +135,23 @@ namespace Data {
                 // before any value is set on it.
                 if (obj == null)
                 {
-                    var __newItem = new BattleBeheadBossC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBeheadBossC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.levelId = __value;
+                    int value = reader.ReadInt32();
+                    obj.levelId = value;
                 }
 
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBeheadBossC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBeheadBossC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 // Unknown field numbers are stored on obj instead of being skipped, which is why
@@ -163,9 +163,9 @@ namespace Data {
         // This covers a message with no fields at all, so callers always get an instance back.
         if (obj == null)
         {
-            var __newItem = new BattleBeheadBossC2S();
-            ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-            obj = __newItem;
+            var created = new BattleBeheadBossC2S();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -219,65 +219,65 @@ namespace Data {
             case 1:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBuffInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.uuid = __value;
+                    int value = reader.ReadInt32();
+                    obj.uuid = value;
                 }
 
                 break;
             case 2:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBuffInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.buffId = __value;
+                    int value = reader.ReadInt32();
+                    obj.buffId = value;
                 }
 
                 break;
             case 3:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBuffInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.effectRound = __value;
+                    int value = reader.ReadInt32();
+                    obj.effectRound = value;
                 }
 
                 break;
             case 4:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBuffInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.belongIndex = __value;
+                    int value = reader.ReadInt32();
+                    obj.belongIndex = value;
                 }
 
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newItem = new BattleBuffInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleBuffInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -286,9 +286,9 @@ namespace Data {
 
         if (obj == null)
         {
-            var __newItem = new BattleBuffInfo();
-            ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-            obj = __newItem;
+            var created = new BattleBuffInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -318,23 +318,23 @@ namespace Data {
             case 1:
                 if (obj == null)
                 {
-                    var __newItem = new BattleCommonBossC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleCommonBossC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.levelId = __value;
+                    int value = reader.ReadInt32();
+                    obj.levelId = value;
                 }
 
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newItem = new BattleCommonBossC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleCommonBossC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -343,9 +343,9 @@ namespace Data {
 
         if (obj == null)
         {
-            var __newItem = new BattleCommonBossC2S();
-            ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-            obj = __newItem;
+            var created = new BattleCommonBossC2S();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -371,23 +371,23 @@ namespace Data {
             case 1:
                 if (obj == null)
                 {
-                    var __newItem = new BattleCommonC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleCommonC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.levelId = __value;
+                    int value = reader.ReadInt32();
+                    obj.levelId = value;
                 }
 
                 break;
             default:
                 if (obj == null)
                 {
-                    var __newItem = new BattleCommonC2S();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleCommonC2S();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -396,9 +396,9 @@ namespace Data {
 
         if (obj == null)
         {
-            var __newItem = new BattleCommonC2S();
-            ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-            obj = __newItem;
+            var created = new BattleCommonC2S();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
@@ -419,13 +419,13 @@ namespace Data {
             // Values outside 0 to 2 throw after the header is already out.
             switch (writeValue)
             {
-                case (BattleTipType)0:
+                case BattleTipType.SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (BattleTipType)1:
+                case BattleTipType.TIMES_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (BattleTipType)2:
+                case BattleTipType.ENEMY_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -519,45 +519,45 @@ namespace Data {
             case 1:
                 if (obj == null)
                 {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
                 }
                 {
-                    int __value = reader.ReadInt32();
-                    BattleTipType __row;
-                    switch (__value)
+                    int value = reader.ReadInt32();
+                    BattleTipType enumValue;
+                    switch (value)
                     {
                     case 0:
-                    __row = (BattleTipType)0;
+                    enumValue = BattleTipType.SUCCESS;
                     break;
                     case 1:
-                    __row = (BattleTipType)1;
+                    enumValue = BattleTipType.TIMES_LIMIT;
                     break;
                     case 2:
-                    __row = (BattleTipType)2;
+                    enumValue = BattleTipType.ENEMY_NOT_EXIST;
                     break;
                     default:
-                    reader.ThrowEnumException(typeof(BattleTipType), __value);
-                    // This line runs only if ThrowEnumException returns, and it keeps __row
+                    reader.ThrowEnumException(typeof(BattleTipType), value);
+                    // This line runs only if ThrowEnumException returns, and it keeps enumValue
                     // definitely assigned.
-                    __row = default;
+                    enumValue = default;
                     break;
                     }
-                    obj.tipType = __row;
+                    obj.tipType = enumValue;
                 }
                 break;
             case 2:
             if (obj == null)
             {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             {
             // An existing list is kept and new entries are appended to it, so reading into a
             // populated object extends the list rather than replacing it.
-            var __tmp = obj.attackers ?? new List<TempBattleSprite>();
+            var list = obj.attackers ?? new List<TempBattleSprite>();
             // Each pass reads one framed entry. TryReadFieldHeader consumes the next header only
             // when it has the same field number, so a run of consecutive entries is read in one
             // go. Any other header goes back to the outer loop.
@@ -565,100 +565,100 @@ namespace Data {
             {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Passing null makes the nested reader build a fresh entry for every element.
-                var __item = MessageSerializer.Read((TempBattleSprite)null, reader);
+                var item = MessageSerializer.Read((TempBattleSprite)null, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                __tmp.Add(__item);
+                list.Add(item);
             } while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
             case 3:
             if (obj == null)
             {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             {
-            var __tmp = obj.defencers ?? new List<TempBattleSprite>();
+            var list = obj.defencers ?? new List<TempBattleSprite>();
             do
             {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var __item = MessageSerializer.Read((TempBattleSprite)null, reader);
+                var item = MessageSerializer.Read((TempBattleSprite)null, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                __tmp.Add(__item);
+                list.Add(item);
             } while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
             case 4:
                 if (obj == null)
                 {
-                    var __newItem = new BattleResultS2C();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleResultS2C();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.battleResult = __value;
+                    int value = reader.ReadInt32();
+                    obj.battleResult = value;
                 }
 
                 break;
             case 5:
                 if (obj == null)
                 {
-                    var __newItem = new BattleResultS2C();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleResultS2C();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.battleRounds = __value;
+                    int value = reader.ReadInt32();
+                    obj.battleRounds = value;
                 }
 
                 break;
             case 6:
             if (obj == null)
             {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
             }
             {
-            var __tmp = obj.roundList ?? new List<BattleRoundInfo>();
+            var list = obj.roundList ?? new List<BattleRoundInfo>();
             do
             {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var __item = MessageSerializer.Read((BattleRoundInfo)null, reader);
+                var item = MessageSerializer.Read((BattleRoundInfo)null, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                __tmp.Add(__item);
+                list.Add(item);
             } while (reader.TryReadFieldHeader(fieldNumber));
             }
             break;
             case 7:
                 if (obj == null)
                 {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
                 }
 
                 {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Passing the current reward merges the nested fields into it, as protobuf
                     // requires when an embedded message appears more than once.
-                    RewardMessage __value = MessageSerializer.Read(obj.reward, reader);
+                    RewardMessage value = MessageSerializer.Read(obj.reward, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    if (__value != null) obj.reward = __value;
+                    if (value != null) obj.reward = value;
                 }
 
                 break;
             default:
                 if (obj == null)
                 {
-                var __newItem = new BattleResultS2C();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                obj = __newItem;
+                var created = new BattleResultS2C();
+                ProtoBuf.ProtoReader.NoteObject(created, reader);
+                obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -667,9 +667,9 @@ namespace Data {
 
         if (obj == null)
         {
-        var __newItem = new BattleResultS2C();
-        ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-        obj = __newItem;
+        var created = new BattleResultS2C();
+        ProtoBuf.ProtoReader.NoteObject(created, reader);
+        obj = created;
         }
 
         return obj;
@@ -788,37 +788,37 @@ namespace Data {
             BattleActionType writeValue = obj.action;
             // Action 1 is treated as the default and left off the wire, so a message without field
             // 13 stands for action 1. Values 2 to 9 are written, and values outside 1 to 9 throw.
-            if (writeValue != (BattleActionType)1)
+            if (writeValue != BattleActionType.NULL)
             {
             // The tag (13 << 3) | 0 = 0x68 still fits in one byte.
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 switch (writeValue)
                 {
-                    case (BattleActionType)1:
+                    case BattleActionType.NULL:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case (BattleActionType)2:
+                    case BattleActionType.CRT:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case (BattleActionType)3:
+                    case BattleActionType.DODGE:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case (BattleActionType)4:
+                    case BattleActionType.NOTHIT:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case (BattleActionType)5:
+                    case BattleActionType.SILENT:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case (BattleActionType)6:
+                    case BattleActionType.DIZZY:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case (BattleActionType)7:
+                    case BattleActionType.INVINCIBLE:
                         ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case (BattleActionType)8:
+                    case BattleActionType.HEAD_SHOT:
                         ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case (BattleActionType)9:
+                    case BattleActionType.BUFF_HURT:
                         ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
                     default:
@@ -855,243 +855,243 @@ namespace Data {
             case 1:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.round = __value;
+                    int value = reader.ReadInt32();
+                    obj.round = value;
                 }
 
                 break;
             case 2:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.cRound = __value;
+                    int value = reader.ReadInt32();
+                    obj.cRound = value;
                 }
 
                 break;
             case 3:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.sIndex = __value;
+                    int value = reader.ReadInt32();
+                    obj.sIndex = value;
                 }
 
                 break;
             case 4:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.tIndex = __value;
+                    int value = reader.ReadInt32();
+                    obj.tIndex = value;
                 }
 
                 break;
             case 5:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.skillId = __value;
+                    int value = reader.ReadInt32();
+                    obj.skillId = value;
                 }
 
                 break;
             case 6:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.sCurrAP = __value;
+                    int value = reader.ReadInt32();
+                    obj.sCurrAP = value;
                 }
 
                 break;
             case 7:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.sCurrHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.sCurrHP = value;
                 }
 
                 break;
             case 8:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.sSuckHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.sSuckHP = value;
                 }
 
                 break;
             case 9:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.sBackHurtHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.sBackHurtHP = value;
                 }
 
                 break;
             case 10:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.tHurtHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.tHurtHP = value;
                 }
 
                 break;
             case 11:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.tBuffHurtHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.tBuffHurtHP = value;
                 }
 
                 break;
             case 12:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
-                    int __value = reader.ReadInt32();
-                    obj.tBuffCareHP = __value;
+                    int value = reader.ReadInt32();
+                    obj.tBuffCareHP = value;
                 }
 
                 break;
             case 13:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
                     // Value 0 is rejected here even though it is the int default, matching the
                     // writer's 1 to 9 range.
-                    int __value = reader.ReadInt32();
-                    BattleActionType __row;
-                    switch (__value)
+                    int value = reader.ReadInt32();
+                    BattleActionType enumValue;
+                    switch (value)
                     {
                         case 1:
-                            __row = (BattleActionType)1;
+                            enumValue = BattleActionType.NULL;
                             break;
                         case 2:
-                            __row = (BattleActionType)2;
+                            enumValue = BattleActionType.CRT;
                             break;
                         case 3:
-                            __row = (BattleActionType)3;
+                            enumValue = BattleActionType.DODGE;
                             break;
                         case 4:
-                            __row = (BattleActionType)4;
+                            enumValue = BattleActionType.NOTHIT;
                             break;
                         case 5:
-                            __row = (BattleActionType)5;
+                            enumValue = BattleActionType.SILENT;
                             break;
                         case 6:
-                            __row = (BattleActionType)6;
+                            enumValue = BattleActionType.DIZZY;
                             break;
                         case 7:
-                            __row = (BattleActionType)7;
+                            enumValue = BattleActionType.INVINCIBLE;
                             break;
                         case 8:
-                            __row = (BattleActionType)8;
+                            enumValue = BattleActionType.HEAD_SHOT;
                             break;
                         case 9:
-                            __row = (BattleActionType)9;
+                            enumValue = BattleActionType.BUFF_HURT;
                             break;
                         default:
-                            reader.ThrowEnumException(typeof(BattleActionType), __value);
+                            reader.ThrowEnumException(typeof(BattleActionType), value);
                             // This line runs only if ThrowEnumException returns, and it keeps
-                            // __row definitely assigned.
-                            __row = default;
+                            // enumValue definitely assigned.
+                            enumValue = default;
                             break;
                     }
 
-                    obj.action = __row;
+                    obj.action = enumValue;
                 }
 
                 break;
             case 14:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 {
                     // An existing buffList is extended rather than replaced, and entries are added
                     // in wire order.
-                    var __tmp = obj.buffList ?? new List<BattleBuffInfo>();
+                    var list = obj.buffList ?? new List<BattleBuffInfo>();
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var __item = MessageSerializer.Read((BattleBuffInfo)null, reader);
+                        var item = MessageSerializer.Read((BattleBuffInfo)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        __tmp.Add(__item);
+                        list.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                 }
 
@@ -1099,9 +1099,9 @@ namespace Data {
             default:
                 if (obj == null)
                 {
-                    var __newItem = new BattleRoundInfo();
-                    ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-                    obj = __newItem;
+                    var created = new BattleRoundInfo();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
 
                 reader.AppendExtensionData(obj);
@@ -1110,9 +1110,9 @@ namespace Data {
 
         if (obj == null)
         {
-            var __newItem = new BattleRoundInfo();
-            ProtoBuf.ProtoReader.NoteObject(__newItem, reader);
-            obj = __newItem;
+            var created = new BattleRoundInfo();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
 
         return obj;
