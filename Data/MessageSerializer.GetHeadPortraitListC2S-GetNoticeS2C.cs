@@ -763,13 +763,13 @@ namespace Data {
 					int militaryRankId = b.militaryRankId;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, c);
 					ProtoBuf.ProtoWriter.WriteInt32(militaryRankId, c);
-					int value_ = b.value_1;
+					int value1 = b.value_1;
 					// Fields 2 to 4 are dropped when they are 0. Fields 1, 5 and 6 are always
 					// written, even when they are 0.
-					if (value_ != 0)
+					if (value1 != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, c);
-						ProtoBuf.ProtoWriter.WriteInt32(value_, c);
+						ProtoBuf.ProtoWriter.WriteInt32(value1, c);
 					}
 					int value_2 = b.value_2;
 					if (value_2 != 0)

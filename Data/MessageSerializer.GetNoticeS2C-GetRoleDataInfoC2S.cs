@@ -387,7 +387,7 @@ namespace Data
                     {
                         list3 = (new List<EquipmentBean>());
                     }
-                    int nF_2 = c.FieldNumber;
+                    int listFieldNumber = c.FieldNumber;
                     do
                     {
                         List<EquipmentBean> list4 = list3;
@@ -396,7 +396,7 @@ namespace Data
                         ProtoReader.EndSubItem(val2, c);
                         list4.Add(item2);
                     }
-                    while (c.TryReadFieldHeader(nF_2));
+                    while (c.TryReadFieldHeader(listFieldNumber));
                     continue;
                 }
                 if (b == null)

@@ -42,7 +42,7 @@ namespace Data {
 		}
 
 		private static PayProto.PayBean Read(PayProto.PayBean obj, ProtoReader reader) {
-			PayProto.PayBean local;
+			PayProto.PayBean result;
 			// The outer loop always runs exactly once and exits through the break.
 			while (true) {
 				int num;
@@ -115,11 +115,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PayProto.PayBean(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
@@ -146,7 +146,7 @@ namespace Data {
 		}
 
 		private static PlayerFastLoginC2S Read(PlayerFastLoginC2S obj, ProtoReader reader) {
-			PlayerFastLoginC2S local;
+			PlayerFastLoginC2S result;
 			while (true) {
 				int num;
 				while ((num = reader.ReadFieldHeader()) > 0) {
@@ -191,11 +191,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PlayerFastLoginC2S(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
@@ -210,7 +210,7 @@ namespace Data {
 		}
 
 		private static PlayerFastLoginS2C Read(PlayerFastLoginS2C obj, ProtoReader reader) {
-			PlayerFastLoginS2C local;
+			PlayerFastLoginS2C result;
 			while (true) {
 				int expectedField;
 				while ((expectedField = reader.ReadFieldHeader()) > 0) {
@@ -230,11 +230,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PlayerFastLoginS2C(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
@@ -339,7 +339,7 @@ namespace Data {
 		}
 
 		private static PlayerLoginC2S Read(PlayerLoginC2S obj, ProtoReader reader) {
-			PlayerLoginC2S local;
+			PlayerLoginC2S result;
 			while (true) {
 				int num;
 				while ((num = reader.ReadFieldHeader()) > 0) {
@@ -486,11 +486,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PlayerLoginC2S(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
@@ -592,7 +592,7 @@ namespace Data {
 		}
 
 		private static PlayerLoginS2C Read(PlayerLoginS2C obj, ProtoReader reader) {
-			PlayerLoginS2C local;
+			PlayerLoginS2C result;
 			while (true) {
 				int num;
 				while ((num = reader.ReadFieldHeader()) > 0) {
@@ -728,11 +728,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PlayerLoginS2C(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
@@ -747,7 +747,7 @@ namespace Data {
 		}
 
 		private static PlayerRepeatLoginS2C Read(PlayerRepeatLoginS2C obj, ProtoReader reader) {
-			PlayerRepeatLoginS2C local;
+			PlayerRepeatLoginS2C result;
 			while (true) {
 				int expectedField;
 				while ((expectedField = reader.ReadFieldHeader()) > 0) {
@@ -767,11 +767,11 @@ namespace Data {
 				if (obj == null)
 					ProtoReader.NoteObject(obj = new PlayerRepeatLoginS2C(), reader);
 
-				local = obj;
+				result = obj;
 				break;
 			}
 
-			return local;
+			return result;
 		}
 
 
